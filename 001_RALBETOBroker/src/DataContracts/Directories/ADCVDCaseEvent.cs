@@ -1,0 +1,103 @@
+using System;
+using RALBETO.Broker.Common;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+using RALBETO.Broker.Lists;
+
+namespace RALBETO.Broker.DataContracts.Directories
+{
+	/// <summary>
+	/// Case event with its determination and citation, held to 30, 10 and 9 characters by the
+	/// length limits; the effective date is required as a non-nullable value.
+	/// </summary>
+	[DataContract]
+	public class ADCVDCaseEvent : EntityChild
+    {
+        public ADCVDCaseEvent()
+        {
+        }
+
+        public override EntityBase Parent
+        {
+            get
+            {
+                return ADCVDCase;
+            }
+            set
+            {
+                // A parent that is not an ADCVDCase is stored as null rather than rejected.
+                ADCVDCase = value as ADCVDCase;
+            }
+        }
+
+        public override EntityLink RootEntityLink
+        {
+            get
+            {
+                // Throws when the ADCVDCase navigation is not loaded.
+                return ADCVDCase.EntityLink;
+            }
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        public long ADCVDCase_Id
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        [ForeignKey("ADCVDCase_Id")]
+        public virtual ADCVDCase ADCVDCase
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        [StringLength(30)]
+        public string Event
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        [StringLength(10)]
+        public string Determination
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        [StringLength(9)]
+        public string FederalRegisterCitation
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        public DateTime EffectiveDate
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        public DateTime AddedDate
+        {
+            get;
+            set;
+        }
+
+        [DataMember(EmitDefaultValue = false)]
+        public DateTime? InactivatedDate
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using RALBETO.Broker.DataContracts.Common;
+using RALBETO.Broker.Faults;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+namespace RALBETO.Broker.ServiceContracts.Common
+{
+	[ServiceContract]
+	public interface IEntityEventManager : IEntityManager<EntityEvent>
+	{
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		[Obsolete("IRalbetoStreamingManager.EntityEvent_GetABIMessages", false)]
+		List<EntityEvent> GetABIEvents(string link);
+
+		/// <summary>
+		/// ABITransmissionId is optional and null by default, for events that belong to no
+		/// transmission.
+		/// </summary>
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		void AddEvent(string link, EntityEventType type, string message, string text, string ref1, string ref2, string ref3, long? ABITransmissionId = null);
+	}
+}

@@ -1,0 +1,19 @@
+using RALBETO.Broker.DataContracts.Common;
+using RALBETO.Broker.DataContracts.Directories;
+using RALBETO.Broker.DataContracts.Documents;
+using System.ServiceModel;
+using RALBETO.Broker.Faults;
+
+namespace RALBETO.Broker.ServiceContracts.Documents
+{
+	/// <summary>
+	/// Adds only SetUserData to the shared document operations.
+	/// </summary>
+	[ServiceContract]
+
+	public interface ICashReceiptManager : IEntityManagerDocument<CashReceipt>
+	{
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		void SetUserData(long id, string data);
+	}
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace RALBETO.Broker.DataContracts.Reports.FTZe214
+{
+    /// <summary>
+    /// Member names are serialized, so renaming one changes the contract.
+    /// </summary>
+    [DataContract]
+    public enum TypeOfDetailItem
+    {
+        [EnumMember]
+        None = 0,
+        [EnumMember]
+        MergeCells = 1,
+    }
+}

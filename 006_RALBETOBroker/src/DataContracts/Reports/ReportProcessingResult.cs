@@ -1,0 +1,13 @@
+namespace RALBETO.Broker.DataContracts.Reports
+{
+    /// <summary>
+    /// Only 0 means Sent. Every non-zero value is a reason the report was not sent.
+    /// </summary>
+    public enum ReportProcessingResult
+    {
+        Sent = 0,
+        NotSent_NoCommunicationProfiles = 1,
+        NotSent_NoData = 2,
+        NotSent_NoAlertType = 3
+    }
+}

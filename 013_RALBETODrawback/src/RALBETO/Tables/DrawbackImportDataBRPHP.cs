@@ -1,0 +1,13 @@
+using RALBETO.Helper;
+using RALBETO.I18N;
+using RALBETO.Resources;
+
+namespace RALBETO.Tables
+{
+	/// <summary>
+	/// Declares nothing of its own, so all rules come from IrregularBR.
+	/// </summary>
+	public class DrawbackImportDataBRPHP : IrregularBR
+	{
+	}
+}

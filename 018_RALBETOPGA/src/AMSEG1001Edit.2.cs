@@ -1,0 +1,26 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using RALBETO.BLL;
+using RALBETO.BLL.PGA;
+using RALBETO.Broker.Common;
+using RALBETO.Controller.PGA;
+using RALBETO.Resources;
+using RALBETO.Utils;
+using RALBETO.Windows.Forms;
+using RALBETO.Windows.Forms.Common;
+using RALBETO.Windows.Forms.Tasking;
+using System;
+using System.Windows.Forms;
+
+namespace RALBETO.PGA
+{
+    public partial class AMSEG1001Edit : XtraForm, ITemplateForm, IEntityEditForm, IParametrize, IDisposable
+    {
+        /// <summary>
+        /// Explicit implementation so callers holding only the IEntityEditForm interface read the
+        /// form's own Windows Forms DialogResult after the dialog closes.
+        /// </summary>
+        DialogResult IEntityEditForm.DialogResult => this.DialogResult;
+    }
+}

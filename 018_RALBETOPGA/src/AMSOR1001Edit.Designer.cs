@@ -1,0 +1,6 @@
+namespace RALBETO.PGA
+{
+    partial class AMSOR1001Edit
+    {
+    }
+}

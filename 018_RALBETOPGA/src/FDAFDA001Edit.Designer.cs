@@ -1,0 +1,287 @@
+namespace RALBETO.PGA
+{
+    partial class FDAFDA001Edit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.bPG01_PGALineNumber = new RALBETO.Windows.Forms.Controls.RalbetoCalcEdit();
+            this.bsFDAFDA001 = new System.Windows.Forms.BindingSource(this.components);
+            this.bPG01_Disclaimer = new RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
+            this.nav = new RALBETO.Windows.Forms.Controls.Navigator();
+            this.btAutoFill = new DevExpress.XtraEditors.SimpleButton();
+            this.ralbetoTextEdit1 = new RALBETO.Windows.Forms.Controls.RalbetoTextEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.gMain = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem42 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem43 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            this.behaviorManager1 = new DevExpress.Utils.Behaviors.BehaviorManager(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_PGALineNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFDAFDA001)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_Disclaimer.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ralbetoTextEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.behaviorManager1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.bPG01_PGALineNumber);
+            this.layoutControl1.Controls.Add(this.bPG01_Disclaimer);
+            this.layoutControl1.Controls.Add(this.ralbetoTextEdit1);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 42);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(602, 406, 450, 400);
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(997, 139);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "dataLayoutControl1";
+            // 
+            // bPG01_PGALineNumber
+            // 
+            this.bPG01_PGALineNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFDA001, "PG01_PGALineNumber", true));
+            this.bPG01_PGALineNumber.Location = new System.Drawing.Point(174, 38);
+            this.bPG01_PGALineNumber.Name = "bPG01_PGALineNumber";
+            this.bPG01_PGALineNumber.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.bPG01_PGALineNumber.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_PGALineNumber.Properties.Appearance.Options.UseBackColor = true;
+            this.bPG01_PGALineNumber.Properties.Appearance.Options.UseForeColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bPG01_PGALineNumber.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.bPG01_PGALineNumber.Size = new System.Drawing.Size(806, 20);
+            this.bPG01_PGALineNumber.StyleController = this.layoutControl1;
+            this.bPG01_PGALineNumber.TabIndex = 50;
+            // 
+            // bsFDAFDA001
+            // 
+            this.bsFDAFDA001.DataSource = typeof(RALBETO.Broker.DataContracts.Documents.PGA.Templates.FDAFDA001);
+            this.bsFDAFDA001.CurrentItemChanged += new System.EventHandler(this.bsFDAFDA001_CurrentItemChanged);
+            // 
+            // bPG01_Disclaimer
+            // 
+            this.bPG01_Disclaimer.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFDA001, "PG01_Disclaimer", true));
+            this.bPG01_Disclaimer.Location = new System.Drawing.Point(174, 86);
+            this.bPG01_Disclaimer.Name = "bPG01_Disclaimer";
+            this.bPG01_Disclaimer.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.bPG01_Disclaimer.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_Disclaimer.Properties.Appearance.Options.UseBackColor = true;
+            this.bPG01_Disclaimer.Properties.Appearance.Options.UseForeColor = true;
+            this.bPG01_Disclaimer.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.bPG01_Disclaimer.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_Disclaimer.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bPG01_Disclaimer.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bPG01_Disclaimer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.bPG01_Disclaimer.Properties.NullText = "";
+            this.bPG01_Disclaimer.Size = new System.Drawing.Size(806, 20);
+            this.bPG01_Disclaimer.StyleController = this.layoutControl1;
+            this.bPG01_Disclaimer.TabIndex = 49;
+            this.bPG01_Disclaimer.FillRefData += new System.EventHandler(this.bPG01_Disclaimer_FillRefData);
+            // 
+            // nav
+            // 
+            this.nav.ButtonABIEnabled = true;
+            this.nav.ButtonABIMessagesEnabled = true;
+            this.nav.ButtonCancelVisible = false;
+            this.nav.ButtonCheckEnabled = true;
+            this.nav.ButtonCheckVisible = true;
+            this.nav.ButtonCopyEnabled = true;
+            this.nav.ButtonCopyVisible = false;
+            this.nav.ButtonDeleteEnabled = true;
+            this.nav.ButtonDeleteVisible = false;
+            this.nav.ButtonEditEnabled = true;
+            this.nav.ButtonEventEnabled = true;
+            this.nav.ButtonFilesEnabled = true;
+            this.nav.ButtonGotoEnabled = true;
+            this.nav.ButtonMapEnabled = true;
+            this.nav.ButtonNewEnabled = true;
+            this.nav.ButtonNewVisible = false;
+            this.nav.ButtonOpenEnabled = true;
+            this.nav.ButtonOpenVisible = false;
+            this.nav.ButtonPrintEnabled = true;
+            this.nav.ButtonQUEEnabled = true;
+            this.nav.ButtonRefreshEnabled = true;
+            this.nav.ButtonRefreshVisible = false;
+            this.nav.ButtonSaveAndCloseEnabled = true;
+            this.nav.ButtonSaveEnabled = true;
+            this.nav.ButtonSendEnabled = true;
+            this.nav.ButtonUserDataEnabled = true;
+            this.nav.ButtonViewEnabled = true;
+            this.nav.ButtonWizardEnabled = true;
+            this.nav.CustomButtons.Add(this.btAutoFill);
+            this.nav.Dock = System.Windows.Forms.DockStyle.Top;
+            this.nav.EditSource = null;
+            this.nav.EntityList = null;
+            this.nav.Location = new System.Drawing.Point(0, 0);
+            this.nav.Margin = new System.Windows.Forms.Padding(0);
+            this.nav.Name = "nav";
+            this.nav.NavigationVisible = false;
+            this.nav.Padding = new System.Windows.Forms.Padding(3);
+            this.nav.Size = new System.Drawing.Size(997, 42);
+            this.nav.TabIndex = 6;
+            this.nav.ButtonSaveClick += new System.EventHandler(this.nav_ButtonSaveClick);
+            this.nav.ButtonSaveAndCloselClick += new System.EventHandler(this.nav_ButtonSaveAndCloselClick);
+            this.nav.ButtonCheckClick += new System.EventHandler(this.nav_ButtonCheckClick);
+            // 
+            // btAutoFill
+            // 
+            this.btAutoFill.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btAutoFill.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
+            this.btAutoFill.Location = new System.Drawing.Point(2, 0);
+            this.btAutoFill.Name = "btAutoFill";
+            this.btAutoFill.Size = new System.Drawing.Size(60, 36);
+            this.btAutoFill.TabIndex = 0;
+            this.btAutoFill.Text = "Auto fill";
+            this.btAutoFill.Click += new System.EventHandler(this.btAutoFill_Click);
+            // 
+            // ralbetoTextEdit1
+            // 
+            this.ralbetoTextEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFDA001, "PGOI_CommercialDescription", true));
+            this.ralbetoTextEdit1.Location = new System.Drawing.Point(174, 62);
+            this.ralbetoTextEdit1.Name = "ralbetoTextEdit1";
+            this.ralbetoTextEdit1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.ralbetoTextEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.ralbetoTextEdit1.Properties.Appearance.Options.UseBackColor = true;
+            this.ralbetoTextEdit1.Properties.Appearance.Options.UseForeColor = true;
+            this.ralbetoTextEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.ralbetoTextEdit1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.ralbetoTextEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.ralbetoTextEdit1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.ralbetoTextEdit1.Size = new System.Drawing.Size(806, 20);
+            this.ralbetoTextEdit1.StyleController = this.layoutControl1;
+            this.ralbetoTextEdit1.TabIndex = 4;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.gMain});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(997, 139);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // gMain
+            // 
+            this.gMain.AppearanceGroup.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.gMain.AppearanceGroup.ForeColor = System.Drawing.Color.Black;
+            this.gMain.AppearanceGroup.Options.UseFont = true;
+            this.gMain.AppearanceGroup.Options.UseForeColor = true;
+            this.gMain.CustomizationFormText = "Department of Health and Human Services, Food and Drug Administration - Disclaimer";
+            this.gMain.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem42,
+            this.layoutControlItem43});
+            this.gMain.Location = new System.Drawing.Point(0, 0);
+            this.gMain.Name = "gMain";
+            this.gMain.Size = new System.Drawing.Size(991, 133);
+            this.gMain.Text = "Department of Health and Human Services, Food and Drug Administration - Disclaimer";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.ralbetoTextEdit1;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(967, 24);
+            this.layoutControlItem1.Text = "PG10. Commercial description:";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(145, 13);
+            // 
+            // layoutControlItem42
+            // 
+            this.layoutControlItem42.Control = this.bPG01_Disclaimer;
+            this.layoutControlItem42.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem42.Name = "layoutControlItem42";
+            this.layoutControlItem42.Size = new System.Drawing.Size(967, 40);
+            this.layoutControlItem42.Text = "PG01. Disclaimer:";
+            this.layoutControlItem42.TextSize = new System.Drawing.Size(145, 13);
+            // 
+            // layoutControlItem43
+            // 
+            this.layoutControlItem43.Control = this.bPG01_PGALineNumber;
+            this.layoutControlItem43.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem43.Name = "layoutControlItem43";
+            this.layoutControlItem43.Size = new System.Drawing.Size(967, 24);
+            this.layoutControlItem43.Text = "PG01. PGA line #:";
+            this.layoutControlItem43.TextSize = new System.Drawing.Size(145, 13);
+            // 
+            // dxErrorProvider1
+            // 
+            this.dxErrorProvider1.ContainerControl = this;
+            // 
+            // FDAFDA001Edit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(997, 181);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.nav);
+            this.Name = "FDAFDA001Edit";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "PGA-FDA-Disclaimer";
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_PGALineNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFDAFDA001)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_Disclaimer.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ralbetoTextEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.behaviorManager1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private System.Windows.Forms.BindingSource bsFDAFDA001;
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private RALBETO.Windows.Forms.Controls.RalbetoTextEdit ralbetoTextEdit1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlGroup gMain;
+        private RALBETO.Windows.Forms.Controls.Navigator nav;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
+        private RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit bPG01_Disclaimer;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem42;
+        private RALBETO.Windows.Forms.Controls.RalbetoCalcEdit bPG01_PGALineNumber;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem43;
+        private DevExpress.XtraEditors.SimpleButton btAutoFill;
+        private DevExpress.Utils.Behaviors.BehaviorManager behaviorManager1;
+    }
+}

@@ -1,0 +1,485 @@
+using DevExpress.Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Customization.Controls;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using RALBETO.Broker.Common;
+using RALBETO.PGA;
+using RALBETO.Resources;
+using RALBETO.Windows.Forms;
+using RALBETO.Windows.Forms.BarComponent;
+using RALBETO.Windows.Forms.Controls;
+using RALBETO.Windows.Forms.Controls.ReferenceDialog;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RALBETO.PGA
+{
+    public partial class FDAFOOPN001Edit
+    {
+        private void InitializeComponentPart3()
+        {
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions19 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions20 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject19 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions21 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject33 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject34 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject35 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject36 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions22 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject49 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject50 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject51 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject52 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions23 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject65 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject66 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject67 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject68 = new DevExpress.Utils.SerializableAppearanceObject();
+            bPG23_CAN_CarrierName.Properties.Appearance.Options.UseBackColor = true;
+            bPG23_CAN_CarrierName.Properties.Appearance.Options.UseForeColor = true;
+            bPG23_CAN_CarrierName.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG23_CAN_CarrierName.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG23_CAN_CarrierName.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG23_CAN_CarrierName.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG23_CAN_CarrierName.Size = new System.Drawing.Size(597, 20);
+            bPG23_CAN_CarrierName.StyleController = this.layout;
+            bPG23_CAN_CarrierName.TabIndex = 46;
+            bPG23_VFT_VoyageTripFlightNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG23_VFT_VoyageTripFlightNumber", true));
+            bPG23_VFT_VoyageTripFlightNumber.Location = new System.Drawing.Point(324, 402);
+            bPG23_VFT_VoyageTripFlightNumber.Name = "bPG23_VFT_VoyageTripFlightNumber";
+            bPG23_VFT_VoyageTripFlightNumber.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.Appearance.Options.UseBackColor = true;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.Appearance.Options.UseForeColor = true;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG23_VFT_VoyageTripFlightNumber.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG23_VFT_VoyageTripFlightNumber.Size = new System.Drawing.Size(597, 20);
+            bPG23_VFT_VoyageTripFlightNumber.StyleController = this.layout;
+            bPG23_VFT_VoyageTripFlightNumber.TabIndex = 43;
+            ralbetoCalcEdit6.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_Quantity5", true));
+            ralbetoCalcEdit6.Location = new System.Drawing.Point(160, 426);
+            ralbetoCalcEdit6.Name = "ralbetoCalcEdit6";
+            ralbetoCalcEdit6.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit6.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit6.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit6.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit6.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit6.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit6.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit6.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit6.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit6.Size = new System.Drawing.Size(520, 20);
+            ralbetoCalcEdit6.StyleController = this.layout;
+            ralbetoCalcEdit6.TabIndex = 35;
+            ralbetoDateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG30_RequestedOrScheduledTimeOfInspection", true));
+            ralbetoDateEdit1.EditValue = null;
+            ralbetoDateEdit1.Location = new System.Drawing.Point(281, 297);
+            ralbetoDateEdit1.Name = "ralbetoDateEdit1";
+            ralbetoDateEdit1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoDateEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoDateEdit1.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoDateEdit1.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoDateEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoDateEdit1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoDateEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoDateEdit1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoDateEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoDateEdit1.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoDateEdit1.Properties.DateTimeKind = DateTimeKind.Unspecified;
+            ralbetoDateEdit1.Size = new System.Drawing.Size(652, 20);
+            ralbetoDateEdit1.StyleController = this.layout;
+            ralbetoDateEdit1.TabIndex = 33;
+            ralbetoCalcEdit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_BaseQuantity", true));
+            ralbetoCalcEdit5.Location = new System.Drawing.Point(160, 495);
+            ralbetoCalcEdit5.Name = "ralbetoCalcEdit5";
+            ralbetoCalcEdit5.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit5.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit5.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit5.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit5.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit5.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit5.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit5.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit5.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit5.Size = new System.Drawing.Size(521, 20);
+            ralbetoCalcEdit5.StyleController = this.layout;
+            ralbetoCalcEdit5.TabIndex = 30;
+            ralbetoCalcEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_Quantity4", true));
+            ralbetoCalcEdit4.Location = new System.Drawing.Point(160, 402);
+            ralbetoCalcEdit4.Name = "ralbetoCalcEdit4";
+            ralbetoCalcEdit4.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit4.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit4.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit4.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit4.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit4.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit4.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit4.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit4.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit4.Size = new System.Drawing.Size(520, 20);
+            ralbetoCalcEdit4.StyleController = this.layout;
+            ralbetoCalcEdit4.TabIndex = 28;
+            ralbetoCalcEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_Quantity3", true));
+            ralbetoCalcEdit3.Location = new System.Drawing.Point(160, 378);
+            ralbetoCalcEdit3.Name = "ralbetoCalcEdit3";
+            ralbetoCalcEdit3.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit3.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit3.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit3.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit3.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit3.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit3.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit3.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit3.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit3.Size = new System.Drawing.Size(520, 20);
+            ralbetoCalcEdit3.StyleController = this.layout;
+            ralbetoCalcEdit3.TabIndex = 26;
+            ralbetoCalcEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_Quantity2", true));
+            ralbetoCalcEdit2.Location = new System.Drawing.Point(160, 354);
+            ralbetoCalcEdit2.Name = "ralbetoCalcEdit2";
+            ralbetoCalcEdit2.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit2.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit2.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit2.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit2.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit2.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit2.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit2.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit2.Size = new System.Drawing.Size(520, 20);
+            ralbetoCalcEdit2.StyleController = this.layout;
+            ralbetoCalcEdit2.TabIndex = 24;
+            ralbetoCalcEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_Quantity1", true));
+            ralbetoCalcEdit1.Location = new System.Drawing.Point(160, 330);
+            ralbetoCalcEdit1.Name = "ralbetoCalcEdit1";
+            ralbetoCalcEdit1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoCalcEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit1.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoCalcEdit1.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoCalcEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoCalcEdit1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoCalcEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoCalcEdit1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoCalcEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            ralbetoCalcEdit1.Size = new System.Drawing.Size(520, 20);
+            ralbetoCalcEdit1.StyleController = this.layout;
+            ralbetoCalcEdit1.TabIndex = 22;
+            bPG19_DFP.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG19_DFP", true));
+            bPG19_DFP.Location = new System.Drawing.Point(277, 465);
+            bPG19_DFP.Name = "bPG19_DFP";
+            bPG19_DFP.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG19_DFP.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG19_DFP.Properties.Appearance.Options.UseBackColor = true;
+            bPG19_DFP.Properties.Appearance.Options.UseForeColor = true;
+            bPG19_DFP.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG19_DFP.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG19_DFP.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG19_DFP.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG19_DFP.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions19, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", "btOpen", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            bPG19_DFP.Properties.CloseOnLostFocus = false;
+            bPG19_DFP.Properties.Column = null;
+            bPG19_DFP.Properties.OptionEntityOpen = true;
+            bPG19_DFP.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            bPG19_DFP.Size = new System.Drawing.Size(656, 20);
+            bPG19_DFP.StyleController = this.layout;
+            bPG19_DFP.TabIndex = 16;
+            bPG19_DEQ.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG19_DEQ", true));
+            bPG19_DEQ.Location = new System.Drawing.Point(277, 441);
+            bPG19_DEQ.Name = "bPG19_DEQ";
+            bPG19_DEQ.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG19_DEQ.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG19_DEQ.Properties.Appearance.Options.UseBackColor = true;
+            bPG19_DEQ.Properties.Appearance.Options.UseForeColor = true;
+            bPG19_DEQ.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG19_DEQ.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG19_DEQ.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG19_DEQ.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG19_DEQ.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions20, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "", "btOpen", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            bPG19_DEQ.Properties.CloseOnLostFocus = false;
+            bPG19_DEQ.Properties.Column = null;
+            bPG19_DEQ.Properties.OptionEntityOpen = true;
+            bPG19_DEQ.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            bPG19_DEQ.Size = new System.Drawing.Size(656, 20);
+            bPG19_DEQ.StyleController = this.layout;
+            bPG19_DEQ.TabIndex = 15;
+            bPG19_DFI.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG19_DFI", true));
+            bPG19_DFI.Location = new System.Drawing.Point(277, 393);
+            bPG19_DFI.Name = "bPG19_DFI";
+            bPG19_DFI.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG19_DFI.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG19_DFI.Properties.Appearance.Options.UseBackColor = true;
+            bPG19_DFI.Properties.Appearance.Options.UseForeColor = true;
+            bPG19_DFI.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG19_DFI.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG19_DFI.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG19_DFI.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG19_DFI.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions21, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject33, serializableAppearanceObject34, serializableAppearanceObject35, serializableAppearanceObject36, "", "btOpen", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            bPG19_DFI.Properties.CloseOnLostFocus = false;
+            bPG19_DFI.Properties.Column = null;
+            bPG19_DFI.Properties.OptionEntityOpen = true;
+            bPG19_DFI.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            bPG19_DFI.Size = new System.Drawing.Size(656, 20);
+            bPG19_DFI.StyleController = this.layout;
+            bPG19_DFI.TabIndex = 14;
+            bPG19_MF.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG19_MF", true));
+            bPG19_MF.Location = new System.Drawing.Point(277, 369);
+            bPG19_MF.Name = "bPG19_MF";
+            bPG19_MF.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG19_MF.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG19_MF.Properties.Appearance.Options.UseBackColor = true;
+            bPG19_MF.Properties.Appearance.Options.UseForeColor = true;
+            bPG19_MF.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG19_MF.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG19_MF.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG19_MF.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG19_MF.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions22, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject49, serializableAppearanceObject50, serializableAppearanceObject51, serializableAppearanceObject52, "", "btOpen", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            bPG19_MF.Properties.CloseOnLostFocus = false;
+            bPG19_MF.Properties.Column = null;
+            bPG19_MF.Properties.OptionEntityOpen = true;
+            bPG19_MF.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            bPG19_MF.Size = new System.Drawing.Size(656, 20);
+            bPG19_MF.StyleController = this.layout;
+            bPG19_MF.TabIndex = 13;
+            this.bPG19_MF.FillRefData += new System.EventHandler(this.bPG19_MF_FillRefData);
+            bPG19_FD1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG19_FD1", true));
+            bPG19_FD1.Location = new System.Drawing.Point(277, 345);
+            bPG19_FD1.Name = "bPG19_FD1";
+            bPG19_FD1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG19_FD1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG19_FD1.Properties.Appearance.Options.UseBackColor = true;
+            bPG19_FD1.Properties.Appearance.Options.UseForeColor = true;
+            bPG19_FD1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG19_FD1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG19_FD1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG19_FD1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG19_FD1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, true, false, editorButtonImageOptions23, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject65, serializableAppearanceObject66, serializableAppearanceObject67, serializableAppearanceObject68, "", "btOpen", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            bPG19_FD1.Properties.CloseOnLostFocus = false;
+            bPG19_FD1.Properties.Column = null;
+            bPG19_FD1.Properties.OptionEntityOpen = true;
+            bPG19_FD1.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.DoubleClick;
+            bPG19_FD1.Size = new System.Drawing.Size(264, 20);
+            bPG19_FD1.StyleController = this.layout;
+            bPG19_FD1.TabIndex = 12;
+            this.bPG19_FD1.FillRefData += new System.EventHandler(this.bPG19_FD1_FillRefData);
+            ralbetoTextEdit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG10_CommodityCharacteristicDescription", true));
+            ralbetoTextEdit5.Location = new System.Drawing.Point(269, 167);
+            ralbetoTextEdit5.Name = "ralbetoTextEdit5";
+            ralbetoTextEdit5.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit5.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit5.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit5.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit5.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit5.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit5.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit5.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit5.Size = new System.Drawing.Size(676, 20);
+            ralbetoTextEdit5.StyleController = this.layout;
+            ralbetoTextEdit5.TabIndex = 11;
+            bPG06_262_PlaceOfGrowth.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG06_CountryOfProductionGrowth", true));
+            bPG06_262_PlaceOfGrowth.Location = new System.Drawing.Point(281, 297);
+            bPG06_262_PlaceOfGrowth.Name = "bPG06_262_PlaceOfGrowth";
+            bPG06_262_PlaceOfGrowth.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG06_262_PlaceOfGrowth.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG06_262_PlaceOfGrowth.Properties.Appearance.Options.UseBackColor = true;
+            bPG06_262_PlaceOfGrowth.Properties.Appearance.Options.UseForeColor = true;
+            bPG06_262_PlaceOfGrowth.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG06_262_PlaceOfGrowth.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG06_262_PlaceOfGrowth.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG06_262_PlaceOfGrowth.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG06_262_PlaceOfGrowth.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            bPG06_262_PlaceOfGrowth.Properties.NullText = "";
+            bPG06_262_PlaceOfGrowth.Size = new System.Drawing.Size(652, 20);
+            bPG06_262_PlaceOfGrowth.StyleController = this.layout;
+            bPG06_262_PlaceOfGrowth.TabIndex = 10;
+            ralbetoTextEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG02_FDAProductCode", true));
+            ralbetoTextEdit4.Location = new System.Drawing.Point(269, 191);
+            ralbetoTextEdit4.Name = "ralbetoTextEdit4";
+            ralbetoTextEdit4.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit4.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit4.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit4.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit4.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit4.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit4.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit4.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit4.Size = new System.Drawing.Size(676, 20);
+            ralbetoTextEdit4.StyleController = this.layout;
+            ralbetoTextEdit4.TabIndex = 9;
+            ralbetoLookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG01_GovernmentAgencyProcessingCode", true));
+            ralbetoLookUpEdit1.Location = new System.Drawing.Point(257, 86);
+            ralbetoLookUpEdit1.Name = "ralbetoLookUpEdit1";
+            ralbetoLookUpEdit1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoLookUpEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoLookUpEdit1.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoLookUpEdit1.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoLookUpEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoLookUpEdit1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoLookUpEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoLookUpEdit1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoLookUpEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            ralbetoLookUpEdit1.Properties.NullText = "";
+            ralbetoLookUpEdit1.Size = new System.Drawing.Size(700, 20);
+            ralbetoLookUpEdit1.StyleController = this.layout;
+            ralbetoLookUpEdit1.TabIndex = 5;
+            ralbetoTextEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PGOI_CommercialDescription", true));
+            ralbetoTextEdit1.Location = new System.Drawing.Point(257, 62);
+            ralbetoTextEdit1.Name = "ralbetoTextEdit1";
+            ralbetoTextEdit1.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit1.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit1.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit1.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit1.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit1.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit1.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit1.Size = new System.Drawing.Size(700, 20);
+            ralbetoTextEdit1.StyleController = this.layout;
+            ralbetoTextEdit1.TabIndex = 4;
+            bPG01_IntendedUseCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG01_IntendedUseCode", true));
+            bPG01_IntendedUseCode.Location = new System.Drawing.Point(257, 110);
+            bPG01_IntendedUseCode.Name = "bPG01_IntendedUseCode";
+            bPG01_IntendedUseCode.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            bPG01_IntendedUseCode.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            bPG01_IntendedUseCode.Properties.Appearance.Options.UseBackColor = true;
+            bPG01_IntendedUseCode.Properties.Appearance.Options.UseForeColor = true;
+            bPG01_IntendedUseCode.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            bPG01_IntendedUseCode.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            bPG01_IntendedUseCode.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            bPG01_IntendedUseCode.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            bPG01_IntendedUseCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            bPG01_IntendedUseCode.Properties.NullText = "";
+            bPG01_IntendedUseCode.Size = new System.Drawing.Size(700, 20);
+            bPG01_IntendedUseCode.StyleController = this.layout;
+            bPG01_IntendedUseCode.TabIndex = 7;
+            this.bPG01_IntendedUseCode.FillRefData += new System.EventHandler(this.bPG01_IntendedUseCode_FillRefData);
+            ralbetoTextEdit6.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_UnitOfMeasure1", true));
+            ralbetoTextEdit6.Location = new System.Drawing.Point(748, 330);
+            ralbetoTextEdit6.Name = "ralbetoTextEdit6";
+            ralbetoTextEdit6.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit6.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit6.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit6.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit6.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit6.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit6.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit6.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit6.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            ralbetoTextEdit6.Properties.NullText = "";
+            ralbetoTextEdit6.Size = new System.Drawing.Size(173, 20);
+            ralbetoTextEdit6.StyleController = this.layout;
+            ralbetoTextEdit6.TabIndex = 23;
+            ralbetoTextEdit11.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_UnitOfMeasure5", true));
+            ralbetoTextEdit11.Location = new System.Drawing.Point(748, 426);
+            ralbetoTextEdit11.Name = "ralbetoTextEdit11";
+            ralbetoTextEdit11.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit11.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit11.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit11.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit11.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit11.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit11.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit11.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit11.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            ralbetoTextEdit11.Properties.NullText = "";
+            ralbetoTextEdit11.Size = new System.Drawing.Size(173, 20);
+            ralbetoTextEdit11.StyleController = this.layout;
+            ralbetoTextEdit11.TabIndex = 36;
+            ralbetoTextEdit7.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_UnitOfMeasure2", true));
+            ralbetoTextEdit7.Location = new System.Drawing.Point(748, 354);
+            ralbetoTextEdit7.Name = "ralbetoTextEdit7";
+            ralbetoTextEdit7.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit7.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit7.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit7.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit7.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit7.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit7.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit7.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit7.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            ralbetoTextEdit7.Properties.NullText = "";
+            ralbetoTextEdit7.Size = new System.Drawing.Size(173, 20);
+            ralbetoTextEdit7.StyleController = this.layout;
+            ralbetoTextEdit7.TabIndex = 25;
+            ralbetoTextEdit9.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_UnitOfMeasure4", true));
+            ralbetoTextEdit9.Location = new System.Drawing.Point(748, 402);
+            ralbetoTextEdit9.Name = "ralbetoTextEdit9";
+            ralbetoTextEdit9.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit9.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit9.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit9.Properties.Appearance.Options.UseForeColor = true;
+            ralbetoTextEdit9.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            ralbetoTextEdit9.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit9.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            ralbetoTextEdit9.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            ralbetoTextEdit9.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close)});
+            ralbetoTextEdit9.Properties.NullText = "";
+            ralbetoTextEdit9.Size = new System.Drawing.Size(173, 20);
+            ralbetoTextEdit9.StyleController = this.layout;
+            ralbetoTextEdit9.TabIndex = 29;
+            ralbetoTextEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFDAFOOPN001, "PG26_BaseUnitOfMeasure", true));
+            ralbetoTextEdit10.Location = new System.Drawing.Point(749, 495);
+            ralbetoTextEdit10.Name = "ralbetoTextEdit10";
+            ralbetoTextEdit10.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            ralbetoTextEdit10.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            ralbetoTextEdit10.Properties.Appearance.Options.UseBackColor = true;
+            ralbetoTextEdit10.Properties.Appearance.Options.UseForeColor = true;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.ServiceModel;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraEditors.DXErrorProvider;
+
+using RALBETO.Windows.Forms;
+using RALBETO.Windows.Forms.Common;
+
+using RALBETO.Broker.Common;
+using RALBETO.Broker.Common.Validators;
+using RALBETO.Broker.Common.Services.Business.PGA;
+using RALBETO.Broker.Standard.Parameters;
+using RALBETO.Windows.Forms.Core.Extensions.Messages;
+using RALBETO.Windows.Forms.Core.Extensions.Messages.MessageRules;
+using RALBETO.Broker.Common.Services.Business.Core.ComplexEntities.Radio;
+using RALBETO.Broker.Common.Services.Business.Core.ComplexEntities.General;
+
+namespace RALBETO.PGA
+{
+    /// <summary>
+    /// 방사선보호시설검사(신고)관리
+    /// </summary>
+    public partial class FDARAD001Edit : XtraForm, ITemplateForm, IEntityEditForm, IParametrize
+    {
+        /// <summary>
+        /// Implemented explicitly so the interface member passes through the form's own
+        /// DialogResult instead of clashing with it; callers read None until a result is set.
+        /// </summary>
+        DialogResult IEntityEditForm.DialogResult => this.DialogResult;
+    }
+}

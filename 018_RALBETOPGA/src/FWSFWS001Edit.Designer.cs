@@ -1,0 +1,291 @@
+namespace RALBETO.PGA
+{
+    partial class FWSFWS001Edit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layout = new DevExpress.XtraLayout.LayoutControl();
+            this.bPG01_CorrectionIndicator = new RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
+            this.bsFWSFWS001 = new System.Windows.Forms.BindingSource(this.components);
+            this.bPG01_PGALineNumber = new RALBETO.Windows.Forms.Controls.RalbetoCalcEdit();
+            this.bPGOI_CommercialDescription = new RALBETO.Windows.Forms.Controls.RalbetoTextEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.nav = new RALBETO.Windows.Forms.Controls.Navigator();
+            ((System.ComponentModel.ISupportInitialize)(this.layout)).BeginInit();
+            this.layout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_CorrectionIndicator.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFWSFWS001)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_PGALineNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPGOI_CommercialDescription.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layout
+            // 
+            this.layout.Controls.Add(this.bPG01_CorrectionIndicator);
+            this.layout.Controls.Add(this.bPG01_PGALineNumber);
+            this.layout.Controls.Add(this.bPGOI_CommercialDescription);
+            this.layout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layout.Location = new System.Drawing.Point(0, 42);
+            this.layout.Name = "layout";
+            this.layout.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(624, 231, 654, 400);
+            this.layout.Root = this.layoutControlGroup1;
+            this.layout.Size = new System.Drawing.Size(845, 133);
+            this.layout.TabIndex = 11;
+            this.layout.Text = "dataLayoutControl1";
+            // 
+            // bPG01_CorrectionIndicator
+            // 
+            this.bPG01_CorrectionIndicator.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFWSFWS001, "PG01_Disclaimer", true));
+            this.bPG01_CorrectionIndicator.Location = new System.Drawing.Point(166, 86);
+            this.bPG01_CorrectionIndicator.Name = "bPG01_CorrectionIndicator";
+            this.bPG01_CorrectionIndicator.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.bPG01_CorrectionIndicator.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_CorrectionIndicator.Properties.Appearance.Options.UseBackColor = true;
+            this.bPG01_CorrectionIndicator.Properties.Appearance.Options.UseForeColor = true;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.LightGray;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bPG01_CorrectionIndicator.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bPG01_CorrectionIndicator.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.bPG01_CorrectionIndicator.Properties.NullText = "";
+            this.bPG01_CorrectionIndicator.Size = new System.Drawing.Size(662, 20);
+            this.bPG01_CorrectionIndicator.StyleController = this.layout;
+            this.bPG01_CorrectionIndicator.TabIndex = 8;
+            // 
+            // bsFWSFWS001
+            // 
+            this.bsFWSFWS001.DataSource = typeof(RALBETO.Broker.DataContracts.Documents.PGA.Templates.FWSFWS001);
+            this.bsFWSFWS001.CurrentChanged += new System.EventHandler(this.bsFWSFWS001_CurrentChanged);
+            this.bsFWSFWS001.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.bsFWSFWS001_ListChanged);
+            // 
+            // bPG01_PGALineNumber
+            // 
+            this.bPG01_PGALineNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFWSFWS001, "PG01_PGALineNumber", true));
+            this.bPG01_PGALineNumber.Location = new System.Drawing.Point(166, 38);
+            this.bPG01_PGALineNumber.Name = "bPG01_PGALineNumber";
+            this.bPG01_PGALineNumber.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.bPG01_PGALineNumber.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_PGALineNumber.Properties.Appearance.Options.UseBackColor = true;
+            this.bPG01_PGALineNumber.Properties.Appearance.Options.UseForeColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.LightGray;
+            this.bPG01_PGALineNumber.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_PGALineNumber.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bPG01_PGALineNumber.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bPG01_PGALineNumber.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.bPG01_PGALineNumber.Size = new System.Drawing.Size(662, 20);
+            this.bPG01_PGALineNumber.StyleController = this.layout;
+            this.bPG01_PGALineNumber.TabIndex = 5;
+            // 
+            // bPGOI_CommercialDescription
+            // 
+            this.bPGOI_CommercialDescription.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsFWSFWS001, "PGOI_CommercialDescription", true));
+            this.bPGOI_CommercialDescription.Location = new System.Drawing.Point(166, 62);
+            this.bPGOI_CommercialDescription.Name = "bPGOI_CommercialDescription";
+            this.bPGOI_CommercialDescription.Properties.Appearance.BackColor = System.Drawing.Color.LightYellow;
+            this.bPGOI_CommercialDescription.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.bPGOI_CommercialDescription.Properties.Appearance.Options.UseBackColor = true;
+            this.bPGOI_CommercialDescription.Properties.Appearance.Options.UseForeColor = true;
+            this.bPGOI_CommercialDescription.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.LightGray;
+            this.bPGOI_CommercialDescription.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
+            this.bPGOI_CommercialDescription.Properties.AppearanceDisabled.Options.UseBackColor = true;
+            this.bPGOI_CommercialDescription.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.bPGOI_CommercialDescription.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
+            this.bPGOI_CommercialDescription.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bPGOI_CommercialDescription.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bPGOI_CommercialDescription.Properties.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bPGOI_CommercialDescription.Size = new System.Drawing.Size(662, 20);
+            this.bPGOI_CommercialDescription.StyleController = this.layout;
+            this.bPGOI_CommercialDescription.TabIndex = 4;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup2});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(845, 133);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layoutControlGroup2
+            // 
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.emptySpaceItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem3});
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Size = new System.Drawing.Size(839, 127);
+            this.layoutControlGroup2.Text = " Fish and Wildlife Service - Disclaimer";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.bPGOI_CommercialDescription;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(815, 24);
+            this.layoutControlItem1.Text = "PGOI. Comercial description:";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(137, 13);
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 72);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(815, 10);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.bPG01_PGALineNumber;
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(815, 24);
+            this.layoutControlItem2.Text = "PG01. PGA line #:";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(137, 13);
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.bPG01_CorrectionIndicator;
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(815, 24);
+            this.layoutControlItem3.Text = "PG01. Disclaimer:";
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(137, 13);
+            // 
+            // dxErrorProvider1
+            // 
+            this.dxErrorProvider1.ContainerControl = this;
+            // 
+            // nav
+            // 
+            this.nav.ButtonABIEnabled = true;
+            this.nav.ButtonABIMessagesEnabled = true;
+            this.nav.ButtonCancelVisible = false;
+            this.nav.ButtonCheckEnabled = true;
+            this.nav.ButtonCheckVisible = true;
+            this.nav.ButtonCopyEnabled = true;
+            this.nav.ButtonCopyVisible = false;
+            this.nav.ButtonDeleteEnabled = true;
+            this.nav.ButtonDeleteVisible = false;
+            this.nav.ButtonEditEnabled = true;
+            this.nav.ButtonEventEnabled = true;
+            this.nav.ButtonFilesEnabled = true;
+            this.nav.ButtonFindInListEnabled = true;
+            this.nav.ButtonGotoEnabled = true;
+            this.nav.ButtonMapEnabled = true;
+            this.nav.ButtonNewEnabled = true;
+            this.nav.ButtonNewVisible = false;
+            this.nav.ButtonOpenEnabled = true;
+            this.nav.ButtonOpenVisible = false;
+            this.nav.ButtonPostUnPostEnabled = true;
+            this.nav.ButtonPrintEnabled = true;
+            this.nav.ButtonQUEEnabled = true;
+            this.nav.ButtonRefreshEnabled = true;
+            this.nav.ButtonRefreshVisible = false;
+            this.nav.ButtonSaveAndCloseEnabled = true;
+            this.nav.ButtonSaveEnabled = true;
+            this.nav.ButtonSendEnabled = true;
+            this.nav.ButtonUserDataEnabled = true;
+            this.nav.ButtonViewEnabled = true;
+            this.nav.ButtonVoidUnVoidEnabled = true;
+            this.nav.ButtonWizardEnabled = true;
+            this.nav.Dock = System.Windows.Forms.DockStyle.Top;
+            this.nav.EditSource = null;
+            this.nav.EntityList = null;
+            this.nav.Location = new System.Drawing.Point(0, 0);
+            this.nav.Margin = new System.Windows.Forms.Padding(0);
+            this.nav.Name = "nav";
+            this.nav.NavigationVisible = false;
+            this.nav.Padding = new System.Windows.Forms.Padding(3);
+            this.nav.Size = new System.Drawing.Size(845, 42);
+            this.nav.TabIndex = 3;
+            this.nav.ButtonSaveClick += new System.EventHandler(this.nav_ButtonSaveClick);
+            this.nav.ButtonSaveAndCloselClick += new System.EventHandler(this.nav_ButtonSaveAndCloselClick);
+            this.nav.ButtonCheckClick += new System.EventHandler(this.nav_ButtonCheckClick);
+            // 
+            // FWSFWS001Edit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(845, 175);
+            this.Controls.Add(this.layout);
+            this.Controls.Add(this.nav);
+            this.Name = "FWSFWS001Edit";
+            this.Text = "FWS-FWS-Disclaimer";
+            ((System.ComponentModel.ISupportInitialize)(this.layout)).EndInit();
+            this.layout.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_CorrectionIndicator.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsFWSFWS001)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPG01_PGALineNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bPGOI_CommercialDescription.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private RALBETO.Windows.Forms.Controls.Navigator nav;
+        private DevExpress.XtraLayout.LayoutControl layout;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private System.Windows.Forms.BindingSource bsFWSFWS001;
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private RALBETO.Windows.Forms.Controls.RalbetoCalcEdit bPG01_PGALineNumber;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private RALBETO.Windows.Forms.Controls.RalbetoTextEdit bPGOI_CommercialDescription;
+        private RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit bPG01_CorrectionIndicator;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+    }
+}

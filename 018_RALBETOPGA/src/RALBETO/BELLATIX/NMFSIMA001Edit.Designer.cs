@@ -1,0 +1,6 @@
+namespace RALBETO.BELLATIX
+{
+    public partial class NMFSIMA001Edit
+    {
+    }
+}

@@ -1,0 +1,399 @@
+using System;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.Utils;
+
+using RALBETO.Broker.Common;
+using RALBETO.Broker.Standard;
+using RALBETO.Windows.Forms;
+using RALBETO.Windows.Forms.Common;
+using RALBETO.Windows.Forms.Controls;
+using RALBETO.Reporting;
+using RALBETO.Resources;
+
+namespace RALBETO.Shipments
+{
+    public partial class ShipmentEdit: XtraForm, IEntityEditForm, IParametrize, IDisposable
+    {
+        /// <summary>
+        /// These fields carry no access modifier, so they are private to this form, and each
+        /// reference stays null until it is assigned. Code outside the form cannot reach these
+        /// controls directly, and touching one before it is assigned throws a
+        /// NullReferenceException.
+        /// </summary>
+        DocumentMapItem documentMap_Shipment;
+        DocumentMapItem documentMap_Booking;
+        DocumentMapItem documentMap_Invoices;
+        DocumentMapItem documentMap_Loads;
+        DocumentMapItem documentMap_PurchaseOrders;
+        /// <summary>
+        /// The form starts out editable, because this flag begins false. Being private, it can
+        /// change only through code in this class.
+        /// </summary>
+        bool isReadOnly = false;
+        FormAssistant formAssistant1;
+        Navigator nav;
+        /// <summary>
+        /// Each BindingSource declared here is its own field. Controls bound to different sources
+        /// move to a current record independently unless they are wired to follow one another.
+        /// </summary>
+        BindingSource bsShipment;
+        LayoutControl layout;
+        LayoutControlGroup layoutControlGroup1;
+        SplitterItem splitterItem1;
+        TabbedControlGroup tgMain;
+        LayoutControlGroup gShipmentBill;
+        RalbetoTextEdit ralbetoTextEdit1;
+        RalbetoTextEdit bId;
+        RalbetoDateEdit ralbetoDateEdit1;
+        RalbetoEntityLookupEdit bImporter;
+        LayoutControlItem liId;
+        LayoutControlItem layoutControlItem4;
+        LayoutControlItem layoutControlItem5;
+        LayoutControlItem ItemForBookingNumber;
+        LayoutControlItem ItemForImporter;
+        RalbetoEntityLookupEdit bCarrier;
+        LayoutControlGroup layoutControlGroup8;
+        LayoutControlItem ItemForTransportationMode;
+        LayoutControlItem ItemForCarrier;
+        RalbetoEntityLookupEdit bMasterBillIssuer;
+        RalbetoEntityLookupEdit bHouseBillIssuer;
+        RalbetoDateEdit ralbetoDateEdit2;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit6;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit10;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit9;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit8;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit11;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit7;
+        RalbetoDocumentMap bMap;
+        LayoutControlItem layoutControlItem2;
+        ToolTipController toolTipController;
+        RalbetoTextEdit textEdit1;
+        RalbetoTextEdit textEdit4;
+        RalbetoTextEdit textEdit2;
+        RalbetoTextEdit textEdit3;
+        DXErrorProvider dxErrorProvider1;
+        TreeListColumn tlMapColumn;
+        RalbetoTextEdit ralbetoTextEdit2;
+        LayoutControlItem layoutControlItem1;
+        RalbetoTextEdit ralbetoTextEdit3;
+        LayoutControlItem layoutControlItem7;
+        RalbetoCalcEdit bQuantity;
+        LayoutControlGroup lgInvoice;
+        RalbetoTextEdit bInvoiceNumber;
+        LayoutControlItem layoutControlItem10;
+        RalbetoDateEdit ralbetoDateEdit3;
+        LayoutControlItem layoutControlItem11;
+        LayoutControlGroup gInvoice;
+        LayoutControlGroup layoutControlGroup4;
+        /// <summary>
+        /// Each invoice amount is declared in its own editor next to a matching rate editor. The
+        /// amount and its rate are separate fields, so one can be changed without touching the
+        /// other.
+        /// </summary>
+        RalbetoCalcEdit bInvoiceOtherCurrencyRate;
+        RalbetoCalcEdit bInvoiceOther;
+        RalbetoCalcEdit bInvoiceNonDutiableCurrencyRate;
+        RalbetoCalcEdit bInvoiceNonDutiable;
+        RalbetoCalcEdit bInvoiceMMVCurrencyRate;
+        RalbetoCalcEdit bInvoiceMMV;
+        RalbetoCalcEdit bInvoiceValueCurrencyRate;
+        RalbetoCalcEdit bInvoiceValue;
+        EmptySpaceItem emptySpaceItem2;
+        EmptySpaceItem emptySpaceItem3;
+        EmptySpaceItem emptySpaceItem4;
+        LayoutControlItem layoutControlItem12;
+        LayoutControlItem layoutControlItem13;
+        LayoutControlItem layoutControlItem14;
+        LayoutControlItem layoutControlItem16;
+        LayoutControlItem layoutControlItem17;
+        LayoutControlItem layoutControlItem18;
+        LayoutControlItem layoutControlItem20;
+        LayoutControlItem layoutControlItem21;
+        LayoutControlItem layoutControlItem22;
+        LayoutControlItem layoutControlItem24;
+        LayoutControlItem layoutControlItem25;
+        LayoutControlItem layoutControlItem26;
+        EmptySpaceItem emptySpaceItem9;
+        EmptySpaceItem emptySpaceItem5;
+        RalbetoLookUpEdit bTransportationMode;
+        /// <summary>
+        /// One currency lookup per invoice amount. Each one pairs by name with the amount and rate
+        /// editors declared above it.
+        /// </summary>
+        RalbetoLookUpEdit bInvoiceValueCurrency;
+        RalbetoLookUpEdit bInvoiceMMVCurrency;
+        RalbetoLookUpEdit bInvoiceNonDutiableCurrency;
+        RalbetoLookUpEdit bInvoiceOtherCurrency;
+        LayoutControlGroup gLoads;
+        BindingSource bsLoads;
+        Navigator navLoadTypes;
+        LayoutControlItem layoutControlItem6;
+        EmptySpaceItem emptySpaceItem1;
+        RalbetoCalcEdit ralbetoCalcEdit6;
+        RalbetoCalcEdit ralbetoCalcEdit5;
+        RalbetoCalcEdit ralbetoCalcEdit4;
+        RalbetoCalcEdit bLoadLine;
+        RalbetoCalcEdit bLoadId;
+        LayoutControlGroup lgLoadType;
+        LayoutControlItem liLoadId;
+        LayoutControlItem layoutControlItem34;
+        LayoutControlItem layoutControlItem36;
+        LayoutControlItem layoutControlItem37;
+        LayoutControlItem layoutControlItem38;
+        LayoutControlGroup gPO;
+        RalbetoDateEdit ralbetoDateEdit4;
+        LayoutControlItem layoutControlItem40;
+        Navigator navMarks;
+        GridControl gridMarksAndNumbers;
+        BindingSource bsLoadTypeMarks;
+        GridView gvMarksAndNumbers;
+        GridColumn colId;
+        GridColumn colLine;
+        GridColumn colMarks;
+        LayoutControlItem layoutControlItem42;
+        LayoutControlItem layoutControlItem43;
+        LayoutControlGroup layoutControlGroup5;
+        RalbetoLookUpEdit bContainerType;
+        LayoutControlItem layoutControlItem44;
+        LayoutControlGroup lgCargo;
+        RalbetoLookUpEdit ralbetoLookUpEdit3;
+        LayoutControlItem layoutControlItem45;
+        LayoutControlGroup lgEquipmentNumber;
+        RalbetoEntityLookupEdit bTrackingVessel;
+        LayoutControlItem ItemForTrackingVessel;
+        RalbetoTextEdit ralbetoTextEdit8;
+        LayoutControlItem layoutControlItem49;
+        EmptySpaceItem emptySpaceItem8;
+        BindingSource bsInvoices;
+        Navigator navInvoices;
+        LayoutControlItem layoutControlItem15;
+        RalbetoLookUpEdit bQuantityUnit;
+        RalbetoDateEdit ralbetoDateEdit5;
+        LayoutControlGroup layoutControlGroup3;
+        LayoutControlItem layoutControlItem23;
+        LayoutControlGroup layoutControlGroup6;
+        EmptySpaceItem emptySpaceItem6;
+        BindingSource bsPurchaseOrder;
+        Navigator navPurchaseOrder;
+        LayoutControlItem layoutControlItem27;
+        GridControl gridControl1;
+        GridView gvShipmentCommodity;
+        Navigator navShipmentCommodity;
+        RalbetoTextEdit ralbetoTextEdit4;
+        RalbetoCalcEdit bPurchaseOrderLine;
+        RalbetoCalcEdit bPurchaseOrderId;
+        EmptySpaceItem emptySpaceItem7;
+        LayoutControlGroup lgPurchaseOrder;
+        LayoutControlItem layoutControlItem29;
+        LayoutControlItem liPOId;
+        LayoutControlItem layoutControlItem30;
+        LayoutControlGroup layoutControlGroup13;
+        LayoutControlItem layoutControlItem31;
+        LayoutControlItem layoutControlItem32;
+        BindingSource bsCommodities;
+        GridColumn colId2;
+        GridColumn colLine2;
+        GridColumn colCommodity;
+        /// <summary>
+        /// The grid editors declared with the RepositoryItem types are shared editor definitions
+        /// rather than controls placed on the form. One instance can serve every cell of the column
+        /// it is assigned to.
+        /// </summary>
+        RepositoryItemRalbetoEntityLookupEdit riCommodity;
+        GridColumn colQuantity;
+        RepositoryItemRalbetoCalcEdit riQuantity;
+        RalbetoLookUpEdit bLoadType;
+        LayoutControlItem layoutControlItem35;
+        RalbetoCalcEdit ralbetoCalcEdit3;
+        RalbetoCalcEdit ralbetoCalcEdit2;
+        RalbetoCalcEdit ralbetoCalcEdit1;
+        TabbedControlGroup tcgShipment;
+        LayoutControlItem layoutControlItem41;
+        LayoutControlItem layoutControlItem48;
+        LayoutControlItem layoutControlItem51;
+        RalbetoEntityLookupEdit bShippingSchedule;
+        LayoutControlItem liShippingSchedule;
+        GridControl gridControl2;
+        BindingSource bsBookingLoads;
+        GridView gvBookingLoads;
+        GridColumn colShippingSchedule;
+        GridColumn colBookingLoadLoadType;
+        GridColumn colContainerType;
+        GridColumn colQuantity1;
+        GridColumn colBuyingRate;
+        GridColumn colSellingRate;
+        GridColumn colBasis;
+        GridColumn colBuyingTotal;
+        GridColumn colSellingTotal;
+        GridColumn colId3;
+        Navigator navBookingLoads;
+        LayoutControlGroup lgShippingSchedules;
+        LayoutControlItem layoutControlItem54;
+        LayoutControlItem layoutControlItem53;
+        RalbetoEntityLookupEdit ralbetoEntityLookupEdit2;
+        LayoutControlItem layoutControlItem55;
+        RepositoryItemRalbetoEntityLookupEdit riBookingLoadsSchedule;
+        RepositoryItemRalbetoLookUpEdit riBookingLoadsLoadType;
+        RepositoryItemRalbetoLookUpEdit riBookingLoadsContainerType;
+        RepositoryItemRalbetoCalcEdit riBookingLoadsQuantity;
+        RepositoryItemRalbetoCalcEdit riBookingLoadsBuingRate;
+        RepositoryItemRalbetoCalcEdit riBookingLoadsSellingRate;
+        RepositoryItemRalbetoCalcEdit riBookingLoadsBasis;
+        RalbetoCalcEdit bBookingConsolidationNumber;
+        LayoutControlItem liBookingConsolidationNumber;
+        SimpleButton btBookingLoadsFill;
+        Navigator navCharges;
+        GridControl gridControl3;
+        GridView gvCharges;
+        LayoutControlGroup lgCharges;
+        LayoutControlItem layoutControlItem57;
+        LayoutControlItem layoutControlItem58;
+        BindingSource bsCharges;
+        GridColumn colChargesCharge;
+        GridColumn colQuantity2;
+        GridColumn colId4;
+        GridColumn colLevel;
+        RepositoryItemRalbetoEntityLookupEdit riChargesCharge;
+        RepositoryItemRalbetoCalcEdit riChargesQuantity;
+        RepositoryItemRalbetoCalcEdit riChargesBuingRate;
+        GridColumn colShipment1;
+        GridColumn colLine3;
+        GridColumn colBookingLoadsCharge;
+        RepositoryItemRalbetoEntityLookupEdit riBookingLoadsCharge;
+        GridColumn colBuyingRate1;
+        GridColumn colSellingRate1;
+        GridColumn colBuyingTotal1;
+        GridColumn colSellingTotal1;
+        RepositoryItemRalbetoCalcEdit riChargesSellingRate;
+        RalbetoLookUpEdit ralbetoLookUpEdit2;
+        LayoutControlItem layoutControlItem59;
+        /// <summary>
+        /// This status column is declared with a picture editor beside it. Its cells are meant to
+        /// be set up for images rather than text.
+        /// </summary>
+        GridColumn gStatus;
+        RepositoryItemPictureEdit repositoryItemPictureEdit1;
+        RalbetoCalcEdit ralbetoCalcEdit7;
+        LayoutControlItem layoutControlItem60;
+        RalbetoCalcEdit bVolumeM;
+        RalbetoCalcEdit bWeightKg;
+        LayoutControlGroup layoutControlGroup14;
+        LayoutControlItem layoutControlItem61;
+        LayoutControlItem layoutControlItem62;
+        RalbetoCalcEdit bPieces;
+        RalbetoCalcEdit bVolumetricWeightKg;
+        LayoutControlItem layoutControlItem63;
+        LayoutControlItem layoutControlItem64;
+        LayoutControlItem layoutControlItem65;
+        RalbetoLookUpEdit bDirection;
+        RepositoryItemRalbetoTextEdit riMarks;
+        GridColumn colCommercialBasis;
+        RepositoryItemRalbetoCalcEdit riBookingLoadsCommercialBasis;
+        GridColumn colCommercialBasis1;
+        RepositoryItemRalbetoCalcEdit riChargesCommercialBasis;
+        GridColumn colChargesLoadType;
+        RepositoryItemRalbetoLookUpEdit riChargesLoadType;
+        GridColumn colBookingDetailsAgent;
+        /// <summary>
+        /// The four BarDockControl fields are the edges a BarManager can dock bars to. They are
+        /// declared together with the manager that owns the bar items and popup menus below.
+        /// </summary>
+        BarDockControl barDockControlLeft;
+        BarManager barManager1;
+        BarDockControl barDockControlTop;
+        BarDockControl barDockControlBottom;
+        BarDockControl barDockControlRight;
+        BarButtonItem miBookingDetailsQuoteRequest;
+        PopupMenu ppPrint;
+        RalbetoCalcEdit bNumber;
+        RalbetoCalcEdit ralbetoCalcEdit8;
+        LayoutControlItem layoutControlItem66;
+        GridColumn colChargesContainerType;
+        RepositoryItemRalbetoLookUpEdit riContainerType;
+        BarButtonItem btGridShipments;
+        BarButtonItem btGridBookings;
+        PopupMenu ppGrid;
+        BarButtonItem btPOWizardAddFromList;
+        PopupMenu ppPOWizard;
+        RalbetoEntityLookupEdit bInBondPort;
+        RalbetoEntityLookupEdit bInBondForeignPort;
+        RalbetoEntityLookupEdit bInBondLocation;
+        LayoutControlGroup lgTracking;
+        RalbetoCheckEdit ralbetoCheckEdit2;
+        RalbetoDateEdit ralbetoDateEdit6;
+        LayoutControlItem layoutControlItem52;
+        LayoutControlItem layoutControlItem71;
+        Navigator navTracking;
+        LayoutControlItem layoutControlItem73;
+        EmptySpaceItem emptySpaceItem11;
+        LayoutControlGroup layoutControlGroup2;
+        RalbetoDateEdit ralbetoDateEdit8;
+        LayoutControlItem layoutControlItem74;
+        BarButtonItem btTrackingWizardAddContainers;
+        PopupMenu ppTrackingWizard;
+        LayoutControlGroup gBooking;
+        LayoutControlGroup layoutControlGroup15;
+        LayoutControlGroup lgBill;
+        LayoutControlGroup layoutControlGroup9;
+        LayoutControlItem ItemForInBondNumber;
+        LayoutControlItem ItemForInBondDate;
+        LayoutControlItem layoutControlItem68;
+        LayoutControlItem layoutControlItem67;
+        LayoutControlItem layoutControlItem69;
+        LayoutControlGroup layoutControlGroup11;
+        LayoutControlItem ItemForMasterBillIssuer;
+        LayoutControlItem ItemForMasterBillNumber;
+        LayoutControlItem layoutControlItem8;
+        LayoutControlItem layoutControlItem9;
+        LayoutControlGroup lgHouseBill;
+        LayoutControlItem ItemForHouseBillIssuer;
+        LayoutControlItem ItemForHouseBillNumber;
+        LayoutControlItem ItemForSubHouseBillNumber;
+        LayoutControlGroup layoutControlGroup7;
+        LayoutControlItem ItemForConsignee;
+        LayoutControlItem ItemForSeller;
+        LayoutControlItem ItemForBuyer;
+        LayoutControlItem ItemForShipTo;
+        LayoutControlItem ItemForConsolidator;
+        LayoutControlItem ItemForStuffingLocation;
+        BarButtonItem btGridPreBookings;
+        RalbetoDateEdit ralbetoDateEdit7;
+        LayoutControlItem layoutControlItem50;
+        RalbetoTextEdit ralbetoTextEdit5;
+        LayoutControlItem layoutControlItem56;
+        BarButtonItem btQUEMasterBill;
+        BarButtonItem btQUEHouseBill;
+        BarButtonItem btQUEInbond;
+        PopupMenu ppQUE;
+        SimpleButton btSharePoint;
+        RalbetoCheckEdit ralbetoCheckEdit1;
+        LayoutControlItem layoutControlItem19;
+        LayoutControlItem liBookingId;
+        RalbetoCalcEdit bInvoiceId;
+        LayoutControlItem liInvoiceId;
+        RalbetoCalcEdit bBookingId;
+        RalbetoCheckEdit bIsRegularBill;
+        LayoutControlItem layoutControlItem3;
+        RalbetoCheckEdit ralbetoCheckEdit6;
+        RalbetoCheckEdit ralbetoCheckEdit5;
+        RalbetoCheckEdit ralbetoCheckEdit4;
+        RalbetoCheckEdit ralbetoCheckEdit3;
+        LayoutControlGroup gShipmentJobs;
+        LayoutControlItem layoutControlItem28;
+        EmptySpaceItem emptySpaceItem10;
+        LayoutControlItem layoutControlItem33;
+        LayoutControlItem layoutControlItem39;
+        LayoutControlItem layoutControlItem46;
+    }
+}
