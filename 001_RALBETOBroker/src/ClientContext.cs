@@ -46,7 +46,7 @@ namespace RALBETO.Broker
                     return "";
             }
         }
-        public static Security.SecureString Password { get; private set; }
+        public static System.Security.SecureString Password { get; private set; }
         /// <summary>
         /// Requires all three values set by InitializeContext; until then ServicesFactory stays
         /// null.
@@ -87,6 +87,23 @@ namespace RALBETO.Broker
             {
                 return ClientContext.user;
             }
+        }
+
+        /// <summary>
+        /// Whether the logged-in user holds the claim for the resource and operation.
+        /// </summary>
+        public static bool Access(string resource, string operation)
+        {
+            return User.Access(resource, operation);
+        }
+
+        /// <summary>
+        /// Stops the caller with an exception when the user lacks the claim.
+        /// </summary>
+        public static void CheckAccess(string resource, string operation)
+        {
+            if (!Access(resource, operation))
+                throw new UnauthorizedAccessException(Faults.SystemError._v_general_AccessDenied.Name + " " + Security.Claim.Key(resource, operation));
         }
 
         private static SystemConfiguration systemConfiguration;

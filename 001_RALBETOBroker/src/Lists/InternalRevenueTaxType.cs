@@ -1,5 +1,4 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Contracts.Shared.Models.Enums;
 using RALBETO.Broker.DataContracts.Constants;
 using System;
 using System.ComponentModel;

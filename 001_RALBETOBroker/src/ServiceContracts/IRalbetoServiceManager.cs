@@ -9,7 +9,6 @@ using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Master;
 using RALBETO.Broker.DataContracts.Scheduler;
 using RALBETO.Broker.Faults;
-using RALBETO.System.Core;
 
 namespace RALBETO.Broker.ServiceContracts
 {

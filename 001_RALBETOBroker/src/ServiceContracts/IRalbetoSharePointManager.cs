@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.Common.Attributes;
 using RALBETO.Broker.DataContracts.Documents;
 
 namespace RALBETO.Broker.ServiceContracts

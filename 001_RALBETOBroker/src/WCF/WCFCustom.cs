@@ -1,4 +1,5 @@
 using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.Services;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -52,7 +53,7 @@ namespace RALBETO.Broker.WCF
                 using (System.ServiceModel.Channels.MessageBuffer buffer = reply.CreateBufferedCopy(int.MaxValue))
                 {
                     reply.Close();
-                    reply.Dispose();
+                    ((IDisposable)reply).Dispose();
                     reply = buffer.CreateMessage();
                     state.BytesRecieved = CalculateSize(buffer.CreateMessage());
                     buffer.Close();
@@ -93,7 +94,7 @@ namespace RALBETO.Broker.WCF
                 using (MessageBuffer buffer = request.CreateBufferedCopy(int.MaxValue))
                 {
                     request.Close();
-                    request.Dispose();
+                    ((IDisposable)request).Dispose();
                     request = buffer.CreateMessage();
                     state.BytesSent = CalculateSize(buffer.CreateMessage());
                     buffer.Close();

@@ -10,7 +10,7 @@ namespace RALBETO.Broker.ABI
     {
         #region Public
         #region Public constructor
-        public FieldA(string name, int lenght, FieldStatus fieldStatus, string description)
+        public FieldA(string name, int lenght, FieldStatus fieldStatus, string description = "")
             : base(name, FieldClass.A, lenght, fieldStatus, description)
         {
         }

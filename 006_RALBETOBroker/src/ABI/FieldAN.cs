@@ -9,7 +9,7 @@ namespace RALBETO.Broker.ABI
     public class FieldAN : Field
     {
         #region Public constructor
-        public FieldAN(string name, int lenght, FieldStatus fieldStatus, string description)
+        public FieldAN(string name, int lenght, FieldStatus fieldStatus, string description = "")
             : base(name, FieldClass.AN, lenght, fieldStatus, description)
         {
         }

@@ -11,7 +11,7 @@ namespace RALBETO.Broker.ABI
     {
         #region Public
         #region Public constructor
-        public FieldD(string name, FieldStatus fieldStatus, string description)
+        public FieldD(string name, FieldStatus fieldStatus, string description = "")
             : base(name, Field.FieldClass.D, 6, fieldStatus, description)
         {
         }

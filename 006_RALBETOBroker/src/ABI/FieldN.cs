@@ -13,7 +13,7 @@ namespace RALBETO.Broker.ABI
     {
         #region Public
         #region Public constructor
-        public FieldN(string name, int lenght, FieldStatus fieldStatus, int decimalPlaces, string description)
+        public FieldN(string name, int lenght, FieldStatus fieldStatus, int decimalPlaces = 0, string description = "")
             : base(name, FieldClass.N, lenght, fieldStatus, description, decimalPlaces)
         {
         }

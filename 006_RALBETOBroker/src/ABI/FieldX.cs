@@ -11,7 +11,7 @@ namespace RALBETO.Broker.ABI
     public class FieldX : Field
     {
         #region Public constructor
-        public FieldX(string name, int lenght, FieldStatus fieldStatus, string description)
+        public FieldX(string name, int lenght, FieldStatus fieldStatus, string description = "")
             : base(name, FieldClass.X, lenght, fieldStatus, description)
         {
         }

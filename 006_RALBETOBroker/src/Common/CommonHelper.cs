@@ -15,7 +15,6 @@ namespace RALBETO.Broker.Common {
     using System.Collections;
     using RALBETO.Broker.DataContracts;
     using System.Text.RegularExpressions;
-    using RALBETO.Broker.DataContracts.Administration;
 
     /// <summary>
     /// Stateless helpers shared across the service: captions from code names, run-time expression
@@ -41,7 +40,7 @@ namespace RALBETO.Broker.Common {
             return sb.ToString();
         }
 
-        public static String EnumToEnumMember<T>(T type) {
+        public static String EnumToEnumMember<T>(this T type) {
             Type type_enum = typeof(T);
             String name = Enum.GetName(type_enum, type);
             // Single() throws unless the enum field carries exactly one EnumMember attribute, so
@@ -429,7 +428,7 @@ namespace RALBETO.Broker.Common {
 
     [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
     public sealed class DecimalPrecisionAttribute : Attribute {
-        public DecimalPrecisionAttribute(byte precision, byte scale) {
+        public DecimalPrecisionAttribute(byte precision, byte scale = 0) {
             Precision = precision;
             Scale = scale;
         }
@@ -465,7 +464,7 @@ namespace RALBETO.Broker.Common {
         /// <summary>
         /// The defaults are an empty name and order -1.
         /// </summary>
-        public IndexAttribute(bool isUnique, string name = "", int order = -1) {
+        public IndexAttribute(bool isUnique = false, string name = "", int order = -1) {
             this.IsUnique = isUnique;
             this.Name = name;
             this.Order = order;

@@ -401,7 +401,7 @@ namespace RALBETO.Broker.Common
             // EntityGuid and RowVersion, so it still stands for the same stored row.
             Merge( receiver, source, null, new string[] { nameof( EntityBase.Id ), nameof( EntityBase.EntityGuid ), nameof( EntityBase.RowVersion ) } );
         }
-        public static void CopyEntityPropertiesAndReferences( EntityBase receiver, EntityBase source ) {
+        public static void CopyEntityPropertiesAndReferences( this EntityBase receiver, EntityBase source ) {
             // Same exclusions as CopyEntityProperties. CopyProperties also copies EntityBase
             // references with the same declared type, but it still skips List<> collections.
             CopyProperties( receiver, source, null, new string[] { nameof( EntityBase.Id ), nameof( EntityBase.EntityGuid ), nameof( EntityBase.RowVersion ) } );

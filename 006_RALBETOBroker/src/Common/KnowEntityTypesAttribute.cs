@@ -13,7 +13,7 @@ namespace RALBETO.Broker.Common
         /// <summary>
         /// Stores the array reference as given; null is accepted.
         /// </summary>
-        public KnowEntityTypesAttribute(Type[] types)
+        public KnowEntityTypesAttribute(params Type[] types)
         {
             Types = types;
         }

@@ -17,7 +17,7 @@ namespace RALBETO.Broker.Common
         /// </summary>
         /// <param name="value">value</param>
         /// <param name="description">description</param>
-        public PossibleValue(object value, String description)
+        public PossibleValue(object value, String description = null)
         {
             this.value = value;
             this.description = description;

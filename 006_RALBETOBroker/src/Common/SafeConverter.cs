@@ -9,14 +9,14 @@ using System.Text.RegularExpressions;
 
 namespace RALBETO.Broker.Common
 {
-    public class SafeConverter
+    public static class SafeConverter
     {
         #region Datatypes
 
         /// <summary>
         /// Int32
         /// </summary>
-        public static int ToInt32(object value)
+        public static int ToInt32(this object value)
         {
             // Null, empty and whitespace-only text give 0.
             if (value == null || value.ToString().Trim() == "") return 0;
@@ -110,7 +110,7 @@ namespace RALBETO.Broker.Common
         /// </summary>
         private static decimal cubicFootInCubicMeter = 35.3146667M;
 
-        public static decimal ToDecimal(object value)
+        public static decimal ToDecimal(this object value)
         {
             if (value == null || value.ToString().Trim() == "") return 0;
             // A comma becomes a dot, so "1,5" is read as 1.5; "1,234.5" then has two dots and
@@ -468,7 +468,7 @@ namespace RALBETO.Broker.Common
             return result;
         }
 
-        public static string ToString(List<String> list, Char separator, bool distinct = false)
+        public static string ToString(this List<String> list, Char separator, bool distinct = false)
         {
             // Works on a filtered copy, so the caller's list is left unchanged.
             list = list.Where(x => x != null).ToList();
@@ -522,6 +522,22 @@ namespace RALBETO.Broker.Common
             }
         }
 
+        /// <summary>
+        /// Text of what the selector reads from value; a null met on the way, as in
+        /// x => x.MasterBillIssuer.Code with no issuer, gives empty text.
+        /// </summary>
+        public static string ToString<T>(this T value, Func<T, object> selector)
+        {
+            try
+            {
+                return ToString(selector(value));
+            }
+            catch (NullReferenceException)
+            {
+                return "";
+            }
+        }
+
         public static string ToShortDateString(DateTime? value)
         {
             if (!value.HasValue) return "(not defined)";
@@ -560,7 +576,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static string ToStringAndTrim(object value)
+        public static string ToStringAndTrim(this object value)
         {
             if (value == null) return "";
             return value.ToString().Trim();

@@ -6,7 +6,7 @@ namespace RALBETO.Broker.Faults
     /// Error category for validation faults; each Subsystem member names the area whose validation
     /// raised the error.
     /// </summary>
-    public class SystemError : RALBETO.Broker.Lists.ListItem<SystemError>
+    public partial class SystemError : RALBETO.Broker.Lists.ListItem<SystemError>
     {
         /// <summary>
         /// Values are explicit and sequential from 0, so existing numbers must not be reused or

@@ -1,4 +1,4 @@
-using RALBETO.Broker.DataContracts.Documents.InBond;
+using static RALBETO.Broker.DataContracts.Documents.InBond;
 using BondLevel = RALBETO.Broker.DataContracts.Documents.InBond.InBondLevel;
 
 namespace RALBETO.Broker.Lists

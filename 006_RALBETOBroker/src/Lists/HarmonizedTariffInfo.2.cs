@@ -10,8 +10,7 @@ namespace RALBETO.Broker.Lists
 	/// Each member has an explicit number, so reordering or inserting members does not change the
 	/// values of the others. NotDefined is 0, which is also the default value of the enum type.
 	/// </summary>
-	[Description("Harmonized Tariff Info")]
-    public class HarmonizedTariffInfo : ListItem<HarmonizedTariffInfo>
+    public partial class HarmonizedTariffInfo : ListItem<HarmonizedTariffInfo>
     {
 		public enum SpecialAlgorithm
 		{

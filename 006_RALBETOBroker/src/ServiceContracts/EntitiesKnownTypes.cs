@@ -1,5 +1,4 @@
 using RALBETO.Broker.DataContracts.ABI;
-using RALBETO.Broker.DataContracts.Online;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -30,7 +30,7 @@ namespace RALBETO.Broker.ServiceContracts
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        T New(long? sourceId);
+        T New(long? sourceId = null);
         // Save
         [OperationContract]
         [FaultContract(typeof(EntryValidationFault))]

@@ -14,7 +14,7 @@ namespace RALBETO.Broker.ServiceContracts
     {
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        T GetByCode(string code, string include);
+        T GetByCode(string code, string include = "");
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
         List<T> GetByName(string name, RALBETO.Broker.Common.StringSearchType searchType, string include);

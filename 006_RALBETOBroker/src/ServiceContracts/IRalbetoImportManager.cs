@@ -1,7 +1,6 @@
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.Info;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

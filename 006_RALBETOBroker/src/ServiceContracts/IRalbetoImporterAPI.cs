@@ -4,7 +4,6 @@ using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.Info;
 using RALBETO.Broker.Standard.DataContracts.Info;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using RALBETO.Broker.DataContracts.Registers;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Info.QuickBooks;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.Enums;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.DataContracts.Master;

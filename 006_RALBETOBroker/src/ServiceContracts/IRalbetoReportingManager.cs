@@ -1,18 +1,10 @@
-using RALBETO.Broker.DataContracts.Assignments;
-using RALBETO.Broker.DataContracts.Reference;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.DataContracts.Reports;
 
-using RALBETO.Broker.DataContracts.Contacts;
-using RALBETO.Broker.DataContracts.Invoice;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.EDI;
-using RALBETO.Broker.DataContracts.CustomsEntry;
-using RALBETO.Broker.DataContracts.Users;
-using RALBETO.Broker.DataContracts.CustomerInvoice;
 
 using RALBETO.Broker.DataContracts.Reports.CustomsEntry;
 using RALBETO.Broker.DataContracts.ABI;
@@ -31,7 +23,6 @@ using RALBETO.Broker.DataContracts.Reports.InBond;
 using RALBETO.Broker.DataContracts.Reports.ISF;
 using RALBETO.Broker.DataContracts.Reports.Master;
 using RALBETO.Broker.DataContracts.Reports.AccountsReceivable;
-using RALBETO.Broker.DataContracts.Reports.Drawback;
 using RALBETO.Broker.DataContracts.Reports.DrawbackEntry;
 using RALBETO.Broker.DataContracts.Reports.Accounting;
 using RALBETO.Broker.DataContracts.Reports.FTZe214;
@@ -40,6 +31,7 @@ using RALBETO.Broker.DataContracts.Reports.Common;
 using Common = RALBETO.Broker.Common;
 
 using ReportDescriptor = RALBETO.Broker.DataContracts.Reports.ReportDescriptor;
+using ReportAccountReceivableStatementSource = RALBETO.Broker.DataContracts.Reports.AccountsReceivable.ReportAccountReceivableStatementSource;
 
 
 namespace RALBETO.Broker.ServiceContracts

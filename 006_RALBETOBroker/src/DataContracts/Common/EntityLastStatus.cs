@@ -74,7 +74,7 @@ namespace RALBETO.Broker.DataContracts.Common
         public long? DIS_Id { get; set; }
         [ForeignKey("DIS_Id")]
         [DataMember(EmitDefaultValue = false)]
-        public virtual DIS DIS { get; set; }
+        public virtual Documents.DIS DIS { get; set; }
         [DataMember(EmitDefaultValue = false), Index(true, "IX_SourceStatusSubject", 11)]
         public long? StatementDaily_Id { get; set; }
         [ForeignKey("StatementDaily_Id")]
@@ -243,7 +243,7 @@ namespace RALBETO.Broker.DataContracts.Common
                 else if (CustomsEntry_Id.HasValue) { result = new EntityLink(typeof(CustomsEntry), CustomsEntry_Id.Value); }
                 else if (DeliveryOrder_Id.HasValue) { result = new EntityLink(typeof(DeliveryOrder), DeliveryOrder_Id.Value); }
                 else if (Drawback_Id.HasValue) { result = new EntityLink(typeof(Drawback), Drawback_Id.Value); }
-                else if (DIS_Id.HasValue) { result = new EntityLink(typeof(DIS), DIS_Id.Value); }
+                else if (DIS_Id.HasValue) { result = new EntityLink(typeof(Documents.DIS), DIS_Id.Value); }
                 else if (StatementDaily_Id.HasValue) { result = new EntityLink(typeof(StatementDaily), StatementDaily_Id.Value); }
                 else if (StatementMonthly_Id.HasValue) { result = new EntityLink(typeof(StatementMonthly), StatementMonthly_Id.Value); }
                 else if (InBond_Id.HasValue) { result = new EntityLink(typeof(InBond), InBond_Id.Value); }

@@ -99,7 +99,7 @@ namespace RALBETO.Broker.DataContracts.Common
         public Nullable<long> DIS_Id { get; set; }
         [ForeignKey("DIS_Id")]
         [DataMember(EmitDefaultValue = false)]
-        public virtual DIS DIS { get; set; }
+        public virtual Documents.DIS DIS { get; set; }
         [DataMember(EmitDefaultValue = false)]
         public Nullable<long> StatementDaily_Id { get; set; }
         [ForeignKey("StatementDaily_Id")]
@@ -240,7 +240,7 @@ namespace RALBETO.Broker.DataContracts.Common
                 else if (CustomsEntry_Id != null) entity = new EntityLink(typeof(CustomsEntry), CustomsEntry_Id.Value);
                 else if (DeliveryOrder_Id != null) entity = new EntityLink(typeof(DeliveryOrder), DeliveryOrder_Id.Value);
                 else if (Drawback_Id != null) entity = new EntityLink(typeof(Drawback), Drawback_Id.Value);
-                else if (DIS_Id != null) entity = new EntityLink(typeof(DIS), DIS_Id.Value);
+                else if (DIS_Id != null) entity = new EntityLink(typeof(Documents.DIS), DIS_Id.Value);
                 else if (StatementDaily_Id != null) entity = new EntityLink(typeof(StatementDaily), StatementDaily_Id.Value);
                 else if (StatementMonthly_Id != null) entity = new EntityLink(typeof(StatementMonthly), StatementMonthly_Id.Value);
                 else if (InBond_Id != null) entity = new EntityLink(typeof(InBond), InBond_Id.Value);

@@ -8,6 +8,10 @@ namespace RALBETO.Broker.DataContracts.Common
         none = 0,
         Error = 1,
         EntryValidationFault = 2,
-        RejectCodes = 3
+        RejectCodes = 3,
+        // Names the newer status code reads: plain text is none, error text is Error.
+        None = none,
+        Text = none,
+        ErrorText = Error
     }
 }

@@ -6,17 +6,11 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Configuration;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Tables;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ABI;
-using RALBETO.Broker.ABI.Records;
 using RALBETO.Broker.DataContracts.ABI;
-using RALBETO.Broker.IO;
-using RALBETO.Broker.Logging;
-using RALBETO.Broker.Timers;
 
 namespace RALBETO.Broker.DataContracts.Common
 {

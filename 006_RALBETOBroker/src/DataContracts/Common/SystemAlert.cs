@@ -6,9 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.Configuration;
-using RALBETO.Broker.IO;
-using RALBETO.Broker.Logging;
 
 namespace RALBETO.Broker.DataContracts.Common
 {

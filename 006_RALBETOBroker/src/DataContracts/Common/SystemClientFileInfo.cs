@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using RALBETO.Broker.Configuration;
-using RALBETO.Broker.IO;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Common

@@ -1,4 +1,3 @@
-using RALBETO.Broker.DataContracts.Dictionaries;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

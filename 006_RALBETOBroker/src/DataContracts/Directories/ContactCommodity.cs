@@ -1,5 +1,4 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.Dictionaries;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,4 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.DataTransport;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using RALBETO.Broker.Lists;

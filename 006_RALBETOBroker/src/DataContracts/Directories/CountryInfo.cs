@@ -1,5 +1,4 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.DataTransport;
 using RALBETO.Broker.Lists;
 using System;
 using System.Collections.Generic;

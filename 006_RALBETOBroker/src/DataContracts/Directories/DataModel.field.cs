@@ -687,6 +687,19 @@ namespace RALBETO.Broker.DataContracts.Directories
         {
             return ActiveClaimsLookup.Contains(Claim.Key(resource, action));
         }
+        public bool CheckAccess(string Resource, string Operation)
+        {
+            // Only active claims count: a claim held through Roles but absent from DatabaseRoles
+            // grants nothing.
+            var a = this.ActiveClaims;
+            foreach (var cl in a)
+            {
+                // Both Resource and Operation must match exactly, case-sensitive.
+                if (cl.Resource == Resource && cl.Operation == Operation)
+                    return true;
+            }
+            return false;
+        }
 
         /// <summary>
         /// DataContractSerializer does not run constructors or field initializers. Without this

@@ -5,10 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Data;
-using RALBETO.Broker.Library;
-using RALBETO.Application.Directory;
-using RALBETO.Data.Directory;
 
 namespace RALBETO.Broker.DataContracts.Directories {
     /// <summary>

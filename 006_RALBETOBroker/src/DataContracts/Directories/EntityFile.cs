@@ -6,11 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Data;
-using RALBETO.Broker.Library;
-using RALBETO.Application.Directory;
-using RALBETO.Data.Directory;
-using RALBETO.Broker.Std.Directory;
 
 namespace RALBETO.Broker.DataContracts.Directories {
     /// <summary>

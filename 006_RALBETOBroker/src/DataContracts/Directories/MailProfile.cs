@@ -15,7 +15,7 @@ namespace RALBETO.Broker.DataContracts.Directories
         [DataMember(EmitDefaultValue = false)]
         [Required]
         [StringLength(120)]
-        [Index(isUnique: true, uniqueIndexName: "IX_CodeUserId", columnPosition: 0)]
+        [Index(true, "IX_CodeUserId", 0)]
         public override string Code { get; set; }
 
 
@@ -24,7 +24,7 @@ namespace RALBETO.Broker.DataContracts.Directories
         /// with the same code.
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        [Index(isUnique: true, uniqueIndexName: "IX_CodeUserId", columnPosition: 1)]
+        [Index(true, "IX_CodeUserId", 1)]
         public long? OwnerId { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
@@ -65,11 +65,11 @@ namespace RALBETO.Broker.DataContracts.Directories
         public static List<PossibleValue> OutgoingConnectionTypeValues {
             get {
                 List<PossibleValue> vals = new List<PossibleValue>();
-                vals.Add(new PossibleValue(Value: "", Name: "(none)"));
-                vals.Add(new PossibleValue(Value: "SMTP", Name: "SMTP"));
-                vals.Add(new PossibleValue(Value: "SMTPSSL", Name: "SMTP + SSL"));
-                vals.Add(new PossibleValue(Value: "EWS", Name: "Exchange Web Services (On-Premise)"));
-                vals.Add(new PossibleValue(Value: "OAUTH", Name: "Standard Protocol For Authorization (OAuth 2.0)"));
+                vals.Add(new PossibleValue("", "(none)"));
+                vals.Add(new PossibleValue("SMTP", "SMTP"));
+                vals.Add(new PossibleValue("SMTPSSL", "SMTP + SSL"));
+                vals.Add(new PossibleValue("EWS", "Exchange Web Services (On-Premise)"));
+                vals.Add(new PossibleValue("OAUTH", "Standard Protocol For Authorization (OAuth 2.0)"));
                 return vals;
             }
         }

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.Delivery.Entities.Schemas;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Documents
@@ -64,11 +63,11 @@ namespace RALBETO.Broker.DataContracts.Documents
 		/// Obsolete in favour of LastStatuses; both map to the same inverse property.
 		/// </summary>
 		[DataMember(EmitDefaultValue = false)]
-		[InverseProperty(nameof(ABIQueryStatus.ABIQuery))]
+		[InverseProperty(nameof(EntityStatus.ABIQuery))]
 		[Obsolete(nameof(LastStatuses), false)]
 		public virtual List<EntityStatus> Statuses { get; set; }
 		[DataMember(EmitDefaultValue = false)]
-		[InverseProperty(nameof(ABIQueryStatus.ABIQuery))]
+		[InverseProperty(nameof(EntityLastStatus.ABIQuery))]
 		public virtual List<EntityLastStatus> LastStatuses { get; set; }
 		/// <summary>
 		/// Nullable, so a query may exist before any transmission is linked.

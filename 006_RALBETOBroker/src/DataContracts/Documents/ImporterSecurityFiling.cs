@@ -1,7 +1,6 @@
 namespace RALBETO.Broker.DataContracts.Documents
 {
   using DataContracts;
-  using DataContracts.Actions;
   using DataContracts.Directories;
   using RALBETO.Broker.Common;
   using RALBETO.Broker.DataContracts.Common;

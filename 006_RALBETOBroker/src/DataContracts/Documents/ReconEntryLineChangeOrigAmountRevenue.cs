@@ -7,7 +7,6 @@ using RALBETO.Broker.Lists;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Ships;
 
 namespace RALBETO.Broker.DataContracts.Documents
 {

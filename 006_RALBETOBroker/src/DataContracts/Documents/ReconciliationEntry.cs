@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using Common = RALBETO.Broker.Common;
 using Directories = RALBETO.Broker.DataContracts.Directories;
 
 namespace RALBETO.Broker.DataContracts.Documents
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// Reconciliation entry document with its document recipients, claimants and pending actions as
     /// child collections.

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using Common = RALBETO.Broker.Common;
 
 namespace RALBETO.Broker.DataContracts.Documents
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// A pending action of a reconciliation entry: an administrative ruling, protest or court
     /// action, given by type code and identifier.

@@ -1,7 +1,5 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.Accountability;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Workflows.AutomatedClearance;
 using RALBETO.Broker.Lists;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.AdminSetup;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Lists;

@@ -6,11 +6,9 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.AdminSetup;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.DataContracts.ProcedureParameters;
 
 namespace RALBETO.Broker.DataContracts.Documents
 {

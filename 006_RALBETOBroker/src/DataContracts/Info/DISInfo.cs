@@ -42,11 +42,11 @@ namespace RALBETO.Broker.DataContracts.Info
         /// defaults.
         /// </summary>
         [IgnoreDataMember]
-        public DIS DIS
+        public Documents.DIS DIS
         {
             get
             {
-                return new DIS()
+                return new Documents.DIS()
                 {
                     Number = this.Number,
                     Date = this.Date,

@@ -3,13 +3,13 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
-using Common = RALBETO.Broker.Common;
 using Documents = RALBETO.Broker.DataContracts.Documents;
 using Directories = RALBETO.Broker.DataContracts.Directories;
 using Registers = RALBETO.Broker.DataContracts.Registers;
 
 namespace RALBETO.Broker.DataContracts.Info
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// One amount on a voucher, broken down by charge, for the payments by source view.
     /// </summary>

@@ -202,6 +202,11 @@ namespace RALBETO.Broker.DataContracts.Info
 
     [DataMember(EmitDefaultValue = false)]
     public decimal? Load_VolumeM { get; set; }
+    /// <summary>
+    /// Detailed description of delivery order for shipment load
+    /// </summary>
+    [DataMember(EmitDefaultValue = false)]
+    public Documents.DeliveryOrder Load_DeliveryOrder { get; set; }
 
     /// <summary>
     /// At most 2 characters; valid codes come from UserRemarkTypeValues.

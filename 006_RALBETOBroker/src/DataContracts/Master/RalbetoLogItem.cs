@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Reflection;
+using RALBETO.Broker.Common;
 
 namespace RALBETO.Broker.DataContracts.Master
 {

@@ -1,10 +1,10 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using Common = RALBETO.Broker.Common;
 using Directories = RALBETO.Broker.DataContracts.Directories;
 
 namespace RALBETO.Broker.DataContracts.Registers
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// A customer's debt position against its credit terms, from which the over-limit and lock
     /// flags are derived.

@@ -8,7 +8,7 @@ namespace RALBETO.Broker.DataContracts.Reports
     public class StatementsAuditSourceDetail
     {
         [DataMember(EmitDefaultValue = false)]
-        public CustomsEntry CustomsEntry { get; set; }
+        public Documents.CustomsEntry CustomsEntry { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public StatementDailyEntry StatementDailyEntry { get; set; }

@@ -1,4 +1,3 @@
-using RALBETO.Broker.Extensions;
 using RALBETO.Broker.ABI;
 using RALBETO.Broker.DataContracts.ABI.Applications;
 

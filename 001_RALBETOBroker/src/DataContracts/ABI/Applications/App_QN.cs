@@ -1,5 +1,4 @@
 using System;
-using RALBETO.Broker.Extensions;
 using RALBETO.Broker.ABI;
 using RALBETO.Broker.DataContracts.ABI.Applications;
 

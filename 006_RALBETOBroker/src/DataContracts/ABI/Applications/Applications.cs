@@ -1,8 +1,5 @@
 using System;
 using RALBETO.Broker.ABI;
-using RALBETO.Broker.ABI.Records;
-using RALBETO.Broker.Configuration;
-using RALBETO.Broker.ABI.Parameters;
 
 namespace RALBETO.Broker.DataContracts.ABI.Applications
 {

@@ -10,7 +10,7 @@ using RALBETO.Broker.Lists;
 namespace RALBETO.Broker.DataContracts.Documents.PGA
 {
 	[DataContract]
-	public class PGABranch : EntityChild
+	public partial class PGABranch : EntityChild
 	{
 		public PGABranch()
 		{

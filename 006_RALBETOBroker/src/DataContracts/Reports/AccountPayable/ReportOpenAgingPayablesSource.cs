@@ -34,7 +34,7 @@ namespace RALBETO.Broker.DataContracts.Reports.AccountPayable
             public Voucher Voucher { get; set; }
 
             [DataMember(EmitDefaultValue = false)]
-            public CustomsEntry CustomsEntry { get; set; }
+            public Documents.CustomsEntry CustomsEntry { get; set; }
 
             /// <summary>
             /// Not serialized. Returns the voucher when both are set, otherwise the customs entry,

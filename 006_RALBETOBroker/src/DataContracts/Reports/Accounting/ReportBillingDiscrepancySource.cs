@@ -77,7 +77,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Accounting
                     // row, and drops duplicates. A row whose Importers is null makes SelectMany
                     // throw.
                     var importers = this.Source.Details.Where(x => x.Voucher == this.Voucher).SelectMany(y => y.Importers).Distinct().ToList();
-                    return Common.SafeConverter.ToString(importers, false);
+                    return SafeConverter.ToString(importers, false);
                 }
             }
 

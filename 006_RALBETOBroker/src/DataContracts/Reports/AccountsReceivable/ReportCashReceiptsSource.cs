@@ -60,7 +60,7 @@ namespace RALBETO.Broker.DataContracts.Reports.AccountsReceivable
             public int InvoiceLine { get; set; }
 
             [DataMember]
-            public CustomerInvoice CustomerInvoice { get; set; }
+            public Documents.CustomerInvoice CustomerInvoice { get; set; }
 
             [DataMember]
             public decimal Invoiced { get; set; }

@@ -46,7 +46,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
         public List<ShippingSchedule> Schedules { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
-        public List<Shipment> Shipments { get; set; }
+        public List<Documents.Shipment> Shipments { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public byte[] Logo { get; set; }
@@ -61,7 +61,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
             get
             {
                 string strSource = "";
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {
                     if (strSource.Trim() != "") strSource += " ";
                     strSource += "Shipment# " + sp.Number.ToString();
@@ -118,13 +118,13 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
     public class BookingShipmentNotConfirmedSource
     {
         [DataMember(EmitDefaultValue = false)]
-        public List<Shipment> Shipments { get; set; }
+        public List<Documents.Shipment> Shipments { get; set; }
         public string EmailSubject
         {
             get
             {
                 string strSource = "";                
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {
                     if (strSource.Trim() != "") strSource += " ";
                     strSource += "Shipment# " + sp.Number.ToString();
@@ -169,7 +169,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
         public List<ShippingSchedule> Schedules { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
-        public List<Shipment> Shipments { get; set; }
+        public List<Documents.Shipment> Shipments { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public byte[] Logo { get; set; }
@@ -184,7 +184,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
             get
             {
                 string strSource = "Confirmation of shipment schedule update for booking# ";
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {                   
                     if (!string.IsNullOrEmpty(sp.BookingNumber))
                     {
@@ -203,7 +203,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
                 // Same pattern as the schedule update subject; with no booking numbers only the
                 // prefix is returned.
                 string strSource = "On Board Confirmation for Booking# ";
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {
                     if (!string.IsNullOrEmpty(sp.BookingNumber))
                     {
@@ -224,7 +224,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
             get
             {
                 string strSource = "";
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {
                     if (strSource.Trim() != "") strSource += " ";
                     strSource += "Shipment# " + sp.Number.ToString();
@@ -272,7 +272,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
             {
                 // The booking numbers are appended after the greeting, each preceded by a space.
                 string strSource = "Dear All, \r\nPlease note departure confirmation for booking# ";
-                foreach (Shipment sp in Shipments)
+                foreach (Documents.Shipment sp in Shipments)
                 {
                     if (!string.IsNullOrEmpty(sp.BookingNumber))
                     {

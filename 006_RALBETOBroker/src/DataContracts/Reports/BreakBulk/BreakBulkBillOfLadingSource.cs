@@ -26,7 +26,7 @@ namespace RALBETO.Broker.DataContracts.Reports.BreakBulk
         [DataMember(EmitDefaultValue = false)]
         public RALBETO.Broker.DataContracts.Documents.BreakBulk BreakBulk { get; set; }
         [DataMember(EmitDefaultValue = false)]
-        public List<Shipment> Shipments { get; set; }
+        public List<Documents.Shipment> Shipments { get; set; }
         [DataMember(EmitDefaultValue = false)]
         public Contact AgentBroker { get; set; }
         [DataMember(EmitDefaultValue = false)]
@@ -89,7 +89,7 @@ namespace RALBETO.Broker.DataContracts.Reports.BreakBulk
                          + (phone_fax != "" ? "\r\n" + phone_fax : "");
             }
             // cycle per a shipments
-            foreach (Shipment shipment in this.Shipments)
+            foreach (Documents.Shipment shipment in this.Shipments)
             {
                 // A shipment without an in-bond port falls back to the break-bulk's unlading port.
                 // This value feeds ForTransShipmentTo.
@@ -359,7 +359,7 @@ namespace RALBETO.Broker.DataContracts.Reports.BreakBulk
             get
             {
                 string rs = "";
-                foreach (Shipment shipment in this.BreakBulk.Shipments)
+                foreach (Documents.Shipment shipment in this.BreakBulk.Shipments)
                 {
                     if (rs.Trim() != "") rs += " ";
                     rs += "Shipment# " + shipment.Number.ToString();

@@ -32,7 +32,7 @@ namespace RALBETO.Broker.DataContracts.Reports.BreakBulk
         public Documents.BreakBulk BreakBulk { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
-        public Shipment Shipment { get; set; }
+        public Documents.Shipment Shipment { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public string EquipmentFullNumber { get; set; }

@@ -32,7 +32,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomerInvoice
         [DataMember(EmitDefaultValue = false)]
         public List<Documents.BreakBulk> BreakBulkSources { get; set; }
         [DataMember(EmitDefaultValue = false)]
-        public List<CustomsEntry> CustomsEntrySources { get; set; }
+        public List<Documents.CustomsEntry> CustomsEntrySources { get; set; }
         [DataMember(EmitDefaultValue = false)]
         public string CustomerInvoiceCustomsEntryDutyPaymentNote { get; set; }
         [DataMember(EmitDefaultValue = false)]

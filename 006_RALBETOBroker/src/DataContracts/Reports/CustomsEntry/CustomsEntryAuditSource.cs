@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Symetro.Utility.Models.UnitedStates;
 
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Plans;
 using RALBETO.Broker.DataContracts.Documents;
 
-using Symetro.Utility.Extensions; 
 
 namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
 {

@@ -382,7 +382,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
             // 13. Import Date
             headerCBP7501.ImportDate = CustomsEntry.DateOfImport.HasValue ? String.Format("{0:MM/dd/yyyy}", CustomsEntry.DateOfImport) : "";
             // 14. BOL/AWB  - First Shipment
-            Shipment shipment = CustomsEntry.Shipments.FirstOrDefault();
+            Documents.Shipment shipment = CustomsEntry.Shipments.FirstOrDefault();
             // The BOL/AWB box comes from the first shipment only. The issuer code and the master
             // bill number are joined with no separator, and the house bill follows after one
             // space. Example: issuer "ABCD", master "123", house "H9" gives "ABCD123 H9".
@@ -482,7 +482,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
                 // Tariffs without a harmonized tariff or ISO info are skipped. Example: two
                 // tariffs with class "056" and fees 1.10 and 2.40 give one entry, "056" = 3.50.
                 Dictionary<string, decimal> UserFees = new Dictionary<string, decimal>();
-                foreach (Shipment shipment_local in CustomsEntry.Shipments)
+                foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
                 {
                     foreach (ShipmentArticle article_local in shipment_local.Invoices.SelectMany(x => x.Articles))
                     {
@@ -656,7 +656,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
             // Rows are emitted in this order: for each shipment, a shipment row, then for each
             // invoice (by Line) its articles (by Line) with their tariff rows and fee rows, then
             // the invoice totals.
-            foreach (Shipment shipment_Block39 in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_Block39 in CustomsEntry.Shipments)
             {
                 // Cell 29 Master Bill
                 var Block39Item = new Block39Item();
@@ -1355,7 +1355,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
         /// </summary>
         private bool IsMultiCountryOfOrigin()
         {
-            foreach (Shipment shipment_local in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
             {
                 // CustomsEntry.countryoforigin vs ShipmentArticle.countryoforigin
                 foreach (ShipmentArticle article_local in shipment_local.Invoices.SelectMany(x => x.Articles))
@@ -1372,7 +1372,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
         }
         private bool IsMultiExportingCountry()
         {
-            foreach (Shipment shipment_local in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
             {
                 foreach (ShipmentArticle article_local in shipment_local.Invoices.SelectMany(x => x.Articles))
                 {
@@ -1387,7 +1387,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
         }
         private bool IsMultiManufacturer()
         {
-            foreach (Shipment shipment_local in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
             {
                 foreach (ShipmentArticle article_local in shipment_local.Invoices.SelectMany(x => x.Articles))
                 {
@@ -1403,7 +1403,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
         }
         private bool IsMultiForeignPortOfLading()
         {
-            foreach (Shipment shipment_local in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
             {
                 foreach (ShipmentArticle article_local in shipment_local.Invoices.SelectMany(x => x.Articles))
                 {
@@ -1424,7 +1424,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
         /// </summary>
         private bool IsMultiExportDate()
         {
-            foreach (Shipment shipment_local in CustomsEntry.Shipments)
+            foreach (Documents.Shipment shipment_local in CustomsEntry.Shipments)
             {
                 if (!exportdate.HasValue)
                     exportdate = shipment_local.DateOfExport;

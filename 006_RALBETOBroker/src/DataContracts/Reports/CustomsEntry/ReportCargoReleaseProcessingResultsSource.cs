@@ -168,7 +168,7 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomsEntry
 			header.TextABIMessage = !String.IsNullOrEmpty(Text) ? Text : "";
 
 
-			foreach(Shipment s in CustomsEntry.Shipments)
+			foreach(Documents.Shipment s in CustomsEntry.Shipments)
 			{
 				BillOfLading bol = new BillOfLading();
 				bol.ITNo = !String.IsNullOrEmpty(s.InBondNumber) ? s.InBondNumber.Trim() : "";

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Operations;
 
 namespace RALBETO.Broker.DataContracts.Reports.DrawbackEntry
 {

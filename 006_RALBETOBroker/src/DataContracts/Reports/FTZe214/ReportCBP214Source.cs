@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
-using RALBETO.Broker.Common.Helpers;
-using RALBETO.Broker.Common.Models;
 using RALBETO.Broker.Common;
 
 

@@ -153,7 +153,7 @@ namespace RALBETO.Broker.DataContracts.Reports.ISF
             // Bills are numbered from 1 in shipment order for the "n. ISF Filling Status:"
             // heading.
             int billNr = 1;
-            foreach (Shipment b in ISFEntry.Shipments)
+            foreach (Documents.Shipment b in ISFEntry.Shipments)
             { 
                 String bill = "";
                 // The house bill takes priority over the master bill. The key is the issuer code

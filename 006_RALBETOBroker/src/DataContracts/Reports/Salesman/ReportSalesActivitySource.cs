@@ -103,7 +103,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Инвойс
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public CustomerInvoice Invoice { get; set; }
+        public Documents.CustomerInvoice Invoice { get; set; }
 
         /// <summary>
         /// Ваучер

@@ -48,9 +48,9 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
     public class ReportSalesmanInvoiceDetails
     {
         [DataMember]
-        public CustomerInvoice CustomerInvoice { get; set; }
+        public Documents.CustomerInvoice CustomerInvoice { get; set; }
         [DataMember]
-        public BreakBulk BreakBulk { get; set; }
+        public Documents.BreakBulk BreakBulk { get; set; }
         [DataMember]
         public Contact Salesman { get; set; }
         [DataMember]

@@ -87,7 +87,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Break Bulk
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public BreakBulk BreakBulk { get; set; }
+        public Documents.BreakBulk BreakBulk { get; set; }
 
         /// <summary>
         /// Importer Security Filing
@@ -99,7 +99,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Shipment
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public Shipment Shipment { get; set; }
+        public Documents.Shipment Shipment { get; set; }
 
         /// <summary>
         /// Delivery Order
@@ -111,7 +111,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Customs Entry
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public CustomsEntry CustomsEntry { get; set; }        
+        public Documents.CustomsEntry CustomsEntry { get; set; }        
 
         /// <summary>
         /// Returns source of invoice
@@ -263,7 +263,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Customer Invoice
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public CustomerInvoice CustomerInvoice { get; set; }
+        public Documents.CustomerInvoice CustomerInvoice { get; set; }
 
         /// <summary>
         /// InvoiceCharge
@@ -311,7 +311,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Voucher Break Bulk
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public BreakBulk VoucherBreakBulk { get; set; }
+        public Documents.BreakBulk VoucherBreakBulk { get; set; }
 
         /// <summary>
         /// Voucher Break Bulk Id
@@ -329,7 +329,7 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Voucher Shipment
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public Shipment VoucherShipment { get; set; }
+        public Documents.Shipment VoucherShipment { get; set; }
 
         /// <summary>
         /// Voucher Delivery Order
@@ -341,13 +341,13 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         /// Voucher Customs Entry
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public CustomsEntry VoucherCustomsEntry { get; set; }
+        public Documents.CustomsEntry VoucherCustomsEntry { get; set; }
 
         /// <summary>
         /// Voucher Customer Invoice 
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
-        public CustomerInvoice VoucherCustomerInvoice { get; set; }
+        public Documents.CustomerInvoice VoucherCustomerInvoice { get; set; }
 
         /// <summary>
         /// Voucher Charge

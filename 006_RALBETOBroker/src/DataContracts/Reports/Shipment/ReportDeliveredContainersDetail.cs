@@ -1,6 +1,5 @@
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Lookups;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Lists;
 using System;

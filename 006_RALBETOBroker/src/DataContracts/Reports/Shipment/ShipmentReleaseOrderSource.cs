@@ -184,7 +184,7 @@ public class ShipmentReleaseOrderSource
 	}
 
 	[DataMember(EmitDefaultValue = false)]
-	public BreakBulk BreakBulk { get; set; }
+	public Documents.BreakBulk BreakBulk { get; set; }
 
 	[DataMember(EmitDefaultValue = false)]
 	public Contact AgentBroker { get; set; }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace RALBETO.Broker.Standard.DataContracts.Common
@@ -20,5 +21,12 @@ namespace RALBETO.Broker.Standard.DataContracts.Common
         /// </summary>
         [DataMember(EmitDefaultValue = false)]
         public string refresh_token { get; set; }
+        /// <summary>
+        /// Lifetime in seconds counted from issued_at.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false)]
+        public int? expires_in { get; set; }
+        [DataMember(EmitDefaultValue = false)]
+        public DateTimeOffset issued_at { get; set; }
     }
 }

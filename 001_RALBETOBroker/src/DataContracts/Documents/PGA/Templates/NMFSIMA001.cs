@@ -9,6 +9,7 @@ using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 {
+  using Entry = RALBETO.Broker.DataContracts.Documents;
   public class NMFSIMA001 : AAAPPPVVV
   {
     // PG05 - Scientific Species Code

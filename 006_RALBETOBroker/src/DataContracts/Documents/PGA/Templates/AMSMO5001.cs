@@ -1,6 +1,5 @@
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.Documents;
 using RALBETO.Broker.Lists;
 using System;
 using System.Collections.Generic;

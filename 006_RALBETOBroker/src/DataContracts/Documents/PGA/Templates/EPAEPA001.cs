@@ -8,13 +8,9 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 	using System;
 
 	using RALBETO.Broker.Common;
-	using RALBETO.Broker.Scraping;
 	using RALBETO.Broker.DataContracts;
 	using RALBETO.Broker.DataContracts.Directories;
-	using RALBETO.Broker.DataContracts.Protocols;
-	using RALBETO.Broker.DataContracts.Protocols.CustomsElectronicData;
 	using RALBETO.Broker.Lists;
-	using RALBETO.WebService.Base.Connectors.EPA;
 
 	/// <summary>
 	/// Template for the plain EPA filing: it carries only the program code and disclaimer on the

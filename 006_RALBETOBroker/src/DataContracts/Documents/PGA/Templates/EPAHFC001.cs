@@ -8,12 +8,8 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
     using System;
 
     using RALBETO.Broker.Common;
-    using RALBETO.Broker.Scraping;
     using RALBETO.Broker.DataContracts;
     using RALBETO.Broker.DataContracts.Directories;
-    using RALBETO.Broker.DataContracts.Protocols;
-    using RALBETO.Broker.DataContracts.Protocols.CustomsElectronicData;
-    using RALBETO.WebService.Base.Connectors.EPA;
     
     /// <summary>
     /// Template for the HFC filing with chemical constituents: each constituent becomes a PG02 'C'

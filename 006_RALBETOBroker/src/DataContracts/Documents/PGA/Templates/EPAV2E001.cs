@@ -9,10 +9,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Measurements;
-using RALBETO.Broker.DataContracts.Identity;
-using RALBETO.Broker.DataContracts.Layers;
-using RALBETO.Broker.DataContracts.Layers.US.SHIPPING;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 {

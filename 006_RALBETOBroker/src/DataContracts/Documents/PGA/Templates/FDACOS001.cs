@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Documents.CBPPGA;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates

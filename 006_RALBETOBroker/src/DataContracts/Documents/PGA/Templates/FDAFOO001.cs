@@ -1,8 +1,6 @@
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.Mappings;
-using RALBETO.Broker.RelationalMapping;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// Form template for tobacco products under agency "FDA", program "TOB". FillTo rebuilds a PG01
     /// record group from these fields, and FillFrom reads one back. The static ...Values members

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
-using RALBETO.Broker.Common.Culture;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.Common.Localization;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates

@@ -1,7 +1,5 @@
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Interfaces.Directories;
-using RALBETO.Broker.DataContracts.Services;
 using RALBETO.Broker.Lists;
 using System;
 using System.Collections.Generic;
@@ -10,6 +8,7 @@ using System.Linq;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 {
+    using Common = RALBETO.Broker.Common;
     /// <summary>
     /// FSI Foreign inspection request
     /// </summary>
@@ -122,7 +121,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             set { _PG1314Items = value; }
         }
 
-        private void FillFromShipmentArticleTariff(Entities.ShipmentArticleTariff tariff)
+        private void FillFromShipmentArticleTariff(ShipmentArticleTariff tariff)
         {
             if (tariff.Tariff != null)
             {
@@ -136,16 +135,16 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
         /// <summary>
         /// Only ShipmentArticleTariff entries fill the form. Any other entity type is ignored.
         /// </summary>
-        public override void FillFromEntity(Common.EntityBase entry)
+        public override void FillFromEntity(EntityBase entry)
         {
-            if (entry is Entities.ShipmentArticleTariff) FillFromShipmentArticleTariff(entry as Entities.ShipmentArticleTariff);
+            if (entry is ShipmentArticleTariff) FillFromShipmentArticleTariff(entry as ShipmentArticleTariff);
         }
 
         /// <summary>
         /// The base fields are filled first, then the PG01 fields are copied, and then the PG02
         /// subtree is read.
         /// </summary>
-        public override void FillFrom(Entities.PGABranch branch)
+        public override void FillFrom(PGABranch branch)
         {
             base.FillFrom(branch);
 
@@ -153,7 +152,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             PG01_GloballyUniqueProductIdentificationCodeQualifier = branch.PG01_GloballyUniqueProductIdentificationCodeQualifier;
             PG01_IntendedUseCode = branch.PG01_IntendedUseCode;
 
-            Entities.PGABranch pg02 = branch.Branches.FirstOrDefault(x => x.Type == "PG02");
+            PGABranch pg02 = branch.Branches.FirstOrDefault(x => x.Type == "PG02");
             // Without a PG02 segment nothing below it is read, so countries, certificates,
             // parties, the signature date and inspection details keep whatever values they had
             // before.
@@ -161,16 +160,16 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             // The two PG06 segments are told apart only by their source type code: "30" is read as
             // the country of source and "39" as the country of production. FillTo writes the same
             // pair of codes, so these values must stay matched on both sides.
-            Entities.PGABranch pg02pg06s = pg02.Branches.FirstOrDefault(x => x.Type == "PG06" && x.PG06_SourceTypeCode == "30");
+            PGABranch pg02pg06s = pg02.Branches.FirstOrDefault(x => x.Type == "PG06" && x.PG06_SourceTypeCode == "30");
             if (pg02pg06s != null) PG06_CountryOfSourceCode = pg02pg06s.PG06_CountryCode;
 
-            Entities.PGABranch pg02pg06p = pg02.Branches.FirstOrDefault(x => x.Type == "PG06" && x.PG06_SourceTypeCode == "39");
+            PGABranch pg02pg06p = pg02.Branches.FirstOrDefault(x => x.Type == "PG06" && x.PG06_SourceTypeCode == "39");
             if (pg02pg06p != null) PG06_CountryOfProductionCode = pg02pg06p.PG06_CountryCode;
 
             // items PG13..50
-            List<Entities.PGABranch> pg13s = pg02.Branches.FindAll(x => x.Type == "PG13");
+            List<PGABranch> pg13s = pg02.Branches.FindAll(x => x.Type == "PG13");
             // Read certificates are appended to the current list, which is not cleared first.
-            foreach (Entities.PGABranch pg13 in pg13s)
+            foreach (PGABranch pg13 in pg13s)
             {
                 PG1314Item item = new PG1314Item();
                 item.Line = pg13.Subline;
@@ -184,15 +183,15 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 item.PG13_LPCOIssuerGeographicCodeQualifier = pg13.PG13_LPCOIssuerGeographicCodeQualifier;
                 item.PG13_LPCOIssuerGeographicCode = pg13.PG13_LPCOIssuerGeographicCode;
 
-                Entities.PGABranch pg14 = pg13.Branches.FirstOrDefault(x => x.Type == "PG14");
+                PGABranch pg14 = pg13.Branches.FirstOrDefault(x => x.Type == "PG14");
                 if (pg14 != null)
                 {
                     item.PG14_LPCOType = pg14.PG14_LPCOType;
                     item.PG14_LPCONumberOrName = pg14.PG14_LPCONumberOrName;
                 }
 
-                List<Entities.PGABranch> pg50s = pg13.Branches.FindAll(x => x.Type == "PG50");
-                foreach (Entities.PGABranch pg50 in pg50s)
+                List<PGABranch> pg50s = pg13.Branches.FindAll(x => x.Type == "PG50");
+                foreach (PGABranch pg50 in pg50s)
                 {
                     PG50Item pg50Item = new PG50Item();
                     pg50Item.Line = pg50.Subline;
@@ -200,7 +199,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                     // PG50 list, so lot numbering starts again from 1 under each certificate.
                     if (pg50Item.Line == 0) pg50Item.Line = item.PG50Items.DefaultIfEmpty().Max(x => x == null ? 0 : x.Line) + 1;
 
-                    Entities.PGABranch pg10 = pg50.Branches.FirstOrDefault(x => x.Type == "PG10");
+                    PGABranch pg10 = pg50.Branches.FirstOrDefault(x => x.Type == "PG10");
                     if (pg10 != null)
                     {
                         pg50Item.PG10_CategoryCode = pg10.PG10_CategoryCode;
@@ -211,19 +210,19 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     // The lot's establishment numbers are matched by role code. EXE, PE and SOE
                     // each map to one field, and later segments with the same role are ignored.
-                    Entities.PGABranch pg19_EXE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "EXE");
+                    PGABranch pg19_EXE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "EXE");
                     if (pg19_EXE != null) pg50Item.PG19_EXE = pg19_EXE.PG19_EntityNumber;
 
-                    Entities.PGABranch pg19_PE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "PE");
+                    PGABranch pg19_PE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "PE");
                     if (pg19_PE != null) pg50Item.PG19_PE = pg19_PE.PG19_EntityNumber;
 
-                    Entities.PGABranch pg19_SOE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "SOE");
+                    PGABranch pg19_SOE = pg50.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "SOE");
                     if (pg19_SOE != null) pg50Item.PG19_SOE = pg19_SOE.PG19_EntityNumber;
 
-                    Entities.PGABranch pg24 = pg50.Branches.FirstOrDefault(x => x.Type == "PG24");
+                    PGABranch pg24 = pg50.Branches.FirstOrDefault(x => x.Type == "PG24");
                     if (pg24 != null) pg50Item.PG24_RemarksText = pg24.PG24_RemarksText;
 
-                    Entities.PGABranch pg25 = pg50.Branches.FirstOrDefault(x => x.Type == "PG25");
+                    PGABranch pg25 = pg50.Branches.FirstOrDefault(x => x.Type == "PG25");
                     if (pg25 != null)
                     {
                         pg50Item.PG25_LotNumber = pg25.PG25_LotNumber;
@@ -233,7 +232,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     // PG26 segments are matched by packaging qualifier: "1" fills the first
                     // packaging set and "2" fills the second. Any other qualifier is ignored.
-                    Entities.PGABranch pg26 = pg50.Branches.FirstOrDefault(x => x.Type == "PG26" && x.PG26_PackagingQualifier == "1");
+                    PGABranch pg26 = pg50.Branches.FirstOrDefault(x => x.Type == "PG26" && x.PG26_PackagingQualifier == "1");
                     if (pg26 != null)
                     {
                         pg50Item.PG26_PackageIdentifier1 = pg26.PG26_PackageIdentifier;
@@ -241,7 +240,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                         pg50Item.PG26_UnitOfMeasure1 = pg26.PG26_UnitOfMeasure;
                     }
 
-                    Entities.PGABranch pg26_3 = pg50.Branches.FirstOrDefault(x => x.Type == "PG26" && x.PG26_PackagingQualifier == "2");
+                    PGABranch pg26_3 = pg50.Branches.FirstOrDefault(x => x.Type == "PG26" && x.PG26_PackagingQualifier == "2");
                     if (pg26_3 != null)
                     {
                         pg50Item.PG26_PackageIdentifier2 = pg26_3.PG26_PackageIdentifier;
@@ -249,7 +248,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                         pg50Item.PG26_UnitOfMeasure2 = pg26_3.PG26_UnitOfMeasure;
                     }
 
-                    Entities.PGABranch pg29 = pg50.Branches.FirstOrDefault(x => x.Type == "PG29");
+                    PGABranch pg29 = pg50.Branches.FirstOrDefault(x => x.Type == "PG29");
                     if (pg29 != null)
                     {
                         pg50Item.PG29_CommodityNetQuantity1 = pg29.PG29_CommodityNetQuantity1;
@@ -262,45 +261,45 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             // The CI, CN, CB and IM parties are found by role code. Only the first PG19 segment
             // with each code is read, together with the first PG21 under it.
-            Entities.PGABranch pg02pg19_CI = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CI");
+            PGABranch pg02pg19_CI = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CI");
             if (pg02pg19_CI != null)
             {
                 PG19_CI = pg02pg19_CI.PG19_Contact;
-                Entities.PGABranch pg02pg19pg21 = pg02pg19_CI.Branches.FirstOrDefault(x => x.Type == "PG21");
+                PGABranch pg02pg19pg21 = pg02pg19_CI.Branches.FirstOrDefault(x => x.Type == "PG21");
                 if (pg02pg19pg21 != null) PG19_CI_PG21_CI = pg02pg19pg21.PG21_Contact;
             }
 
-            Entities.PGABranch pg02pg19_CN = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CN");
+            PGABranch pg02pg19_CN = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CN");
             if (pg02pg19_CN != null)
             {
                 PG19_CN = pg02pg19_CN.PG19_Contact;
-                Entities.PGABranch pg02pg19pg21 = pg02pg19_CN.Branches.FirstOrDefault(x => x.Type == "PG21");
+                PGABranch pg02pg19pg21 = pg02pg19_CN.Branches.FirstOrDefault(x => x.Type == "PG21");
                 if (pg02pg19pg21 != null) PG19_CN_PG21_CN = pg02pg19pg21.PG21_Contact;
             }
 
-            Entities.PGABranch pg02pg19_CB = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CB");
+            PGABranch pg02pg19_CB = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "CB");
             if (pg02pg19_CB != null)
             {
                 PG19_CB = pg02pg19_CB.PG19_Contact;
-                Entities.PGABranch pg02pg19pg21 = pg02pg19_CB.Branches.FirstOrDefault(x => x.Type == "PG21");
+                PGABranch pg02pg19pg21 = pg02pg19_CB.Branches.FirstOrDefault(x => x.Type == "PG21");
                 if (pg02pg19pg21 != null) PG19_CB_PG21_CB = pg02pg19pg21.PG21_Contact;
             }
 
             // importer
-            Entities.PGABranch pg02pg19_IM = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "IM");
+            PGABranch pg02pg19_IM = pg02.Branches.FirstOrDefault(x => x.Type == "PG19" && x.PG19_EntityRoleCode == "IM");
             if (pg02pg19_IM != null)
             {
                 PG19_IM = pg02pg19_IM.PG19_Contact;
-                Entities.PGABranch pg02pg19pg21 = pg02pg19_IM.Branches.FirstOrDefault(x => x.Type == "PG21");
+                PGABranch pg02pg19pg21 = pg02pg19_IM.Branches.FirstOrDefault(x => x.Type == "PG21");
                 if (pg02pg19pg21 != null) PG19_IM_PG21_IM = pg02pg19pg21.PG21_Contact;
             }
 
             // Only a PG22 segment with document identifier "956" is read. That is the only
             // identifier FillTo writes, so the signature date makes the round trip.
-            Entities.PGABranch pg22 = pg02.Branches.FirstOrDefault(x => x.Type == "PG22" && x.PG22_DocumentIdentifier == "956");
+            PGABranch pg22 = pg02.Branches.FirstOrDefault(x => x.Type == "PG22" && x.PG22_DocumentIdentifier == "956");
             if (pg22 != null) PG22_DateOfSignature = pg22.PG22_DateOfSignature;
 
-            Entities.PGABranch pg30 = pg02.Branches.FirstOrDefault(x => x.Type == "PG30");
+            PGABranch pg30 = pg02.Branches.FirstOrDefault(x => x.Type == "PG30");
             if (pg30 != null)
             {
                 PG30_InspectionOrArrivalLocationCode = pg30.PG30_InspectionOrArrivalLocationCode;
@@ -309,7 +308,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             }
         }
 
-        public override void FillTo(Entities.PGABranch branch)
+        public override void FillTo(PGABranch branch)
         {
             // FillTo only writes into a PG01 segment. The template name and the agency and program
             // codes set below mark this segment as this form's line.
@@ -319,7 +318,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             while (branch.Branches.Count > 0) branch.RemoveBranch(branch.Branches[0]);
             // The commercial description is kept on the enclosing PGOI segment, not on PG01. If
             // there is no such ancestor, the description is not written anywhere.
-            Entities.PGABranch pgoi = branch.FindParent("PGOI");
+            PGABranch pgoi = branch.FindParent("PGOI");
             if (pgoi != null) pgoi.PGOI_CommercialDescription = PGOI_CommercialDescription;
             branch.PG01_PGALineNumber = PG01_PGALineNumber;
             branch.PG01_GovernmentAgencyCode = "FSI";
@@ -329,13 +328,13 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             branch.PG01_GloballyUniqueProductIdentificationCode = PG01_GloballyUniqueProductIdentificationCode;
             branch.PG01_IntendedUseCode = PG01_IntendedUseCode;
 
-            Entities.PGABranch pg02 = new Entities.PGABranch { Type = "PG02" };
+            PGABranch pg02 = new PGABranch { Type = "PG02" };
             pg02.PG02_ItemType = "P";
             branch.AddBranch(pg02);
 
             if (!string.IsNullOrWhiteSpace(PG06_CountryOfSourceCode))
             {
-                Entities.PGABranch pg02pg06s = new Entities.PGABranch { Type = "PG06" };
+                PGABranch pg02pg06s = new PGABranch { Type = "PG06" };
                 pg02pg06s.PG06_SourceTypeCode = "30";
                 pg02pg06s.PG06_CountryCode = PG06_CountryOfSourceCode;
                 pg02.AddBranch(pg02pg06s);
@@ -343,7 +342,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             if (!string.IsNullOrWhiteSpace(PG06_CountryOfProductionCode))
             {
-                Entities.PGABranch pg02pg06p = new Entities.PGABranch { Type = "PG06" };
+                PGABranch pg02pg06p = new PGABranch { Type = "PG06" };
                 pg02pg06p.PG06_SourceTypeCode = "39";
                 pg02pg06p.PG06_CountryCode = PG06_CountryOfProductionCode;
                 pg02.AddBranch(pg02pg06p);
@@ -353,7 +352,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             foreach (PG1314Item item in PG1314Items)
             {
-                Entities.PGABranch pg13 = new Entities.PGABranch { Type = "PG13" };
+                PGABranch pg13 = new PGABranch { Type = "PG13" };
                 pg13.PG13_LPCOIssuerGeographicCodeQualifier = item.PG13_LPCOIssuerGeographicCodeQualifier;
                 pg13.PG13_LPCOIssuerGeographicCode = item.PG13_LPCOIssuerGeographicCode;
                 pg02.AddBranch(pg13);
@@ -362,7 +361,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 // string.
                 if (item.PG14_LPCOType != "" || item.PG14_LPCONumberOrName != "")
                 {
-                    Entities.PGABranch pg14 = new Entities.PGABranch { Type = "PG14" };
+                    PGABranch pg14 = new PGABranch { Type = "PG14" };
                     pg14.PG14_LPCOType = item.PG14_LPCOType;
                     pg14.PG14_LPCONumberOrName = item.PG14_LPCONumberOrName;
                     pg13.AddBranch(pg14);
@@ -372,11 +371,11 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                 foreach (PG50Item pg50Item in item.PG50Items)
                 {
-                    Entities.PGABranch pg50 = new Entities.PGABranch { Type = "PG50" };
+                    PGABranch pg50 = new PGABranch { Type = "PG50" };
                     pg50.Subline = item.Line;
                     pg13.AddBranch(pg50);
 
-                    Entities.PGABranch pg50pg10 = new Entities.PGABranch { Type = "PG10" };
+                    PGABranch pg50pg10 = new PGABranch { Type = "PG10" };
                     pg50pg10.PG10_CategoryCode = pg50Item.PG10_CategoryCode;
                     pg50pg10.PG10_CategoryTypeCode = pg50Item.PG10_CategoryTypeCode;
                     pg50pg10.PG10_CommodityCharacteristicQualifier = pg50Item.PG10_CommodityCharacteristicQualifier;
@@ -387,7 +386,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                     // string still produces a segment.
                     if (pg50Item.PG19_EXE != null)
                     {
-                        Entities.PGABranch pg50pg19_EXE = new Entities.PGABranch { Type = "PG19" };
+                        PGABranch pg50pg19_EXE = new PGABranch { Type = "PG19" };
                         pg50pg19_EXE.PG19_EntityRoleCode = "EXE";
                         pg50pg19_EXE.PG19_EntityNumber = pg50Item.PG19_EXE;
                         pg50.AddBranch(pg50pg19_EXE);
@@ -395,7 +394,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     if (pg50Item.PG19_PE != null)
                     {
-                        Entities.PGABranch pg50pg19_PE = new Entities.PGABranch { Type = "PG19" };
+                        PGABranch pg50pg19_PE = new PGABranch { Type = "PG19" };
                         pg50pg19_PE.PG19_EntityRoleCode = "PE";
                         pg50pg19_PE.PG19_EntityNumber = pg50Item.PG19_PE;
                         pg50.AddBranch(pg50pg19_PE);
@@ -403,7 +402,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     if (pg50Item.PG19_SOE != null)
                     {
-                        Entities.PGABranch pg50pg19_SOE = new Entities.PGABranch { Type = "PG19" };
+                        PGABranch pg50pg19_SOE = new PGABranch { Type = "PG19" };
                         pg50pg19_SOE.PG19_EntityRoleCode = "SOE";
                         pg50pg19_SOE.PG19_EntityNumber = pg50Item.PG19_SOE;
                         pg50.AddBranch(pg50pg19_SOE);
@@ -411,7 +410,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     if (!string.IsNullOrWhiteSpace(pg50Item.PG24_RemarksText))
                     {
-                        Entities.PGABranch pg50pg24 = new Entities.PGABranch { Type = "PG24" };
+                        PGABranch pg50pg24 = new PGABranch { Type = "PG24" };
                         pg50pg24.PG24_RemarksText = pg50Item.PG24_RemarksText;
                         pg50.AddBranch(pg50pg24);
                     }
@@ -419,7 +418,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     // PG25 is always written, even when the lot number and both dates are empty.
                     // The PG10 segment above is written unconditionally in the same way.
-                    Entities.PGABranch pg50pg25 = new Entities.PGABranch { Type = "PG25" };
+                    PGABranch pg50pg25 = new PGABranch { Type = "PG25" };
                     pg50pg25.PG25_LotNumber = pg50Item.PG25_LotNumber;
                     pg50pg25.PG25_ProductionStartDate = pg50Item.PG25_ProductionStartDate;
                     pg50pg25.PG25_ProductionEndDate = pg50Item.PG25_ProductionEndDate;
@@ -430,7 +429,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                     // when read again.
                     if (pg50Item.PG26_Quantity1 != 0)
                     {
-                        Entities.PGABranch pg50pg26 = new Entities.PGABranch { Type = "PG26" };
+                        PGABranch pg50pg26 = new PGABranch { Type = "PG26" };
                         pg50pg26.PG26_PackagingQualifier = "1";
                         pg50pg26.PG26_Quantity = pg50Item.PG26_Quantity1;
                         pg50pg26.PG26_PackageIdentifier = pg50Item.PG26_PackageIdentifier1;
@@ -439,7 +438,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                     }
                     if (pg50Item.PG26_Quantity2 != 0)
                     {
-                        Entities.PGABranch pg50pg26_22 = new Entities.PGABranch { Type = "PG26" };
+                        PGABranch pg50pg26_22 = new PGABranch { Type = "PG26" };
                         pg50pg26_22.PG26_PackagingQualifier = "2";
                         pg50pg26_22.PG26_Quantity = pg50Item.PG26_Quantity2;
                         pg50pg26_22.PG26_PackageIdentifier = pg50Item.PG26_PackageIdentifier2;
@@ -449,13 +448,13 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                     // PG29 is always written and its unit is always "LB". The net quantity is read
                     // back without its unit, so the value is taken to be in pounds.
-                    Entities.PGABranch pg50pg29 = new Entities.PGABranch { Type = "PG29" };
+                    PGABranch pg50pg29 = new PGABranch { Type = "PG29" };
                     pg50pg29.PG29_CommodityNetQuantity1 = pg50Item.PG29_CommodityNetQuantity1;
                     pg50pg29.PG29_CommodityNetQuantity1UOM = "LB";
                     pg50.AddBranch(pg50pg29);
 
                     // An empty PG51 segment is added after every lot. FillFrom never reads it.
-                    Entities.PGABranch pg50pg51 = new Entities.PGABranch { Type = "PG51" };
+                    PGABranch pg50pg51 = new PGABranch { Type = "PG51" };
                     pg50.AddBranch(pg50pg51);
                 }
 
@@ -468,7 +467,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             // party is null is never written.
             if (PG19_CI != null)
             {
-                Entities.PGABranch pg02pg19CI = new Entities.PGABranch { Type = "PG19" };
+                PGABranch pg02pg19CI = new PGABranch { Type = "PG19" };
                 pg02pg19CI.PG19_EntityRoleCode = "CI";
                 // The contact is attached with SetReference and is not copied into the segment's
                 // fields.
@@ -477,7 +476,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
                 if (PG19_CI_PG21_CI != null)
                 {
-                    Entities.PGABranch pg02pg19pg21CI = new Entities.PGABranch() { Type = "PG21" };
+                    PGABranch pg02pg19pg21CI = new PGABranch() { Type = "PG21" };
                     pg02pg19pg21CI.PG21_IndividualQualifier = "CI";
                     Common.Entities.SetReference(pg02pg19pg21CI, x => x.PG21_Contact, PG19_CI_PG21_CI);
                     pg02pg19CI.AddBranch(pg02pg19pg21CI);
@@ -486,14 +485,14 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             if (PG19_CN != null)
             {
-                Entities.PGABranch pg02pg19CN = new Entities.PGABranch { Type = "PG19" };
+                PGABranch pg02pg19CN = new PGABranch { Type = "PG19" };
                 pg02pg19CN.PG19_EntityRoleCode = "CN";
                 Common.Entities.SetReference(pg02pg19CN, x => x.PG19_Contact, PG19_CN);
                 pg02.AddBranch(pg02pg19CN);
 
                 if (PG19_CN_PG21_CN != null)
                 {
-                    Entities.PGABranch pg02pg19pg21CN = new Entities.PGABranch() { Type = "PG21" };
+                    PGABranch pg02pg19pg21CN = new PGABranch() { Type = "PG21" };
                     pg02pg19pg21CN.PG21_IndividualQualifier = "CN";
                     Common.Entities.SetReference(pg02pg19pg21CN, x => x.PG21_Contact, PG19_CN_PG21_CN);
                     pg02pg19CN.AddBranch(pg02pg19pg21CN);
@@ -502,14 +501,14 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             if (PG19_CB != null)
             {
-                Entities.PGABranch pg02pg19CB = new Entities.PGABranch { Type = "PG19" };
+                PGABranch pg02pg19CB = new PGABranch { Type = "PG19" };
                 pg02pg19CB.PG19_EntityRoleCode = "CB";
                 Common.Entities.SetReference(pg02pg19CB, x => x.PG19_Contact, PG19_CB);
                 pg02.AddBranch(pg02pg19CB);
 
                 if (PG19_CB_PG21_CB != null)
                 {
-                    Entities.PGABranch pg02pg19pg21CB = new Entities.PGABranch() { Type = "PG21" };
+                    PGABranch pg02pg19pg21CB = new PGABranch() { Type = "PG21" };
                     pg02pg19pg21CB.PG21_IndividualQualifier = "CB";
                     Common.Entities.SetReference(pg02pg19pg21CB, x => x.PG21_Contact, PG19_CB_PG21_CB);
                     pg02pg19CB.AddBranch(pg02pg19pg21CB);
@@ -518,14 +517,14 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             if (PG19_IM != null)
             {
-                Entities.PGABranch pg02pg19IM = new Entities.PGABranch { Type = "PG19" };
+                PGABranch pg02pg19IM = new PGABranch { Type = "PG19" };
                 pg02pg19IM.PG19_EntityRoleCode = "IM";
                 Common.Entities.SetReference(pg02pg19IM, x => x.PG19_Contact, PG19_IM);
                 pg02.AddBranch(pg02pg19IM);
 
                 if (PG19_IM_PG21_IM != null)
                 {
-                    Entities.PGABranch pg02pg19pg21IM = new Entities.PGABranch() { Type = "PG21" };
+                    PGABranch pg02pg19pg21IM = new PGABranch() { Type = "PG21" };
                     pg02pg19pg21IM.PG21_IndividualQualifier = "IM";
                     Common.Entities.SetReference(pg02pg19pg21IM, x => x.PG21_Contact, PG19_IM_PG21_IM);
                     pg02pg19IM.AddBranch(pg02pg19pg21IM);
@@ -534,7 +533,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             // The declaration segment is always written with fixed codes, even when no signature
             // date is set. Only the date comes from the form.
-            Entities.PGABranch pg02pg22 = new Entities.PGABranch { Type = "PG22" };
+            PGABranch pg02pg22 = new PGABranch { Type = "PG22" };
             pg02pg22.PG22_DocumentIdentifier = "956";
             pg02pg22.PG22_EntityRoleCode = "CI";
             pg02pg22.PG22_DeclarationCode = "FS3";
@@ -544,7 +543,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
             // The inspection segment is always written with status "I". Its time, location code
             // and location may each be null.
-            Entities.PGABranch pg02pg30 = new Entities.PGABranch { Type = "PG30" };
+            PGABranch pg02pg30 = new PGABranch { Type = "PG30" };
             pg02pg30.PG30_InspectionTestingStatus = "I";
             pg02pg30.PG30_RequestedOrScheduledTimeOfInspection = PG30_RequestedOrScheduledTimeOfInspection;
             pg02pg30.PG30_InspectionOrArrivalLocationCode = PG30_InspectionOrArrivalLocationCode;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Entities;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Lists;
 

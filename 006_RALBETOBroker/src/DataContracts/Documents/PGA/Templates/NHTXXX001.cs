@@ -4,7 +4,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
     using System.ComponentModel;
     using System.Xml.Serialization;
     using RALBETO.Broker.Common;
-    using RALBETO.Broker.DataContracts.Products.Interface;
     using RALBETO.Broker.DataContracts.Directories;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

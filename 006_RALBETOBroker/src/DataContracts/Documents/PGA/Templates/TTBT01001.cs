@@ -6,7 +6,6 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Shipments;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates

@@ -1,22 +1,13 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Broker.Brokers.Bookings;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Reporting.Forms;
-using RALBETO.Resources;
 using System;
 
-namespace RALBETO.Bookings
+namespace RALBETO.Broker.Standard.DataContracts.Info
 {
     /// <summary>
     /// One shipping schedule entry; two instances are equal when their Id values match, even if
     /// every other field differs.
     /// </summary>
-    internal class ShippingScheduleInfo
+    public class ShippingScheduleInfo
     {
         public long Id { get; set; }
         public long Number { get; set; }

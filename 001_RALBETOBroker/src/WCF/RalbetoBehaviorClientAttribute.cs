@@ -1,0 +1,153 @@
+using System;
+using System.Globalization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Xml;
+
+namespace RALBETO.Broker.WCF
+{
+    /// <summary>
+    /// Client endpoint behaviour that installs RalbetoMessageInspectorClient on every channel.
+    /// Mono implements neither TransportWithMessageCredential nor MTOM, so there the message
+    /// credential binding is replaced by the same https binding in Transport mode with Text
+    /// encoding, and the WS-Security UsernameToken that the replaced binding would have sent is
+    /// written into each request by this behaviour's own inspector.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
+    public class RalbetoBehaviorClientAttribute : Attribute, IEndpointBehavior
+    {
+        public static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// True once the binding was replaced; requests then carry the UsernameToken header.
+        /// </summary>
+        public bool SendsUserNameToken { get; private set; }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
+        {
+            // Mono's ChannelFactory calls this before it builds the channel from endpoint.Binding,
+            // so the binding can still be swapped here.
+            if (!IsMono || SendsUserNameToken) return;
+            BindingElementCollection elements = endpoint.Binding.CreateBindingElements();
+            HttpsTransportBindingElement transport = elements.Find<HttpsTransportBindingElement>();
+            if (transport == null || elements.Find<SecurityBindingElement>() == null) return;
+
+            BasicHttpsBinding binding = new BasicHttpsBinding(BasicHttpsSecurityMode.Transport);
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+            binding.MessageEncoding = WSMessageEncoding.Text;
+            binding.TransferMode = transport.TransferMode;
+            binding.MaxBufferSize = transport.MaxBufferSize;
+            binding.MaxReceivedMessageSize = transport.MaxReceivedMessageSize;
+            binding.MaxBufferPoolSize = transport.MaxBufferPoolSize;
+            TextMessageEncodingBindingElement text = elements.Find<TextMessageEncodingBindingElement>();
+            MtomMessageEncodingBindingElement mtom = elements.Find<MtomMessageEncodingBindingElement>();
+            if (text != null) text.ReaderQuotas.CopyTo(binding.ReaderQuotas);
+            else if (mtom != null) mtom.ReaderQuotas.CopyTo(binding.ReaderQuotas);
+            binding.OpenTimeout = endpoint.Binding.OpenTimeout;
+            binding.CloseTimeout = endpoint.Binding.CloseTimeout;
+            binding.SendTimeout = endpoint.Binding.SendTimeout;
+            binding.ReceiveTimeout = endpoint.Binding.ReceiveTimeout;
+            endpoint.Binding = binding;
+            SendsUserNameToken = true;
+        }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            clientRuntime.MessageInspectors.Add(new RalbetoMessageInspectorClient());
+            if (IsMono)
+                clientRuntime.MessageInspectors.Add(new UserNameTokenInspector(this, endpoint));
+        }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+        }
+
+        public void Validate(ServiceEndpoint endpoint)
+        {
+        }
+
+        /// <summary>
+        /// Adds the WS-Security header (Timestamp and UsernameToken from the factory's
+        /// ClientCredentials) when the behaviour replaced the binding.
+        /// </summary>
+        class UserNameTokenInspector : IClientMessageInspector
+        {
+            readonly RalbetoBehaviorClientAttribute behavior;
+            readonly ServiceEndpoint endpoint;
+
+            public UserNameTokenInspector(RalbetoBehaviorClientAttribute behavior, ServiceEndpoint endpoint)
+            {
+                this.behavior = behavior;
+                this.endpoint = endpoint;
+            }
+
+            public object BeforeSendRequest(ref Message request, IClientChannel channel)
+            {
+                if (!behavior.SendsUserNameToken) return null;
+                ClientCredentials credentials = endpoint.Behaviors.Find<ClientCredentials>();
+                if (credentials == null) return null;
+                request.Headers.Add(new UserNameTokenHeader(credentials.UserName.UserName, credentials.UserName.Password, DateTime.UtcNow));
+                return null;
+            }
+
+            public void AfterReceiveReply(ref Message reply, object correlationState)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The o:Security header that WCF writes for UserName credentials over transport security.
+        /// </summary>
+        public class UserNameTokenHeader : MessageHeader
+        {
+            public const string WSSE = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
+            public const string WSU = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
+            const string PasswordText = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordText";
+
+            readonly string userName;
+            readonly string password;
+            readonly DateTime created;
+
+            public UserNameTokenHeader(string userName, string password, DateTime created)
+            {
+                this.userName = userName;
+                this.password = password;
+                this.created = created;
+            }
+
+            public override string Name { get { return "Security"; } }
+            public override string Namespace { get { return WSSE; } }
+            public override bool MustUnderstand { get { return true; } }
+
+            protected override void OnWriteStartHeader(XmlDictionaryWriter writer, MessageVersion messageVersion)
+            {
+                writer.WriteStartElement("o", Name, Namespace);
+                WriteHeaderAttributes(writer, messageVersion);
+            }
+
+            protected override void OnWriteHeaderContents(XmlDictionaryWriter writer, MessageVersion messageVersion)
+            {
+                writer.WriteStartElement("u", "Timestamp", WSU);
+                writer.WriteAttributeString("u", "Id", WSU, "_0");
+                writer.WriteElementString("u", "Created", WSU, Format(created));
+                writer.WriteElementString("u", "Expires", WSU, Format(created.AddMinutes(5)));
+                writer.WriteEndElement();
+                writer.WriteStartElement("o", "UsernameToken", WSSE);
+                writer.WriteAttributeString("u", "Id", WSU, "uuid-" + Guid.NewGuid().ToString() + "-1");
+                writer.WriteElementString("o", "Username", WSSE, userName);
+                writer.WriteStartElement("o", "Password", WSSE);
+                writer.WriteAttributeString("Type", PasswordText);
+                writer.WriteString(password ?? "");
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+
+            static string Format(DateTime time)
+            {
+                return time.ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture);
+            }
+        }
+    }
+}

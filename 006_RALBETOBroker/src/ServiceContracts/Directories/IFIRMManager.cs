@@ -1,0 +1,10 @@
+using RALBETO.Broker.DataContracts.Directories;
+using System.ServiceModel;
+
+namespace RALBETO.Broker.ServiceContracts.Directories
+{
+    [ServiceContract]
+    public interface IFIRMManager : IEntityManagerDirectory<FIRM>
+    {
+    }
+}
