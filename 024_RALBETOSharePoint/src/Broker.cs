@@ -166,8 +166,8 @@ namespace RALBETO.SharePoint
             SPSiteName = config.SharePointSiteName;
             SPAdminName = config.SharePointAdminName;
             SPAdminPassword = config.SharePointAdminPasswordSecret;
-            SPUserName = config.SharePointUserName;
-            SPUserPassword = config.SharePointUserPasswordSecret;
+            SPUserName = user.Properties.SharePointUserName;
+            SPUserPassword = user.Properties.SharePointUserPasswordSecret;
         }
         #endregion
 
@@ -1087,7 +1087,7 @@ namespace RALBETO.SharePoint
 
                 foreach (var item in SharePointColumn.GetFields())
                 {
-                    if (item.FieldAttachment.Any(x => x == SharePointColumn.RalbetoFieldAttachment.Attributes))
+                    if (item.FieldAttachment.Any(x => x == SharePointColumn.RalbetoFieldAttachment.Field))
                     {
                         switch (item.FieldType)
                         {
@@ -1112,7 +1112,7 @@ namespace RALBETO.SharePoint
                                     AddNewWebChoiceField(ctx, item.Code, item.Name, item.Width, item.MaximumNumberOfCharacters, item.Values);
                                 break;
                             // Lookup columns are created only when they are flagged as attributes.
-                            case SharePointColumn.RalbetoFieldType.Lookup://only for management!! not for shippingdocumenttype column!
+                            case SharePointColumn.RalbetoFieldType.LookUp://only for management!! not for shippingdocumenttype column!
                                 if (allfields.FirstOrDefault(x => x.InternalName == item.Code) == null)
                                     AddNewWebLookUpField(ctx, item.Code, item.Name, item.Width, item.MaximumNumberOfCharacters, item.Values, item.ValuesListName);
                                 break;
@@ -1121,6 +1121,36 @@ namespace RALBETO.SharePoint
                 }
             }
             UpdateLists();
+        }
+
+        /// <summary>
+        /// The site keeps its own permissions (see CreateUpdateSite), so its users are given access
+        /// through the site group "[site name] Group", which holds the SharePoint user and has the
+        /// Contribute role on the site.
+        /// </summary>
+        public void CreateUpdateGroup()
+        {
+            using (ClientContext ctx = this.GetAdminContext(false))
+            {
+                string groupTitle = this.SPSiteName + " Group";
+                var groups = ctx.LoadQuery(ctx.Web.SiteGroups);
+                ExecuteContext(ctx);
+
+                Group group = groups.FirstOrDefault(g => g.Title == groupTitle);
+                if (group == null)
+                {
+                    group = ctx.Web.SiteGroups.Add(new GroupCreationInformation { Title = groupTitle, Description = SPSiteName + " users" });
+                    var roles = new RoleDefinitionBindingCollection(ctx);
+                    roles.Add(ctx.Web.RoleDefinitions.GetByType(RoleType.Contributor));
+                    ctx.Web.RoleAssignments.Add(group, roles);
+                    ExecuteContext(ctx);
+                }
+                if (!string.IsNullOrWhiteSpace(SPUserName))
+                {
+                    group.Users.AddUser(ctx.Web.EnsureUser(SPUserName));
+                    ExecuteContext(ctx);
+                }
+            }
         }
 
         public void UpdateField(ClientContext ctx, Field field)
@@ -1163,6 +1193,40 @@ namespace RALBETO.SharePoint
                     field.Update();
                     ctx.Load(field);
                     ExecuteContext(ctx);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Brings every entity list of the site up to the current site columns: a column the list
+        /// lacks is attached, and the default view is reset to the entity's view columns.
+        /// </summary>
+        void UpdateLists()
+        {
+            using (ClientContext ctx = this.GetAdminContext(false))
+            {
+                var lists = ctx.LoadQuery(ctx.Web.Lists);
+                var fields = ctx.LoadQuery(ctx.Web.AvailableFields);
+                ExecuteContext(ctx);
+                foreach (var list in lists)
+                {
+                    // Lists that hold no entity's files, such as the DocumentType values list, are
+                    // left as they are.
+                    var type = GetTypeByListTitle(list.Title);
+                    if (type == null) continue;
+
+                    var listFields = ctx.LoadQuery(list.Fields);
+                    ExecuteContext(ctx);
+                    foreach (var code in SharePointColumn.GetFields().Select(x => x.Code))
+                    {
+                        var f = fields.FirstOrDefault(ft => ft.InternalName == code);
+                        if (f != null && !listFields.Any(lf => lf.InternalName == code))
+                            list.Fields.Add(f);
+                    }
+                    list.Update();
+                    ExecuteContext(ctx);
+
+                    UpdateView(ctx, list, SharePointColumn.GetViewFields(type).Select(x => x.Code).ToArray());
                 }
             }
         }

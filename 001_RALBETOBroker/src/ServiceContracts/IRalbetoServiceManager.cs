@@ -113,7 +113,7 @@ namespace RALBETO.Broker.ServiceContracts
 
 
 		[OperationContract]
-		bool SetServerOnMaintenance(bool? flag);
+		bool SetServerOnMaintenance(bool? flag = null);
 
 		[OperationContract]
 		DateTime GetNextWorkDay(DateTime startDate, int days);

@@ -714,7 +714,7 @@ namespace RALBETO.Broker.Common
         /// Returns the first day of the week that the specified date is in.
         /// </summary>
         /// <param name="date">The date.</param>
-        public static DateTime StartOfWeek(DateTime date, DayOfWeek startOfWeek)
+        public static DateTime StartOfWeek(this DateTime date, DayOfWeek startOfWeek)
         {
             // Adding 7 keeps the difference non-negative before the modulo: Sunday with a Monday
             // start gives (7 + (0 - 1)) % 7 = 6 days back.

@@ -24,7 +24,7 @@ namespace RALBETO.Broker.ServiceContracts
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        T Get(long Id, string include, string option = null);
+        T Get(long Id, string includes = "", string option = null);
         /// <summary>
         /// sourceId is nullable, so null requests a new entity with no source.
         /// </summary>

@@ -17,7 +17,7 @@ namespace RALBETO.Broker.ServiceContracts
         T GetByCode(string code, string include = "");
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        List<T> GetByName(string name, RALBETO.Broker.Common.StringSearchType searchType, string include);
+        List<T> GetByName(string name, RALBETO.Broker.Common.StringSearchType searchType = RALBETO.Broker.Common.StringSearchType.FullMatch, string include = "");
         /// <summary>
         /// The same remark operation is also declared on the document contract.
         /// </summary>

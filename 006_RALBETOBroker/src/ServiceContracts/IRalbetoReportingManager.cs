@@ -576,7 +576,7 @@ namespace RALBETO.Broker.ServiceContracts
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
         [FaultContract(typeof(EntryValidationFault))]
-        List<ReportAccountReceivableStatementSource> GetConsolReportOpenAgingReceivablesSource(DateTime? agingDate);
+        List<ReportAccountReceivableStatementSource> GetConsolReportOpenAgingReceivablesSource(DateTime? agingDate, bool includeCredits = false);
 
         /// <summary>
         /// agingDate is non-nullable here, while the consolidated receivables counterpart takes a
@@ -658,7 +658,7 @@ namespace RALBETO.Broker.ServiceContracts
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        void ReportDocumentWasRequestedSetStatus(List<string> links, string doctype, bool status);
+        void ReportDocumentWasRequestedSetStatus(List<string> links, string doctype, bool status, string doctypeSuffix = null);
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]

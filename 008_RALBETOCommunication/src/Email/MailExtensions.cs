@@ -16,6 +16,8 @@ public static class MailExtensions
     {
         var memoryStream = new MemoryStream();
         var type         = mail.GetType().Assembly.GetType("System.Net.Mail.MailWriter");
+        if (type == null)
+            return ToEmlThroughPickupDirectory(mail);
         var mailWriter   = Activator.CreateInstance(type!, BindingFlags.Instance | BindingFlags.NonPublic, null,
             [memoryStream], null, null);
 
@@ -26,5 +28,25 @@ public static class MailExtensions
 
         // The stream is read only after Send returns.
         return Encoding.UTF8.GetString(memoryStream.ToArray());
+    }
+
+    /// <summary>
+    /// Mono's System.Net.Mail has no MailWriter; its SmtpClient writes the same text into a pickup
+    /// folder, from where it is read back.
+    /// </summary>
+    private static string ToEmlThroughPickupDirectory(MailMessage mail)
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        try
+        {
+            using (var client = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = folder })
+                client.Send(mail);
+            return File.ReadAllText(Directory.GetFiles(folder)[0]);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.IO;
 using System.Text.Json;
+using RALBETO.Communication.SearatesAISRequest;
 
 namespace RALBETO.Communication.Searates
 {

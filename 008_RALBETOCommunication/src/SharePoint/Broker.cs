@@ -48,19 +48,12 @@ namespace RALBETO.Communication.SharePoint
                 { "scope", scope }
             });
 
-            var request = new Communication.Common.ServiceRequest
-            {
-                Method = Communication.Common.Http.Method.POST,
-                Headers = new Dictionary<Communication.Common.Http.Header, string>
-                {
-                    { Communication.Common.Http.Header.Accept, "application/json" },
-                    { Communication.Common.Http.Header.Content_Type, "application/x-www-form-urlencoded" }
-                },
-                Content = content
-            };
+            var request = new Communication.Common.ServiceRequest(HttpMethod.Post, url, bodyContent: content,
+                contentType: "application/x-www-form-urlencoded");
+            request.AddHeaderParameter("Accept", "application/json");
 
-            var client = Common.Web.GetHttpClient();
-            var response = await client.PostRequest(url, request);
+            var client = new Common.SystemNetHttpClient(null);
+            var response = await client.SendRequestAsync(request, System.Threading.CancellationToken.None);
 
             // Error responses are turned into exceptions here, so parsing below only sees
             // successful replies.

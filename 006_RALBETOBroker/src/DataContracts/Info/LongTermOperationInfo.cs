@@ -108,7 +108,7 @@ namespace RALBETO.Broker.DataContracts.Info
         /// <summary>
         /// Sets progress to 100% but leaves TextType as it was, so an earlier error type survives.
         /// </summary>
-        public void SetSatusFinished(string text)
+        public void SetSatusFinished(string text = null)
         {
             this.CurrentStageDescription = "Finished";
             this.CurrentStage = this.Stages;

@@ -29,7 +29,7 @@ namespace RALBETO.Broker.ServiceContracts.Documents
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        List<Shipment> GetListByBookingConsolidationNumber(long number, string include);
+        List<Shipment> GetListByBookingConsolidationNumber(long number, string include = "");
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
@@ -82,7 +82,7 @@ namespace RALBETO.Broker.ServiceContracts.Documents
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        BookingConsolidationInfo GetBookingConsolidation(long? id, long? sourceId); // Получение броней консолидации по id или самой поздней брони консолидации заказа по sourceId.
+        BookingConsolidationInfo GetBookingConsolidation(long? id, long? sourceId = null); // Получение броней консолидации по id или самой поздней брони консолидации заказа по sourceId.
 
         /// <summary>
         /// Creates a new ConsolidationNumber for the MasterBill–HouseBill link of the orders the

@@ -7,12 +7,14 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Text.RegularExpressions;
-using Microsoft.CodeDom.Providers.DotNetCompilerPlatform;
+using Microsoft.CSharp;
 using RSG;
 using Splat;
 using Stateless;
 using RALBETO.Framework.Core;
+#if !DoNotUseCreate
 using RALBETO.Updater.Properties;
+#endif
 
 namespace RALBETO.Updater
 {
@@ -128,7 +130,7 @@ namespace RALBETO.Updater
 				}
 				PackageManager.ExtractPackage(localPackageTarFilePath, localPackageFilePath);
 
-				var plc = Path.Combine(localPackageFilePath, @"usrflash\Project\PMAC Script Language\PLC Programs\PLC_4_INITIALIZE_SYSTEM.plc");
+				var plc = Path.Combine(localPackageFilePath, "usrflash", "Project", "PMAC Script Language", "PLC Programs", "PLC_4_INITIALIZE_SYSTEM.plc");
 				var line = string.Empty;
 				using (StreamReader file = File.OpenText(plc))
 				{
@@ -172,7 +174,7 @@ namespace RALBETO.Updater
 		/// </summary>
 		protected override void ConfigureStateMachine()
 		{
-			UpdateManagerStateMachine = new StateMachine<_State, _Trigger>(_State.Initialized);
+			UpdateManagerStateMachine = new StateMachine<int, int>(_State.Initialized);
 			UpdateManagerStateMachine.Configure(_State.Initialized)
 									 .Permit(_Trigger.Start, _State.CreatePackage)
 									 .PermitReentry(_Trigger.Done)
@@ -426,12 +428,13 @@ namespace RALBETO.Updater
 		private const string _RESOURCE_BASE_NAME = "RALBETO.Updater.Properties.Resources";
 		private const string _DATE_FORMAT = "ddd dd-MM-yyyy HH-mm-ss";
 
-		private enum _State { Initialized, CreatePackage, UploadPackage, ExtractPackage, ValidatePackage, RunRemotePackageUpdateExecutable }
-		private enum _Trigger { Start, CreatedPackage, UploadedPackage, ExtractedPackage, ValidatedPackage, RanRemotePackageUpdateExecutable, Done }
+		private static class _State { public const int Initialized = 0, CreatePackage = 1, UploadPackage = 2, ExtractPackage = 3, ValidatePackage = 4, RunRemotePackageUpdateExecutable = 5; }
+		private static class _Trigger { public const int Start = 0, CreatedPackage = 1, UploadedPackage = 2, ExtractedPackage = 3, ValidatedPackage = 4, RanRemotePackageUpdateExecutable = 5, Done = 6; }
 		#endregion
 
 		#region Builder functions
 
+#if !DoNotUseCreate
 		/// <summary>
 		/// Compiles a standalone updater library that carries the given packages as resources.
 		/// Returns false for an empty output path or any compile error. The errors can be read from
@@ -465,7 +468,7 @@ namespace RALBETO.Updater
 														.Location);
 				if (refs == null) throw new Exception($"Updater assemblies could not be found for '{selfLocation}'!");
 				var loadedRefs = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.FullName.Contains("Updater")
-																			  & !a.FullName.Contains("Anonymously Hosted DynamicMethods Assembly"))
+																			  & !a.IsDynamic)
 																		.Select(a => a.Location).ToArray();
 				options.ReferencedAssemblies.AddRange(refs.ToArray());
 				options.ReferencedAssemblies.AddRange( loadedRefs.Except(refs).ToArray());
@@ -506,16 +509,16 @@ namespace RALBETO.Updater
 				// Run Compile
 				var paths = new[]
 				{
-					Path.Combine(tempSubstituteDirectoryPath, $@"Business\UpdateManager.cs"),
-					Path.Combine(tempSubstituteDirectoryPath, $@"Business\UpdateManagerBase.cs"),
-					Path.Combine(tempSubstituteDirectoryPath, $@"Models\UpdateResponse.cs"),
-					Path.Combine(tempSubstituteDirectoryPath, $@"Properties\AssemblyInfo.cs"),
+					Path.Combine(tempSubstituteDirectoryPath, "Business", "UpdateManager.cs"),
+					Path.Combine(tempSubstituteDirectoryPath, "Business", "UpdateManagerBase.cs"),
+					Path.Combine(tempSubstituteDirectoryPath, "Models", "UpdateResponse.cs"),
+					Path.Combine(tempSubstituteDirectoryPath, "Properties", "AssemblyInfo.cs"),
 				};
 				_loggingSvc.LogInfo($"Updater building {outputFilePath}");
 				var results = provider.CompileAssemblyFromFile(options, paths);
-				var resultsString = results.Errors.Count == 0 ? "successfully" : "unsuccessfully";
+				var resultsString = !results.Errors.HasErrors ? "successfully" : "unsuccessfully";
 				_loggingSvc.LogInfo($"Updater built {outputFilePath} {resultsString}");
-				if (results.Errors.Count > 0) _compilationErrors.AddRange(results.Errors.OfType<CompilerError>().Select(e => e.ToString()));
+				if (results.Errors.HasErrors) _compilationErrors.AddRange(results.Errors.OfType<CompilerError>().Where(e => !e.IsWarning).Select(e => e.ToString()));
 				_compilationErrors.ForEach(e => _loggingSvc.LogError($"UPDATER COMPILE ERROR {e}"));
 
 				// The scratch folder is only a staging area for the compiler and is removed once
@@ -549,6 +552,7 @@ namespace RALBETO.Updater
 				});
 			}
 		}
+#endif
 
 		public IEnumerable<string> GetMode(string mode)
 		{
@@ -585,7 +589,7 @@ namespace RALBETO.Updater
 		public static IEnumerable<string> BuildPackages(string title, IEnumerable<string> allVersionsPaths, bool overwriteScripts)
 		{
             _loggingSvc = Locator.Current.GetService<ILoggingSvc>();
-            var updaterBasePath = Path.Combine(Path.GetPathRoot(((UpdateManager)Locator.Current.GetService<IUpdateManager>()).LocalRootDirectory), $@"_FlowControls\RALBETO.Updater\RALBETO.Updater");
+            var updaterBasePath = Path.Combine(Path.GetPathRoot(((UpdateManager)Locator.Current.GetService<IUpdateManager>()).LocalRootDirectory), "_FlowControls", "RALBETO.Updater", "RALBETO.Updater");
             var results = new List<string>();
             var packageFilePath = string.Empty;
 
