@@ -20,12 +20,12 @@ namespace RALBETO.Broker
         public MessageEventArgs(string action, long miliseconds, long? bytesSent, long? bytesRecieved)
         {
             Action = action;
-            Miliseconds = miliseconds;
+            Milliseconds = miliseconds;
             BytesSent = bytesSent;
             BytesRecieved = bytesRecieved;
         }
         public string Action { get; private set; }
-        public long Miliseconds { get; private set; }
+        public long Milliseconds { get; private set; }
         public bool OneWay { get; private set; }
         public long? BytesSent { get; private set; }
         public long? BytesRecieved { get; private set; }

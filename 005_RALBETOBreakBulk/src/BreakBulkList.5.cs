@@ -261,7 +261,7 @@ namespace RALBETO.BreakBulk
                 var ls = Current.LastStatuses.Status(EntityStatusType.DocumentWasRequested, doc.Code);
                 // A document counts as already requested only when its latest DocumentWasRequested
                 // status is Completed. These documents are pre-checked in the dialog.
-                if (!(ls is null) && ls.Value == EntityStatusValue.Completed) docsRequested.Add(doc);
+                if (!(ls is null) && ls.Value == EntityStatusValue.ABIAppRecipientCompleted) docsRequested.Add(doc);
             }
 
             var selectedDocs = Input.CheckItems(docs, docsRequested, "Select requested documents");
@@ -325,7 +325,7 @@ namespace RALBETO.BreakBulk
             string message;
             // Toggles the status: a missing or not-Completed PaymentHasMade status is set, and a
             // Completed one is removed. The question shown matches the action that will be taken.
-            if (ls is null || ls.Value != EntityStatusValue.Completed)
+            if (ls is null || ls.Value != EntityStatusValue.ABIAppRecipientCompleted)
             {
                 doSet = true;
                 message = "Do you want to set status Payment made?";

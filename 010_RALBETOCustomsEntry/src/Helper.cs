@@ -37,8 +37,8 @@ namespace RALBETO.CustomsEntry
             // A missing status counts as not accepted, so an entry that was never filed gets the
             // Add actions. Any status other than Rejected counts as accepted, so a pending or
             // unknown status switches the list to Replace, Update and Delete.
-            bool aesIsAccepted = aesLast != null && aesLast.Value != Broker.DataContracts.Common.EntityStatusValue.Rejected;
-            bool seIsAccepted = seLast != null && seLast.Value != Broker.DataContracts.Common.EntityStatusValue.Rejected;
+            bool aesIsAccepted = aesLast != null && aesLast.Value != Broker.DataContracts.Common.EntityStatusValue.ABIAppRejected;
+            bool seIsAccepted = seLast != null && seLast.Value != Broker.DataContracts.Common.EntityStatusValue.ABIAppRejected;
 
             var apps = new List<ABIApplication>();
 

@@ -296,19 +296,19 @@ namespace RALBETO.FileMaintenace
                 {
                     // Statuses other than Sent, Declined and Created leave the buttons as set by
                     // the EnvelopeId check and by the last data load.
-                    if (ls.Value == EntityStatusValue.Sent)
+                    if (ls.Value == EntityStatusValue.ABIAppSent)
                     {
                         this.nav.ButtonQUEEnabled = false;
                         this.btGetPortfolio.Enabled = this.btSendReminder.Enabled = this.btGetStatus.Enabled= true;
                     }
-                    else if (ls.Value == EntityStatusValue.Declined)
+                    else if (ls.Value == EntityStatusValue.ABIAppRecipientDeclined)
                     {
                         // A declined envelope can still be downloaded but not re-queued, reminded
                         // or polled.
                         this.btGetPortfolio.Enabled = true;
                         this.nav.ButtonQUEEnabled = this.btSendReminder.Enabled = this.btGetStatus.Enabled = false;
                     }
-                    else if (ls.Value == EntityStatusValue.Created)
+                    else if (ls.Value == EntityStatusValue.ABIAppRecipientCreated)
                     {
                         this.btGetPortfolio.Enabled = this.nav.ButtonQUEEnabled = this.btSendReminder.Enabled = this.btGetStatus.Enabled = false;
                     }
@@ -365,7 +365,7 @@ namespace RALBETO.FileMaintenace
                 // fewer than 30 whole days have passed since Time; e.g. 29 days 23 hours gives
                 // Days = 29 and is allowed, while exactly 30 days is refused. Any other case
                 // reports failure without calling the server.
-                if (ls is not null && (ls.Value == EntityStatusValue.Sent || ls.Value == EntityStatusValue.Delivered) 
+                if (ls is not null && (ls.Value == EntityStatusValue.ABIAppSent || ls.Value == EntityStatusValue.ABIAppRecipientDelivered) 
                     && (DateTime.Now - Current.Time).Days < 30)
                 {
                     success = this.manager.SendReminder(Current.Id);

@@ -101,7 +101,7 @@ namespace RALBETO.InBond
             // Any WP status other than Rejected counts as already filed, so the add action is
             // hidden and no default is passed; with no WP status at all, or a rejected one, add is
             // offered as the default.
-            var isUpdated = es != null && es.Value != EntityStatusValue.Rejected;
+            var isUpdated = es != null && es.Value != EntityStatusValue.ABIAppRejected;
             app = new ABIApplication
             {
                 AppId = "WP",

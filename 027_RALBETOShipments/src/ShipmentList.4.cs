@@ -438,7 +438,7 @@ namespace RALBETO.Shipments
                 // A document counts as already requested only when its last Notification status is
                 // Sent; a missing status counts as not requested.
                 var u1 = Current.LastStatuses.Status(EntityStatusType.Notification, docType.Code);
-                if (u1?.Value == EntityStatusValue.Sent)
+                if (u1?.Value == EntityStatusValue.ABIAppSent)
                     _isRequested.Add(docType);
             }
             List<DocumentType> _checkedItems = Input.CheckItems(_Docs, _isRequested, "Select requested documents");

@@ -80,6 +80,15 @@ namespace RALBETO.Broker.Lists
         }
 
         /// <summary>
+        /// The cap per 1000 from CustomsProfile for this Code on the given date, like GetRate; null where
+        /// the code has no cap.
+        /// </summary>
+        public decimal? GetMaximumPer1000(DateTime date)
+        {
+            return CustomsProfile.InternalRevenue(Code, date).MaximumPer1000;
+        }
+
+        /// <summary>
         /// Looks up the rate under FullTaxCode, the general-rate entry that a reduced-rate entry
         /// points to. Only reduced-rate entries set FullTaxCode; for general-rate, tobacco and
         /// manual entries it stays null and that null is passed on to the lookup.

@@ -47,5 +47,12 @@ namespace RALBETO.Broker.ServiceContracts
         [OperationContract(IsOneWay = true)]
         void DynamicFunctionsCallOneWay(string typeName, string methodName, List<Parameter> parameters, bool prepareServerEnvironment = true);
 
+        /// <summary>
+        /// Sets the jobs in the contacts and shipments.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        void FillJobs();
+
     }
 }

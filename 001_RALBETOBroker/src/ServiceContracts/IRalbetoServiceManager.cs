@@ -184,5 +184,8 @@ namespace RALBETO.Broker.ServiceContracts
 
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		DataSet ExecuteSQLCommand(string sql, string[] databases, Dictionary<string, string> options);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		bool IsRequestFromMainDatabase();
 	}
 }

@@ -46,5 +46,8 @@ namespace RALBETO.Broker.ServiceContracts
 				string sdType, string TransportationMode, DateTime DateOfArrival, string MasterBillNumber, string HouseBillNumber,
 				string ConsigneeID, string ConsigneeName);
 
+		[OperationContract]
+		void UploadEntityFile(string entityLink, string fileName, byte[] fileBytes, string documentType);
+
 	}
 }

@@ -53,6 +53,10 @@ namespace RALBETO.Broker.ServiceContracts
 		StreamInfo EntityEvent_GetABIMessages(StreamInfoRequest request);
 
 		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		StreamInfo ABITransmission_GetABIMessage(StreamInfoRequest request);
+
+		[OperationContract]
 		StreamInfo Test();
 	}
 }

@@ -58,5 +58,13 @@ namespace RALBETO.Broker.ServiceContracts
 		/// </summary>
 		[OperationContract(IsOneWay = true)]
 		void UploadNewFilesFromUpdateServerWthProgress(Guid guid);
+
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		List<string> GetUnsignedFiles();
+
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		int GetServerChangesetNumber();
 	}
 }

@@ -49,7 +49,11 @@ namespace RALBETO.Broker.WCF
             binding.CloseTimeout = endpoint.Binding.CloseTimeout;
             binding.SendTimeout = endpoint.Binding.SendTimeout;
             binding.ReceiveTimeout = endpoint.Binding.ReceiveTimeout;
-            endpoint.Binding = binding;
+            // A real WCF client refuses a fault that comes back without the security header (as a refused
+            // login does) with a MessageSecurityException; the first element does the same here.
+            CustomBinding custom = new CustomBinding(binding);
+            custom.Elements.Insert(0, new UnsecuredFaultBindingElement());
+            endpoint.Binding = custom;
             SendsUserNameToken = true;
         }
 
@@ -94,6 +98,68 @@ namespace RALBETO.Broker.WCF
 
             public void AfterReceiveReply(ref Message reply, object correlationState)
             {
+            }
+        }
+
+        /// <summary>
+        /// Request channel element that turns a fault reply without the o:Security header into the
+        /// MessageSecurityException (inner FaultException) that WCF raises for an unsecured fault.
+        /// </summary>
+        class UnsecuredFaultBindingElement : BindingElement
+        {
+            public override BindingElement Clone() { return new UnsecuredFaultBindingElement(); }
+
+            public override T GetProperty<T>(BindingContext context) { return context.GetInnerProperty<T>(); }
+
+            public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return typeof(TChannel) == typeof(IRequestChannel) && context.CanBuildInnerChannelFactory<TChannel>();
+            }
+
+            public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return (IChannelFactory<TChannel>)(object)new Factory(context.BuildInnerChannelFactory<IRequestChannel>());
+            }
+
+            class Factory : ChannelFactoryBase<IRequestChannel>
+            {
+                readonly IChannelFactory<IRequestChannel> inner;
+                public Factory(IChannelFactory<IRequestChannel> inner) { this.inner = inner; }
+                protected override IRequestChannel OnCreateChannel(EndpointAddress address, Uri via) { return new Channel(this, inner.CreateChannel(address, via)); }
+                protected override void OnOpen(TimeSpan timeout) { inner.Open(timeout); }
+                protected override IAsyncResult OnBeginOpen(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginOpen(timeout, callback, state); }
+                protected override void OnEndOpen(IAsyncResult result) { inner.EndOpen(result); }
+                protected override void OnClose(TimeSpan timeout) { inner.Close(timeout); }
+            }
+
+            class Channel : ChannelBase, IRequestChannel
+            {
+                readonly IRequestChannel inner;
+                public Channel(ChannelManagerBase manager, IRequestChannel inner) : base(manager) { this.inner = inner; }
+                public EndpointAddress RemoteAddress { get { return inner.RemoteAddress; } }
+                public Uri Via { get { return inner.Via; } }
+                public Message Request(Message message) { return Check(inner.Request(message)); }
+                public Message Request(Message message, TimeSpan timeout) { return Check(inner.Request(message, timeout)); }
+                public IAsyncResult BeginRequest(Message message, AsyncCallback callback, object state) { return inner.BeginRequest(message, callback, state); }
+                public IAsyncResult BeginRequest(Message message, TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginRequest(message, timeout, callback, state); }
+                public Message EndRequest(IAsyncResult result) { return Check(inner.EndRequest(result)); }
+
+                static Message Check(Message reply)
+                {
+                    if (reply != null && reply.IsFault && reply.Headers.FindHeader("Security", UserNameTokenHeader.WSSE) < 0)
+                        throw new System.ServiceModel.Security.MessageSecurityException("An unsecured or incorrectly secured fault was received from the other party.",
+                            new FaultException(MessageFault.CreateFault(reply, int.MaxValue)));
+                    return reply;
+                }
+
+                public override T GetProperty<T>() { return inner.GetProperty<T>(); }
+                protected override void OnOpen(TimeSpan timeout) { inner.Open(timeout); }
+                protected override IAsyncResult OnBeginOpen(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginOpen(timeout, callback, state); }
+                protected override void OnEndOpen(IAsyncResult result) { inner.EndOpen(result); }
+                protected override void OnClose(TimeSpan timeout) { inner.Close(timeout); }
+                protected override IAsyncResult OnBeginClose(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginClose(timeout, callback, state); }
+                protected override void OnEndClose(IAsyncResult result) { inner.EndClose(result); }
+                protected override void OnAbort() { inner.Abort(); }
             }
         }
 

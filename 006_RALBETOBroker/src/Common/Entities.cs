@@ -46,6 +46,7 @@ namespace RALBETO.Broker.Common
             new EntityEntry( typeof( RalbetoServerCommand ), null ) { FriendlyName="Server command", FriendlySetName="Server commands" },
             new EntityEntry( typeof( RalbetoMailProfile ), typeof( IRalbetoMailProfileManager )),
             new EntityEntry( typeof( RalbetoPriceLevel ), typeof( IRalbetoPriceLevelManager )),
+            new EntityEntry( typeof( RalbetoContainerTrackingEvent ), typeof( IRalbetoContainerTrackingEventManager )),
 
             new EntityEntry( typeof( Sequence ), null),
             new EntityEntry( "CountryInfo", typeof( CountryInfo ), typeof( ICountryInfoManager )),
@@ -180,6 +181,7 @@ namespace RALBETO.Broker.Common
             new EntityEntry( typeof( EntityFile ), typeof( IEntityFileManager ) ),
 
             new EntityEntry( typeof( SystemAlert ), typeof( ISystemAlertManager ) ),
+            new EntityEntry( typeof( SystemEvent ), typeof( ISystemEventManager ) ),
 
             new EntityEntry( typeof( ContainerTrackingSearatesQuery ), typeof( IContainerTrackingSearatesQueryManager ) ),
             new EntityEntry( typeof( ContainerTrackingSearatesQueryReference ), null ),
@@ -396,7 +398,7 @@ namespace RALBETO.Broker.Common
                 }
             }
         }
-        public static void CopyEntityProperties( EntityBase receiver, EntityBase source ) {
+        public static void CopyEntityProperties( this EntityBase receiver, EntityBase source ) {
             // Identity and concurrency fields are never copied. The receiver keeps its own Id,
             // EntityGuid and RowVersion, so it still stands for the same stored row.
             Merge( receiver, source, null, new string[] { nameof( EntityBase.Id ), nameof( EntityBase.EntityGuid ), nameof( EntityBase.RowVersion ) } );
@@ -463,12 +465,12 @@ namespace RALBETO.Broker.Common
         /// references, whether or not the value changed. Lists are skipped, so child collections
         /// stay as they are on the receiver.
         /// </summary>
-        public static void CopyProperties( object receiver, object source, string[] include = null, string[] exclude = null ) {
+        public static void CopyProperties( this object receiver, object source, string[] include = null, params string[] exceptPropertyName ) {
             PropertyInfo[] pis = source.GetType().GetProperties( BindingFlags.Instance | BindingFlags.Public );
             foreach ( PropertyInfo pi in pis ) {
                 if ( include != null && !include.Contains( pi.Name ) )
                     continue;
-                if ( exclude != null && exclude.Contains( pi.Name ) )
+                if ( exceptPropertyName != null && exceptPropertyName.Contains( pi.Name ) )
                     continue;
                 PropertyInfo pi2 = receiver.GetType().GetProperty( pi.Name );
                 if ( pi2 != null && pi2.PropertyType == pi.PropertyType ) {
@@ -673,7 +675,7 @@ namespace RALBETO.Broker.Common
                 }
             }
         }
-        public static void SetReferenceId( EntityBase entity, string referenceName ) {
+        public static void SetReferenceId( this EntityBase entity, string referenceName ) {
             if ( entity != null ) {
                 if ( !String.IsNullOrWhiteSpace( referenceName ) ) {
                     PropertyInfo piRef = entity.GetType().GetProperty( referenceName );

@@ -483,7 +483,16 @@ namespace RALBETO.Broker.Common
             return result;
         }
 
-        public static string ToString(List<String> list, string separator, bool distinct)
+        /// <summary>
+        /// Joins the items as quoted string literals for a filter such as "[EntryNumber] IN (...)":
+        /// 'A','B'. Null items are skipped and a quote inside an item is doubled.
+        /// </summary>
+        public static string ToStringForString(this List<String> list, Char separator)
+        {
+            return string.Join(separator.ToString(), list.Where(x => x != null).Select(x => "'" + x.Replace("'", "''") + "'"));
+        }
+
+        public static string ToString(this List<String> list, string separator, bool distinct = false)
         {
             list = list.Where(x => x != null).ToList();
             if (distinct) list = list.Distinct().ToList();

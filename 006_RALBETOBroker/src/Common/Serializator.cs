@@ -58,7 +58,7 @@ namespace RALBETO.Broker.Common
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope", Justification = "defined")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Globalization", "CA1306:SetLocaleForDataTypes", MessageId = "RALBETO.Broker.Common.SafeConverter.ToInt32(System.Object)", Justification = "defined")]
 
-        public static string WriteObjectDataContract(object o, Type[] knowtypes = null)
+        public static string WriteObjectDataContract(this object o, Type[] knowtypes = null)
         {
             var ser = GetDataContractSerializer(o.GetType(), knowtypes);
             var settings = new XmlWriterSettings();

@@ -9,7 +9,10 @@ namespace RALBETO.Broker.DataContracts
         First,
         Previous,
         Next,
-        Last
+        Last,
+        None,
+        NextPage,
+        None_
     }
 
 }

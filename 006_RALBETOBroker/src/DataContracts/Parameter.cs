@@ -304,7 +304,7 @@ namespace RALBETO.Broker.DataContracts
                 throw new System.ArgumentException("Parameter not found: " + name, "name");
         }
 
-        public static void Add(this List<Parameter> thisis, string name, object value)
+        public static void Add(this List<Parameter> thisis, string name, object value = null)
         {
             thisis.Add(new Parameter { Name = name, Value = value });
         }

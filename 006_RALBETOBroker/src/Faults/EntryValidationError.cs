@@ -20,6 +20,12 @@ namespace RALBETO.Broker.Faults
         [DataMember(EmitDefaultValue = false)]
         public EntityLink EntityLink { get; set; }
         /// <summary>
+        /// The link by EntityGuid, under which the client knows an entity that was new when it was sent; the
+        /// same as EntityLink for an entity without a Guid.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false)]
+        public EntityLink EntityGuidLink { get; set; }
+        /// <summary>
         /// Not serialized; throws if EntityLink is null.
         /// </summary>
         [IgnoreDataMember]
@@ -74,6 +80,7 @@ namespace RALBETO.Broker.Faults
         {
             Representation = entity.ToString();
             EntityLink = entity.EntityLink;
+            EntityGuidLink = entity.EntityGuid != null ? new EntityLink(EntityLink.EntityTypeName, entity.EntityGuid) : EntityLink;
             if (entity is EntityChild)
                 RootEntityLink = (entity as EntityChild).RootEntityLink;
             if (entity is EntityExtension)
@@ -87,6 +94,7 @@ namespace RALBETO.Broker.Faults
         {
             Representation = error.Representation;
             EntityLink = error.EntityLink;
+            EntityGuidLink = error.EntityGuidLink;
             RootEntityLink = error.RootEntityLink;
         }
 

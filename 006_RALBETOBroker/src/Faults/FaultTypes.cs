@@ -25,5 +25,18 @@ namespace RALBETO.Broker.Faults
         ,ENTRY_UPDATE_VALUE_IS_OUT_OF_RANGE     // Entry update value is out of range for given fieldType
         ,ACTION_FAULT                           // Simple fault to say that something went wrong.
         ,ACTION_FAULTS                          // Colelction of simple faults.
+        // Fault code names the client compares with FaultException.Code.Name.
+        ,StaleData
+        ,ValidationError
+        ,EntryValidationFault
+        ,DuplicateEntryOnUpdateOrInsert
+        ,PasswordExpired
+        ,AccessDeniedException
+        ,AccessDenied
+        ,UserAccessDenied
+        ,AccessDeniedRelogin
+        ,PasswordCantLogonExpiered
+        ,DataBaseNotReady
+        ,DataBaseNotFound
     }
 }

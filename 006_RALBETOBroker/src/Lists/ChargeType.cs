@@ -122,6 +122,9 @@ namespace RALBETO.Broker.Lists
         public static readonly string BreakBulk_ChassisFee = "BBCH";
         public static readonly string BreakBulk_Unload = "BBUNLD";
         public static readonly string BreakBulk_CFS = "BBCFS";
+        public static readonly string BreakBulk_PierPass = "BBPI";
+        public static readonly string BreakBulk_CleanTruck = "BBCT";
+        public static readonly string BreakBulk_Security = "BBSEC";
 
         /// <summary>
         /// Runs once, before the first use of this type. An oversized name or code throws here,
@@ -165,6 +168,8 @@ namespace RALBETO.Broker.Lists
             items.Add(new ChargeType(BreakBulk_ChassisFee, "BREAKBULK CHASSIS FEE") { PaymentDirection = PaymentDirection_In, PreferredSource = PaymentSource_BreakBulk });
             items.Add(new ChargeType(BreakBulk_Unload, "BREAKBULK CONTAINER UNLOADING") { PreferredSource = PaymentSource_BreakBulk });
             items.Add(new ChargeType(BreakBulk_CFS, "BREAKBULK CFS CONTAINER UNLOADING") { PreferredSource = PaymentSource_BreakBulk });
+            items.Add(new ChargeType(BreakBulk_PierPass, "BREAKBULK PIER PASS") { PaymentDirection = PaymentDirection_In, PreferredSource = PaymentSource_BreakBulk });
+            items.Add(new ChargeType(BreakBulk_CleanTruck, "BREAKBULK CLEAN TRUCK") { PaymentDirection = PaymentDirection_In, PreferredSource = PaymentSource_BreakBulk });
 
             // A catch-all user charge with no direction and no preferred source.
             items.Add(new ChargeType("USER", "User charge"));

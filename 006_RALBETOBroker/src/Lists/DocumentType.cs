@@ -81,6 +81,7 @@ namespace RALBETO.Broker.Lists
         public static readonly string BBCNSLDCONT = "BBCNSLDCONT";
         public static readonly string BKREP = "BKREP";
         public static readonly string BKOVR = "BKOVR";
+        public static readonly string BKOVRQUOTATION = "BKOVRQUOTATION";
         public static readonly string BKCONFIRM = "BKCONFIRM";
         public static readonly string BKQUOTERQ = "BKQUOTERQ";
         public static readonly string BKNOTCONFIRM = "BKNOTCONFIRM";

@@ -4,6 +4,8 @@ namespace RALBETO.Broker.Lists
     public class LoadType : ListItem<LoadType>
     {
         public static readonly string Air = "AIR";
+        // The load type the client sets for air shipments (no container type), i.e. Air.
+        public static readonly string NonContainerized = Air;
         public static readonly string FullContainer = "FCL";
         public static readonly string LooseFreight = "LCL";
         public static readonly string Headload = "HDL";

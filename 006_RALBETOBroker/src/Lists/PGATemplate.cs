@@ -18,6 +18,8 @@ namespace RALBETO.Broker.Lists
         public PGATemplate() {}
         public PGATemplate(string code, string name) : base(code, name) {}
 
+        public static readonly string FDADRU001 = "FDADRU001";
+
         /// <summary>
         /// The type that holds the template's data. Several entries share one type, for example
         /// every TTBT01001 program row uses the TTBT01001 class.

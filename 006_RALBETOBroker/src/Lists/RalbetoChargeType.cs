@@ -27,6 +27,19 @@ namespace RALBETO.Broker.Lists
         public static readonly string ADDIT1 = "ADDIT1";
         public static readonly string SUFEE = "SUFEE";
         public static readonly string OTHER = "OTHER";
+        public static readonly string ISFCEB = "ISFCEB";
+        public static readonly string ISFCEA = "ISFCEA";
+        public static readonly string ISFB = "ISFB";
+        public static readonly string ISFA = "ISFA";
+        public static readonly string CEB = "CEB";
+        public static readonly string CEA = "CEA";
+        public static readonly string FTZINB = "FTZINB";
+        public static readonly string FTZINA = "FTZINA";
+        public static readonly string POASGN = "POASGN";
+        public static readonly string SP = "SP";
+        public static readonly string INV = "INV";
+        public static readonly string AMSQB = "AMSQB";
+        public static readonly string AMSQA = "AMSQA";
 
         public RalbetoChargeType() { }
         public RalbetoChargeType(string code, string name) : base(code, name) { }
@@ -50,6 +63,19 @@ namespace RALBETO.Broker.Lists
             items.Add(new RalbetoChargeType(ADDIT, "Additional CE and ISF rate"));
             items.Add(new RalbetoChargeType(ADDIT1, "Additional FTZ and In-bond rate"));
             items.Add(new RalbetoChargeType(SUFEE, "Set up fee"));
+            items.Add(new RalbetoChargeType(ISFCEB, "ISF/Customs entry batch rate"));
+            items.Add(new RalbetoChargeType(ISFCEA, "Additional ISF/CustomsEntry rate"));
+            items.Add(new RalbetoChargeType(ISFB, "ISF batch rate"));
+            items.Add(new RalbetoChargeType(ISFA, "Additional ISF rate"));
+            items.Add(new RalbetoChargeType(CEB, "Customs entry batch rate"));
+            items.Add(new RalbetoChargeType(CEA, "Additional customs entry rate"));
+            items.Add(new RalbetoChargeType(FTZINB, "FTZ/In-bond batch rate"));
+            items.Add(new RalbetoChargeType(FTZINA, "Additional FTZ/In-bond rate"));
+            items.Add(new RalbetoChargeType(POASGN, "POA signing rate"));
+            items.Add(new RalbetoChargeType(SP, "SharePoint rate"));
+            items.Add(new RalbetoChargeType(INV, "Invoice module rate"));
+            items.Add(new RalbetoChargeType(AMSQB, "AMS query batch rate"));
+            items.Add(new RalbetoChargeType(AMSQA, "Additional AMS query rate"));
             items.Add(new RalbetoChargeType(OTHER, "OTHER"));
 
             // The check runs over every item after they are all added. Any new code longer than

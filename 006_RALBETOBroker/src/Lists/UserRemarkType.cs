@@ -34,6 +34,11 @@ namespace RALBETO.Broker.Lists
         public static readonly string Lock;
         public static readonly string Up;
         public static readonly string Down;
+        public static readonly string Favorites;
+        public static readonly string Refresh;
+        public static readonly string Wait;
+        public static readonly string Star;
+        public static readonly string PickUp;
         public UserRemarkType()
         {
         }
@@ -68,6 +73,11 @@ namespace RALBETO.Broker.Lists
             Lock = "L ";
             Up = "UP";
             Down = "DW";
+            Favorites = "FV";
+            Refresh = "RF";
+            Wait = "WT";
+            Star = "ST";
+            PickUp = "PU";
 
             items.Add(new UserRemarkType() { Code = Exclamation, Name = "Exclamation" });
             items.Add(new UserRemarkType() { Code = Info, Name = "Info" });
@@ -91,6 +101,11 @@ namespace RALBETO.Broker.Lists
             // Bug and BondRequest are added last, so the list order differs from the field order.
             items.Add(new UserRemarkType() { Code = Bug, Name = "Bug" });
             items.Add(new UserRemarkType() { Code = BondRequest, Name = "Bond request" });
+            items.Add(new UserRemarkType() { Code = Favorites, Name = "Favorites" });
+            items.Add(new UserRemarkType() { Code = Refresh, Name = "Refresh" });
+            items.Add(new UserRemarkType() { Code = Wait, Name = "Wait" });
+            items.Add(new UserRemarkType() { Code = Star, Name = "Star" });
+            items.Add(new UserRemarkType() { Code = PickUp, Name = "Pick up" });
         }
     }
 }

@@ -35,6 +35,12 @@ namespace RALBETO.Broker.ServiceContracts
 		EntityPage<ContactInfo> ContactInfo(EntityPageQuery query);
 		#endregion
 
+		#region EntityPage ShipmentArticleHistoryInfo(EntityPageQuery query)
+
+		[OperationContract]
+		EntityPage<ShipmentArticleHistoryInfo> ShipmentArticleHistoryInfo(EntityPageQuery query);
+		#endregion
+
 		#region EntityPage CountryInfo(EntityPageQuery query)
 
 		/// <returns>EntityPage<CountryInfo></returns>

@@ -84,6 +84,17 @@ namespace RALBETO.Broker.ServiceContracts
 		[OperationContract]
 		[FaultContract(typeof(ActionFault))]
 		List<BillPaymentInfo> GetBillPayments(bool specifiedCheckId, long specifiedCheckIdValue, bool specifiedPaidDateRange, DateTime specifiedPaidDateRange_from, DateTime specifiedPaidDateRange_to, bool withPositiveVoucherTotalAmount, bool specifiedBankIdFilter, string bankIdFilterCriteria, string bankIdFilterCode, bool paidStatusFilter, bool specifiedPayeeCode, string specifiedPayeeCodeValue);
+
+		/// <summary>
+		/// The customer list rows of GetContacts; uniqueIndexes is the JSON of the output unique indexes.
+		/// </summary>
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		List<CustomerList> GetCustomers(bool specifiedCustomerCode, string specifiedCustomerCodeValue, bool invoiced, DateTime invoiced_from, DateTime invoiced_to, bool invoiced_ApplyCustomerCodeFilter, bool invoiced_ApplyBillToCodeFilter, string uniqueIndexes);
+
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		List<CashReceipt> GetCashReceipts();
 		#endregion
 
 		#endregion

@@ -189,6 +189,10 @@ namespace RALBETO.Broker.ServiceContracts
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
+        List<ReportCBP3499Source> GetReportCBP3499Source(List<long> shipmentIds);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
         List<ReportCBP7501Source> GetReportCBP7501Source(long Id);
         
         [OperationContract]
@@ -337,6 +341,10 @@ namespace RALBETO.Broker.ServiceContracts
         [FaultContract(typeof(ActionFault))]
         [FaultContract(typeof(EntryValidationFault))]
         List<BookingShipmentNoticeSource> GetBookingShipmentNoticeSource(long id);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        List<BookingShipmentNoticeConsolidationsSource> GetBookingShipmentNoticeConsolidationsSource(List<long> numbers);
 
         /// <summary>
         /// WCF does not carry C# default values across the service boundary. Proxies generated from
@@ -509,7 +517,7 @@ namespace RALBETO.Broker.ServiceContracts
         /// </summary>
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
-        List<ReportSalesActivitySource> GetReportSalesActivitySource(long? chargeId, long? customerId, DateTime? dateFrom, DateTime? dateTo, decimal officePayroll, decimal officeCompensation);
+        List<ReportSalesActivitySource> GetReportSalesActivitySource(long? chargeId, long? customerId, DateTime? dateFrom, DateTime? dateTo, decimal officePayroll, decimal officeCompensation, bool usingBreakbulkReconciliationProfit);
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
@@ -571,7 +579,7 @@ namespace RALBETO.Broker.ServiceContracts
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
         [FaultContract(typeof(EntryValidationFault))]
-        List<ReportSalesActivitySource> GetConsolReportSalesActivitySource(DateTime? dateFrom, DateTime? dateTo);
+        List<ReportSalesActivitySource> GetConsolReportSalesActivitySource(DateTime? dateFrom, DateTime? dateTo, bool usingBreakbulkReconciliationProfit);
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
@@ -631,6 +639,14 @@ namespace RALBETO.Broker.ServiceContracts
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
         ReportProcessingResult ProcessingDutyPaymentApprovalAndCBP7501(string documentType, long? contactId, string sourceLink, long? statementId, long? scheduleTaskId = null);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        ReportProcessingResult ProcessingCBP7501AndCBP3461(string documentType, long? contactId, string sourceLink, long? customsEntryId, long? ABITransmissionId);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        ReportProcessingResult ProcessingMonthlyStatement(string documentType, long? contactId, string sourceLink, long? statementId);
 
         #endregion
 

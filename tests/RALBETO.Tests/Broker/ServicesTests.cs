@@ -39,9 +39,10 @@ namespace RALBETO.Tests.Broker
 
             Assert.Throws<OperationCanceledException>(() => factory.CreateChannel().Count());
 
-            var binding = Assert.IsType<BasicHttpsBinding>(factory.Endpoint.Binding);
-            Assert.Equal(BasicHttpsSecurityMode.Transport, binding.Security.Mode);
-            Assert.Equal(WSMessageEncoding.Text, binding.MessageEncoding);
+            var elements = Assert.IsType<CustomBinding>(factory.Endpoint.Binding).Elements;
+            Assert.Null(elements.Find<SecurityBindingElement>());
+            Assert.NotNull(elements.Find<HttpsTransportBindingElement>());
+            Assert.NotNull(elements.Find<TextMessageEncodingBindingElement>());
             var ns = new XmlNamespaceManager(capture.Request.NameTable);
             ns.AddNamespace("o", RalbetoBehaviorClientAttribute.UserNameTokenHeader.WSSE);
             Assert.Equal("john@db1", capture.Request.SelectSingleNode("//o:Security/o:UsernameToken/o:Username", ns).InnerText);

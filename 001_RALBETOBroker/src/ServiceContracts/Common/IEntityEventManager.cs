@@ -20,5 +20,14 @@ namespace RALBETO.Broker.ServiceContracts.Common
 		/// </summary>
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		void AddEvent(string link, EntityEventType type, string message, string text, string ref1, string ref2, string ref3, long? ABITransmissionId = null);
+
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		[FaultContract(typeof(EntryValidationFault))]
+		void Void(long id);
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		[FaultContract(typeof(EntryValidationFault))]
+		void UnVoid(long id);
 	}
 }

@@ -23,5 +23,9 @@ namespace RALBETO.Broker.ServiceContracts.Common
 		[OperationContract]
 		[FaultContract(typeof(ActionFault))]
 		void SetDocumentReceiptStatuses(string link, Dictionary<string, EntityStatusValue> documents);
+
+		[OperationContract]
+		[FaultContract(typeof(ActionFault))]
+		EntityLastStatus GetLastStatus(long id);
 	}
 }

@@ -20,5 +20,8 @@ namespace RALBETO.Broker.ServiceContracts.Common
 		[OperationContract]
 
 		List<SystemAlert> GetNotConfirmedSystemAlerts(string type );
+
+		[OperationContract]
+		void SetUserRemark(long id, string type, string remark);
 	}
 }

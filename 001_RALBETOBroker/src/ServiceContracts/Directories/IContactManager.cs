@@ -1,5 +1,6 @@
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
+using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.Faults;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -55,5 +56,17 @@ namespace RALBETO.Broker.ServiceContracts.Directories
 
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		void SetByPass(long id,bool bypass);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		Contact GetByFIRMS(string code);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		Contact GetBySCAC(string code);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		CommunicationInfo GetCommunicationInfoByDocumentType(long id, string documentType);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		List<Contact> GetSubscribers(string documentType);
 	}
 }

@@ -1,6 +1,8 @@
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
+using RALBETO.Broker.DataContracts.Info;
+using System.Collections.Generic;
 using System.ServiceModel;
 using RALBETO.Broker.Faults;
 
@@ -15,5 +17,8 @@ namespace RALBETO.Broker.ServiceContracts.Documents
 	{
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		void SetUserData(long id, string data);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		List<CashReceiptsBySourceInfo> GetCashReceiptsBySourceInfo(string sourceLink);
 	}
 }

@@ -33,5 +33,23 @@ namespace RALBETO.Broker.DataContracts.Common
         /// </summary>
         [EnumMember(Value = "Internal")]
         InfoInternal = 9, // Info recorded during processing, should not be visible in UI
+        [EnumMember(Value = "Question")]
+        Question = 10,
+        [EnumMember(Value = "BrokerWarning")]
+        BrokerWarning = 11,
+        [EnumMember(Value = "PaymentDemands")]
+        PaymentDemands = 12,
+        [EnumMember(Value = "GenericEvent")]
+        GenericEvent = 13,
+        [EnumMember(Value = "Exported")]
+        Exported = 14,
+        [EnumMember(Value = "Error")]
+        Error = 15,
+        [EnumMember(Value = "DocumentPaymentDemandsModification")]
+        DocumentPaymentDemandsModification = 16,
+        [EnumMember(Value = "Demand")]
+        Demand = 17,
+        [EnumMember(Value = "CalcError")]
+        CalcError = 18,
     }
 }

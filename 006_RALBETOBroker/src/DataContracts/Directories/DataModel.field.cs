@@ -170,6 +170,21 @@ namespace RALBETO.Broker.DataContracts.Directories
         public string SharePointAdminPasswordSecret { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
+        [StringLength(80)]
+        public string SharePointUserName { get; set; }
+        [DataMember(EmitDefaultValue = false)]
+        [StringLength(256)]
+        [NotMapped]
+        [Secret("00000000-0000-0000-0000-000000000001")]
+        public string SharePointUserPasswordSecret { get; set; }
+
+        /// <summary>
+        /// "POAA" prints the POA as ReportPOAA; any other value prints the standard ReportPOA.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false)]
+        public string ReportTypePOA { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
         [Column(TypeName = "text")]
         public string CustomerInvoiceCustomsEntryRelatedNote { get; set; }
 
@@ -244,6 +259,9 @@ namespace RALBETO.Broker.DataContracts.Directories
 
         [DataMember(EmitDefaultValue = false)]
         public bool Booking_DoNotAllowSameBookingNumber { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public bool ShipmentConsolitadionEditForm { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public long? ReconEntryCorrectionPerson_Id { get; set; }

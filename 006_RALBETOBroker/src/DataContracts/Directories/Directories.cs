@@ -106,6 +106,26 @@ namespace RALBETO.Broker.DataContracts.Directories
         public static readonly string SMTP = "SMTP";
         public static readonly string SMTPSSL = "SMTPSSL";
         public static readonly string GMAIL = "GMAIL";
+        // Google OAuth 2.0 from the user's desktop: the GMAIL type above.
+        public static readonly string GMAIL_DESKTOP = GMAIL;
+        public static readonly string GMAIL_SRV = "GMAIL_SRV";
+        public static readonly string MICROSOFT_DESKTOP = "MICROSOFT_DESKTOP";
+        public static readonly string MICROSOFT_SRV = "MICROSOFT_SRV";
+
+        [StringLength(38)]
+        [DataMember(EmitDefaultValue = false)]
+        public string Microsoft_TenatId { get; set; }
+
+        [StringLength(38)]
+        [DataMember(EmitDefaultValue = false)]
+        public string Microsoft_ClientId { get; set; }
+
+        [StringLength(20)]
+        [NotMapped]
+        [DataMember(EmitDefaultValue = false)]
+        [Secret("00000000-0000-0000-0000-000000000002")]
+        public string Microsoft_PasswordSecret { get; set; }
+
 
         /// <summary>
         /// Builds a fresh list on every read, so callers may modify it without affecting other
@@ -166,7 +186,7 @@ namespace RALBETO.Broker.DataContracts.Directories
         /// Comma-separated list of navigation properties to load eagerly; every name must match a
         /// navigation property declared below.
         /// </summary>
-        public static readonly string IncludeAll = "User,Contact,Importer,PGA_CertifyingIndividual,PGA_CertifyingIndividualPointContact,MailProfile,CE_Signer_CBP7501,CE_Signer_CBP3461,Signer_DeliveryOrder,DRW_Signer_CBP7553";
+        public static readonly string IncludeAll = "User,Contact,Importer,PGA_CertifyingIndividual,PGA_CertifyingIndividualPointContact,MailProfile,CE_Signer_CBP7501,CE_Signer_CBP3461,Signer_DeliveryOrder,DRW_Signer_CBP7553,Agent,DefaultBankAccount";
 
         [NotMapped]
         public virtual ExtensionDataObject ExtensionData
@@ -325,6 +345,25 @@ namespace RALBETO.Broker.DataContracts.Directories
         [ForeignKey("Signer_DeliveryOrder_Id")]
         [DataMember(EmitDefaultValue = false)]
         public virtual Contact Signer_DeliveryOrder { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public long? Agent_Id { get; set; }
+
+        [ForeignKey("Agent_Id")]
+        [DataMember(EmitDefaultValue = false)]
+        public virtual Contact Agent { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public long? DefaultBankAccount_Id { get; set; }
+
+        [ForeignKey("DefaultBankAccount_Id")]
+        [DataMember(EmitDefaultValue = false)]
+        public virtual ContactBankAccount DefaultBankAccount { get; set; }
+
+        [StringLength(1)]
+        [DataMember(EmitDefaultValue = false)]
+        public string CE_PaymentType { get; set; }
+        public static List<PossibleValue> CE_PaymentTypeValues { get { return CustomsEntry.PaymentTypeValues; } }
 
 
 

@@ -18,6 +18,12 @@ namespace RALBETO.Broker.DataContracts.Documents
         AntidumpingCountervailingDutyQuery = 10,
         CensusWarningQuery = 11,
         StatementRequestReroute = 12,
-        ImporterNameAndAddressQuery = 13
+        ImporterNameAndAddressQuery = 13,
+
+        // The names the query screens use for the same query types.
+        Cargo_Manifest = CargoManifestEntryReleaseQuery,
+        FIRM = ExtractReferenceFIRMs,
+        ADCVDQuery = AntidumpingCountervailingDutyQuery,
+        ImporterNameAddress = ImporterNameAndAddressQuery
     }
 }

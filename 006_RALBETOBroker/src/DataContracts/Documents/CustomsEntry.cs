@@ -405,6 +405,14 @@ namespace RALBETO.Broker.DataContracts.Documents
         [DataMember(EmitDefaultValue = false)]
         public bool PostSummaryCorrectionAcceleratedLiquidation { get; set; }
 
+        /// <summary>
+        /// The liquidation change reasons or suspensions of the entry, each with its description, as the
+        /// server sends them.
+        /// </summary>
+        [NotMapped]
+        [DataMember(EmitDefaultValue = false)]
+        public List<string> LiquidationReasonsOrSuspensionsWithDescription { get; set; }
+
         [DataMember(EmitDefaultValue = false)]
         [StringLength(1)]
         public string LiveEntryIndicator { get; set; }

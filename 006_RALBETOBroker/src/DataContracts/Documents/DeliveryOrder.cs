@@ -208,6 +208,21 @@ namespace RALBETO.Broker.DataContracts.Documents
         public virtual RALBETO.Broker.DataContracts.Directories.FIRM LocationFIRM { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
+        public long? Location_Id { get; set; }
+        [DataMember(EmitDefaultValue = false)]
+        [ForeignKey("Location_Id")]
+        public virtual RALBETO.Broker.DataContracts.Directories.Contact Location { get; set; }
+
+        /// <summary>
+        /// A delivery profile of the Location contact that gives the specific location.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false)]
+        public long? LocationSpecific_Id { get; set; }
+        [DataMember(EmitDefaultValue = false)]
+        [ForeignKey("LocationSpecific_Id")]
+        public virtual RALBETO.Broker.DataContracts.Directories.ContactDeliveryProfile LocationSpecific { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
         public long? DeliveryTo_Id { get; set; }
         [DataMember(EmitDefaultValue = false)]
         [ForeignKey("DeliveryTo_Id")]

@@ -100,6 +100,10 @@ namespace RALBETO.Broker.DataContracts.Documents
         [DataMember(EmitDefaultValue = false)]
         public string SignerEmail { get; set; } //Maximum of 70 characters
 
+        [StringLength(70)]
+        [DataMember(EmitDefaultValue = false)]
+        public string CcRecipientEmail { get; set; }
+
         /// <summary>
         /// Sized at 36 characters, the length of a GUID in its hyphenated text form.
         /// </summary>

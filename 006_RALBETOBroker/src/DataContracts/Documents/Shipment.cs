@@ -40,6 +40,12 @@ namespace RALBETO.Broker.DataContracts.Documents {
         [DataMember(EmitDefaultValue = false)]
         public bool IsSplit { get; set; }
 
+        [DataMember(EmitDefaultValue = false)]
+        public bool IsRegularBill { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public long? Booking_Id { get; set; }
+
         [StringLength(2), DataMember(EmitDefaultValue = false)]
         public string Direction { get; set; }
 
@@ -434,6 +440,38 @@ namespace RALBETO.Broker.DataContracts.Documents {
 
         [DataMember(EmitDefaultValue = false), InverseProperty("Shipment")]
         public virtual List<Common.EntityLastStatus> LastStatuses { get; set; }
+
+        /// <summary>
+        /// Called after the transportation mode, direction, importer or bill issuers change. The jobs
+        /// of a shipment are kept by the server (IRalbetoServiceAdministrationManager.FillJobs); this
+        /// contract holds no job field to set.
+        /// </summary>
+        public void SetJobs() {
+        }
+
+        /// <summary>
+        /// The break-bulk document handling charges of this shipment, by charge type, from the importer's
+        /// price level (see its "Regular" and "Specific document handling" groups): the first shipment of
+        /// the importer in the break-bulk is billed the shipment documentation fee and every further one the
+        /// additional shipment fee, at the specific rates when the break-bulk has more than 2 houses for the
+        /// importer; when it has more than 2 houses in all, every house but the first is also billed the
+        /// consolidation fee. Zero amounts are left out.
+        /// </summary>
+        public Dictionary<string, decimal> CalculateDocumentHandlingCharges(Directories.PriceLevel priceLevel, List<Shipment> shipments) {
+            var result = new Dictionary<string, decimal>();
+            var importerShipments = shipments.Where(x => x.Importer_Id == Importer_Id).ToList();
+            bool specific = importerShipments.Count > 2;
+            if (importerShipments.IndexOf(this) <= 0) {
+                decimal fee = specific ? priceLevel.BB_DocumentationFee_Specific : priceLevel.BB_DocumentationFee;
+                if (fee != 0) result.Add(ChargeType.BreakBulk_DocumentationFee, fee);
+            } else {
+                decimal fee = specific ? priceLevel.BB_DocumentationFeeAdditionalShipment_Specific : priceLevel.BB_DocumentationFeeAdditionalShipment;
+                if (fee != 0) result.Add(ChargeType.BreakBulk_DocumentationFee_AdditionalShipment, fee);
+            }
+            if (shipments.Count > 2 && shipments.IndexOf(this) > 0 && priceLevel.BB_ConsolidationHandling != 0)
+                result.Add(ChargeType.BreakBulk_ConsolidationFee, priceLevel.BB_ConsolidationHandling);
+            return result;
+        }
 
         /// <summary>
         /// Spreads a charge amount over every invoice article of the shipment, in whole USD.

@@ -46,6 +46,9 @@ namespace RALBETO.Broker.DataContracts.Documents
         [DataMember(EmitDefaultValue = false)]
         [StringLength(1)]
         public String PaymentType { get; set; }
+        [DataMember(EmitDefaultValue = false)]
+        [StringLength(2)]
+        public String StatementPaymentType { get; set; }
         /// <summary>
         /// Shares the payment type code list with CustomsEntry so both documents accept the same
         /// codes.

@@ -76,7 +76,14 @@ namespace RALBETO.Broker.DataContracts.Info
 		[DataMember(EmitDefaultValue = false)]
 		public int CountOfShipmentsForPaymentWithoutHBL { get; set; }
 		[DataMember(EmitDefaultValue = false)]
+		public int CountOfShipmentsForPaymentWithoutALSARIA { get; set; }
+		[DataMember(EmitDefaultValue = false)]
 		public List<EntityLastStatus> LastStatuses { get; set; }
+		/// <summary>
+		/// The former name of LastStatuses.
+		/// </summary>
+		[IgnoreDataMember]
+		public List<EntityLastStatus> Statuses { get { return LastStatuses; } }
 		/// <summary>
 		/// Not serialized; each read builds a new BreakBulk that copies only Id, Number and Date,
 		/// so changes to it do not reach this object.

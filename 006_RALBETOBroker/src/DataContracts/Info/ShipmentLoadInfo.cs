@@ -128,6 +128,12 @@ namespace RALBETO.Broker.DataContracts.Info
     [DataMember(EmitDefaultValue = false)]
     public bool ImporterSecurityFilingFiledBySomeoneElse { get; set; }
 
+    /// <summary>
+    /// The ISF is this office's job, i.e. not filed by someone else; the bookings list toggles the flag from it.
+    /// </summary>
+    [IgnoreDataMember]
+    public bool JobISF { get { return !ImporterSecurityFilingFiledBySomeoneElse; } }
+
     [DataMember(EmitDefaultValue = false)]
     public ImporterSecurityFiling ImporterSecurityFiling { get; set; }
     

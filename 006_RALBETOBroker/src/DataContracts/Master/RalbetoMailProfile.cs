@@ -47,6 +47,21 @@ namespace RALBETO.Broker.DataContracts.Master
         [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
         [StringLength(7)]
         public string OutgoingConnectionType { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [StringLength(38)]
+        public string Microsoft_TenantId { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [StringLength(38)]
+        public string Microsoft_ClientId { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [StringLength(20)]
+        [NotMapped]
+        [Secret("00000000-0000-0000-0000-000000000001")]
+        public string Microsoft_PasswordSecret { get; set; }
+
         /// <summary>
         /// A new list is built on each read; the empty code appears as "(none)".
         /// </summary>

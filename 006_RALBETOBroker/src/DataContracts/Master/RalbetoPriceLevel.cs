@@ -91,6 +91,60 @@ namespace RALBETO.Broker.DataContracts.Master
         [DecimalPrecision(10, 2)]
         public decimal AdditionalFTZINBONDRate { get; set; }
 
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal ISFBatchRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal ISFBatchRatePer { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal AdditionalISFRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal CEBatchRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal CEBatchRatePer { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal AdditionalCERate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal POASigningRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal SharePointRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal InvoiceModuleRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal AMSQueryBatchRate { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal AMSQueryBatchRatePer { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DecimalPrecision(10, 2)]
+        public decimal AdditionalAMSQueryRate { get; set; }
+
+        /// <summary>
+        /// The name the price level form binds to MonthlyTotalMaximum ("Monthly total maximum for ISF and CE rate").
+        /// </summary>
+        [System.Runtime.Serialization.IgnoreDataMember, System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public decimal MonthlyTotalMaximumForISFAndCERate { get { return MonthlyTotalMaximum; } set { MonthlyTotalMaximum = value; } }
+
 
 
         /// <summary>

@@ -44,6 +44,13 @@ namespace RALBETO.Broker.DataContracts.Master
         public bool HasUpdateFiles { get; set; }
 
         [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        public int ChangesetNumber { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        [DateTimeUTC]
+        public DateTime? ChangesetTime { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
         public Boolean MainInCluster { get; set; }
 
         /// <summary>

@@ -10,5 +10,6 @@ namespace RALBETO.Broker.DataContracts.Reports
         PRNX = 1,
         HTM = 2,
         XLSX = 3,
+        Pdf = PDF,
     }
 }

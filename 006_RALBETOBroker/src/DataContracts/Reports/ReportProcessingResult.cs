@@ -8,6 +8,10 @@ namespace RALBETO.Broker.DataContracts.Reports
         Sent = 0,
         NotSent_NoCommunicationProfiles = 1,
         NotSent_NoData = 2,
-        NotSent_NoAlertType = 3
+        NotSent_NoAlertType = 3,
+        SendingFail = 4,
+        // The names the client's send handlers use.
+        Success = Sent,
+        NoCommunicationProfile = NotSent_NoCommunicationProfiles
     }
 }

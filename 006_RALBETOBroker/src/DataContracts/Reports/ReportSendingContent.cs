@@ -7,6 +7,8 @@ namespace RALBETO.Broker.DataContracts.Reports
     {
         Attachment = 0,
         AttachmentAndHtmlBody = 1,
-        HtmlBody = 2
+        HtmlBody = 2,
+        AsReportWithData, BothFormOfUrl, ContentOrLink, Document, Email, ExcelPDF, File, HtmlShipmentBookingOverview, ImportingDocuments, LinkOnly, None, Report, SelectedCargoLineItems, ShowPreviewOnly, Unspecified,
+        BODYATTACHMENT = AttachmentAndHtmlBody
     }
 }

@@ -104,6 +104,14 @@ namespace RALBETO.Broker.ServiceContracts.Documents
 
         [OperationContract]
         [FaultContract(typeof(Faults.ActionFault))]
+        List<CustomerInvoiceCorrectionBySourceInfo> GetCustomerInvoiceCorrectionBySourceInfo(string sourceLink, List<CustomerInvoiceCorrectionBySourceInfo.PrefferedToBeIncude> prefferedToBeIncude);
+
+        [OperationContract]
+        [FaultContract(typeof(Faults.ActionFault))]
+        List<CustomerInvoiceCorrectionBySourceInfo> MakeCustomerInvoiceCorrectionBySourceInfo(List<CustomerInvoiceCorrectionBySourceInfo> sourceInfo);
+
+        [OperationContract]
+        [FaultContract(typeof(Faults.ActionFault))]
         List<string> GetVoucherIdsByCustomerInvoiceSources(long customerInvoice_Id);
 
         /// <summary>

@@ -104,6 +104,13 @@ namespace RALBETO.Broker.ServiceContracts.Documents
         CustomsEntry FillSpecial99CorrespondTariffs(CustomsEntry ce, out bool haschanges);
 
         /// <summary>
+        /// The preliminary statement print date and month for an entry of that arrival, date and payment type.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(Faults.ActionFault))]
+        void GetPreliminaryStatementDates(DateTime? dateOfArrival, DateTime date, string paymentType, out DateTime printDate, out DateTime? preliminaryDate);
+
+        /// <summary>
         /// Returns raw bytes in the requested ReportOutputFormat; the whole report must fit in one
         /// message.
         /// </summary>

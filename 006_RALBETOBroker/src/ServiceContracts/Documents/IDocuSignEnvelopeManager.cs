@@ -38,5 +38,9 @@ namespace RALBETO.Broker.ServiceContracts.Documents
         [OperationContract(Name = "GetDocumentAsync")]
         [FaultContract(typeof(Faults.ActionFault))]
         Task<byte[]> GetDocumentAsync(long Id, bool portfolio = false);
+
+        [OperationContract]
+        [FaultContract(typeof(Faults.ActionFault))]
+        bool SendReminder(long Id);
     }
 }

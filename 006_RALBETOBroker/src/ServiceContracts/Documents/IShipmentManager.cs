@@ -108,6 +108,10 @@ namespace RALBETO.Broker.ServiceContracts.Documents
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
+        void SetStatusPickedUp(long id, bool isPickedUp);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
         List<ShipmentsRelationsInfo> GetShipmentsRelationsInfo(string link);
         /// <summary>
         /// Adds an "Onboard Confirmation sent" event to the order.

@@ -35,5 +35,10 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA
 		public const string PG32 = "PG32";
 		public const string PG50 = "PG50";
 		public const string PG51 = "PG51";
+
+		/// <summary>
+		/// Branch types by name; ToString gives the Type value.
+		/// </summary>
+		public enum BranchTypes { PG01 }
 	}
 }

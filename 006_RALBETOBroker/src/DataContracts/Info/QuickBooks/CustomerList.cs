@@ -30,6 +30,9 @@ namespace RALBETO.Broker.DataContracts.Info.QuickBooks
 		[StringLength(21)]
 		public string CustomerList_Fax { get; set; }
 		[DataMember(EmitDefaultValue = false)]
+		[StringLength(1023)]
+		public string CustomerList_Email { get; set; }
+		[DataMember(EmitDefaultValue = false)]
 		[StringLength(41)]
 		public string CustomerList_BillToLine1 { get; set; }
 		[DataMember(EmitDefaultValue = false)]

@@ -18,5 +18,9 @@ namespace RALBETO.Broker.DataContracts.Info.QuickBooks
 		/// </summary>
 		public decimal ReceivePayment_Amount { get; set; }
 		public string ReceivePayment_DepositTo { get; set; }
+		/// <summary>
+		/// Written as one more column only when it holds a value.
+		/// </summary>
+		public string ReceivePayment_AutoApply { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace RALBETO.Broker.DataContracts.Info.QuickBooks
 		public string VendorList_Contact { get; set; }
 		public string VendorList_Phone { get; set; }
 		public string VendorList_Fax { get; set; }
+		public string VendorList_Email { get; set; }
 		public string VendorList_PrintOnCheck { get; set; }
 		public string VendorList_AddressLine1 { get; set; }
 		public string VendorList_AddressLine2 { get; set; }

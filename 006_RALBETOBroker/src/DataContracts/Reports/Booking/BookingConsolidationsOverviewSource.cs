@@ -159,6 +159,32 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
     }
 
     /// <summary>
+    /// Groups the shipment notices of several booking consolidations into one report; each subject and
+    /// message joins the consolidations' own ones, in list order.
+    /// </summary>
+    [DataContract]
+    public class BookingShipmentNoticeConsolidationsSource
+    {
+        public BookingShipmentNoticeConsolidationsSource()
+        {
+            Consolidations = new List<BookingShipmentNoticeSource>();
+        }
+        [DataMember(EmitDefaultValue = false)]
+        public List<BookingShipmentNoticeSource> Consolidations { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public byte[] Logo { get; set; }
+
+        public string EmailSubjectETDConfirmation { get { return SafeConverter.ToString((from c in Consolidations select c.EmailSubjectETDConfirmation).ToList(), ' '); } }
+        public string EmailSubjectOnBoardConfirmation { get { return SafeConverter.ToString((from c in Consolidations select c.EmailSubjectOnBoardConfirmation).ToList(), ' '); } }
+        public string EmailSubjectWithCharges { get { return SafeConverter.ToString((from c in Consolidations select c.EmailSubjectWithCharges).ToList(), ' '); } }
+        public string ManagerMessageETDConfirmation { get { return SafeConverter.ToString((from c in Consolidations select c.ManagerMessageETDConfirmation).ToList(), ' ', true); } }
+        public string ManagerMessageOnBoardConfirmation { get { return SafeConverter.ToString((from c in Consolidations select c.ManagerMessageOnBoardConfirmation).ToList(), ' ', true); } }
+        public string ManagerNotice { get { return SafeConverter.ToString((from c in Consolidations select c.ManagerNotice).ToList(), ' ', true); } }
+        public string ManagerWithCharges { get { return SafeConverter.ToString((from c in Consolidations select c.ManagerWithCharges).ToList(), ' ', true); } }
+    }
+
+    /// <summary>
     /// Source for shipment notices, supplying subjects and messages for the schedule update, the on
     /// board confirmation and the charges email.
     /// </summary>
@@ -167,6 +193,12 @@ namespace RALBETO.Broker.DataContracts.Reports.Booking
     {
         [DataMember(EmitDefaultValue = false)]
         public List<ShippingSchedule> Schedules { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public string ManagerNotice { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
+        public string ManagerWithCharges { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
         public List<Documents.Shipment> Shipments { get; set; }

@@ -207,6 +207,8 @@ namespace RALBETO.Broker.DataContracts.Reports.BreakBulk
             public byte[] Logo { get; set; }
             [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false)]
             public List<Item> Items { get; set; }
+            [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false)]
+            public List<BreakBulkArrivalNoticeOnboardSource.BBNextItem> bbNexts { get; set; }
 
             #endregion
 

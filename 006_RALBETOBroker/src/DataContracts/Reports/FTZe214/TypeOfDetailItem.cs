@@ -12,5 +12,15 @@ namespace RALBETO.Broker.DataContracts.Reports.FTZe214
         None = 0,
         [EnumMember]
         MergeCells = 1,
+        [EnumMember]
+        ForPlateCapacity,
+        [EnumMember]
+        Item,
+        [EnumMember]
+        NarrativeDescription,
+        [EnumMember]
+        NarrativeDescriptionWithValueAndAggregateCharge,
+        [EnumMember]
+        RequirementCable,
     }
 }

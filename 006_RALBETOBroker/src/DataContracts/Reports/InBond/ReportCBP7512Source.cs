@@ -173,7 +173,11 @@ namespace RALBETO.Broker.DataContracts.Reports.InBond
             [EnumMember]
             None = 0,
             [EnumMember]
-            MergeCells = 1
+            MergeCells = 1,
+            [EnumMember]
+            item,
+            [EnumMember]
+            total
         }
 
 		[DataContract()]

@@ -60,6 +60,9 @@ namespace RALBETO.Broker.DataContracts.Reports.Salesman
         [DataMember(EmitDefaultValue = false)]
         public decimal NetFreightProfit { get; set; }
 
+        [DataMember(EmitDefaultValue = false)]
+        public decimal BreakBulkReconciliationProfit { get; set; }
+
         /// <summary>
         /// Detail information for the report
         /// </summary>

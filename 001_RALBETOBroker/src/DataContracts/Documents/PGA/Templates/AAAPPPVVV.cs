@@ -13,6 +13,72 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
     [DataContract]
     public abstract class AAAPPPVVV : IEntityLink
     {
+        /// <summary>
+        /// A container row of the PG27 data set, shared by the templates that list containers. Line is its
+        /// 1-based position and forms part of the Link, for example "PG27Item=3".
+        /// </summary>
+        public class PG27Item : IEntityLink
+        {
+            public string Link { get { return GetType().Name + "=" + Line.ToString(); } }
+            public int Line { get; set; }
+
+            public PG27Item()
+            {
+                PG27_ContainerNumber = "";
+                PG27_TypeOfContainer = "";
+                PG27_ContainerLength = 0;
+            }
+            public PG27Item(string number) : this() { PG27_ContainerNumber = number; }
+            public PG27Item(string number, string type, decimal length) : this(number)
+            {
+                PG27_TypeOfContainer = type;
+                PG27_ContainerLength = length;
+            }
+            public PG27Item(string type, decimal length, string number) : this(number, type, length) { }
+
+            [StringLength(20)]
+            public string PG27_ContainerNumber { get; set; }
+
+            [StringLength(1)]
+            public string PG27_TypeOfContainer { get; set; }
+            public static List<PossibleValue> PG27_TypeOfContainerValues { get { return PGABranch.PG27_TypeOfContainer1Values; } }
+            public static List<PossibleValue> PG27_TypeOfContainer1Values { get { return PGABranch.PG27_TypeOfContainer1Values; } }
+
+            [DecimalPrecision(2, 0)]
+            public decimal PG27_ContainerLength { get; set; }
+        }
+
+        /// <summary>
+        /// The containers of every PG27 under pg02: a PG27 branch carries up to three, each non-null
+        /// slot becomes an item, numbered from 1 across all branches.
+        /// </summary>
+        public static List<PG27Item> ReadPG27Items(PGABranch pg02)
+        {
+            var items = new List<PG27Item>();
+            foreach (var pg27 in pg02.Branches.Where(x => x.Type == "PG27"))
+            {
+                if (pg27.PG27_ContainerNumber1 != null) items.Add(new PG27Item(pg27.PG27_ContainerNumber1, pg27.PG27_TypeOfContainer1, pg27.PG27_ContainerLength1) { Line = items.Count + 1 });
+                if (pg27.PG27_ContainerNumber2 != null) items.Add(new PG27Item(pg27.PG27_ContainerNumber2, pg27.PG27_TypeOfContainer2, pg27.PG27_ContainerLength2) { Line = items.Count + 1 });
+                if (pg27.PG27_ContainerNumber3 != null) items.Add(new PG27Item(pg27.PG27_ContainerNumber3, pg27.PG27_TypeOfContainer3, pg27.PG27_ContainerLength3) { Line = items.Count + 1 });
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// Writes the items under pg02 three to a PG27 branch, in list order; an empty list writes no PG27.
+        /// </summary>
+        public static void AddPG27Branches(PGABranch pg02, List<PG27Item> items)
+        {
+            for (int i = 0; i < items.Count; i += 3)
+            {
+                var pg27 = new PGABranch { Type = "PG27" };
+                pg27.PG27_ContainerNumber1 = items[i].PG27_ContainerNumber; pg27.PG27_TypeOfContainer1 = items[i].PG27_TypeOfContainer; pg27.PG27_ContainerLength1 = items[i].PG27_ContainerLength;
+                if (i + 1 < items.Count) { pg27.PG27_ContainerNumber2 = items[i + 1].PG27_ContainerNumber; pg27.PG27_TypeOfContainer2 = items[i + 1].PG27_TypeOfContainer; pg27.PG27_ContainerLength2 = items[i + 1].PG27_ContainerLength; }
+                if (i + 2 < items.Count) { pg27.PG27_ContainerNumber3 = items[i + 2].PG27_ContainerNumber; pg27.PG27_TypeOfContainer3 = items[i + 2].PG27_TypeOfContainer; pg27.PG27_ContainerLength3 = items[i + 2].PG27_ContainerLength; }
+                pg02.AddBranch(pg27);
+            }
+        }
+
         #region Properties
         [DataMember(EmitDefaultValue = false)]
         [StringLength(70)]

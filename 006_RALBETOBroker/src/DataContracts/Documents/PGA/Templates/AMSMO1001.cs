@@ -116,29 +116,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
         [StringLength(25)]
         public string PG26_BasePackageIdentifier { get; set; }
 
-        public class PG27Item : IEntityLink
-        {
-            /// <summary>
-            /// The link combines the type name and the line, so it is unique only while line
-            /// numbers are unique within the list.
-            /// </summary>
-            public string Link { get { return this.GetType().Name + "=" + Line.ToString();} }
-
-            public int Line { get; set; }
-
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-
-            public PG27Item(string val) { PG27_ContainerNumber = val; }
-
-            /// <summary>
-            /// The parameterless constructor starts the container number as an empty string rather
-            /// than null. FillFrom skips only null slots, so empty strings survive a round trip.
-            /// </summary>
-            public PG27Item() { PG27_ContainerNumber = ""; }
-
-        }
-
         public List<PG27Item> PG27Items
         {
             get { return _PG27Items; }

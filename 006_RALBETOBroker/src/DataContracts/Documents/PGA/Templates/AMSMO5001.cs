@@ -157,52 +157,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             set { _PG27Items = value; }
         }
 
-        /// <summary>
-        /// A container row of the PG27 data set. Line is its 1-based position across all PG27
-        /// branches and forms part of the Link.
-        /// </summary>
-        public class PG27Item : IEntityLink
-        {
-            public string Link
-            {
-                // Builds the link from the type name and the line, for example "PG27Item=3".
-                get { return GetType().Name + "=" + Line.ToString(); }
-            }
-
-            public PG27Item(string ContainerNumber)
-            {
-                PG27_ContainerNumber = ContainerNumber;
-            }
-            public PG27Item(string TypeOfContainer, decimal ContainerLength, string ContainerNumber)
-            {
-                PG27_ContainerLength = ContainerLength;
-                PG27_TypeOfContainer = TypeOfContainer;
-                PG27_ContainerNumber = ContainerNumber;
-            }
-            /// <summary>
-            /// The parameterless constructor starts with empty strings and zero length instead of
-            /// nulls. FillTo copies these values as they are.
-            /// </summary>
-            public PG27Item()
-            {
-                PG27_ContainerNumber = "";
-                PG27_TypeOfContainer = "";
-                PG27_ContainerLength = 0;
-            }
-
-            [StringLength(1)]
-            public string PG27_TypeOfContainer { get; set; }
-            public static List<PossibleValue> PG27_TypeOfContainerValues { get { return new List<PossibleValue>() { new PossibleValue("1", "Refrigerated"), new PossibleValue("2", "Not refrigerated") }; } }
-
-
-            [DecimalPrecision(2, 0)]
-            public decimal PG27_ContainerLength { get; set; }
-
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-
-            public int Line { get; set; }
-        }
         #endregion
 
         #region PG29 Data Set

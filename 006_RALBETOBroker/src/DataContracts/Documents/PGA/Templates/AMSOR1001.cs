@@ -88,19 +88,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
         private List<PG27Item> _PG27Items = new List<PG27Item>();
         public List<PG27Item> PG27Items { get { return _PG27Items; } set { _PG27Items = value; } }
-        public class PG27Item : IEntityLink
-        {
-            public string Link { get { return GetType().Name + "=" + Line.ToString(); } }
-            public int Line { get; set; }
-            public PG27Item(string val) { PG27_ContainerNumber = val; }
-            /// <summary>
-            /// The parameterless constructor starts with an empty container number instead of null.
-            /// </summary>
-            public PG27Item() { PG27_ContainerNumber = ""; }
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-        }
-
         [StringLength(3)]
         public string PG29_CommodityNetQuantity1UOM { get; set; }
         public static List<PossibleValue> PG29_CommodityNetQuantity1UOMValues { get { return ListItem<UnitOfMeasureHTS>.ToPossibleValues(); } }

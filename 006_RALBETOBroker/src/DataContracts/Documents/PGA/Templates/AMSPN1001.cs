@@ -40,55 +40,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             }
         }
 
-        public class PG27Item : IEntityLink
-        {
-            public string Link
-            {
-                get { return this.GetType().Name + "=" + this.Line.ToString(); }
-            }
-
-            public int Line { get; set; }
-
-            public PG27Item(string TypeOfContainer, Decimal ContainerLength, string ContainerNumber)
-            {
-                this.PG27_ContainerLength = ContainerLength;
-                this.PG27_TypeOfContainer = TypeOfContainer;
-                this.PG27_ContainerNumber = ContainerNumber;
-            }
-
-            public PG27Item()
-            {
-                // The empty constructor sets empty strings and zero length instead of nulls. A
-                // default item therefore still counts as present when copied back.
-                this.PG27_ContainerNumber = "";
-                this.PG27_TypeOfContainer = "";
-                this.PG27_ContainerLength = 0;
-            }
-            
-            [StringLength(1)]
-            public string PG27_TypeOfContainer { get; set; }
-            
-            public static List<PossibleValue> PG27_TypeOfContainerValues
-            {
-                get
-                {
-                    List<PossibleValue> result = new List<PossibleValue>();
-                    result.Add(new PossibleValue("1", "Refrigerated"));
-                    result.Add(new PossibleValue("2", "Not refrigerated"));
-                    return result;
-                }
-            }
-
-            /// <summary>
-            /// The container length takes up to two digits with no decimals.
-            /// </summary>
-            [DecimalPrecision(2, 0)]
-            public decimal PG27_ContainerLength { get; set; }
-
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-        }
-
         [StringLength(16)]
         public string PG01_IntendedUseCode { get; set; }
         public static List<PossibleValue> PG01_IntendedUseCodeValues

@@ -164,28 +164,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 			}
 		}
 
-		/// <summary>
-		/// Container positions
-		/// </summary>
-		public class PG27Item : IEntityLink
-		{
-			public string Link { get { return GetType().Name + "=" + Line.ToString(); } }
-			public int Line { get; set; }
-
-			public PG27Item(string val)
-			{
-				PG27_ContainerNumber = val;
-			}
-
-			public PG27Item()
-			{
-				PG27_ContainerNumber = "";
-			}
-
-			[StringLength(20)]
-			public string PG27_ContainerNumber { get; set; }
-		}
-
 		#endregion
 
 		#region Fields

@@ -1920,47 +1920,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             }
         }
 				
-        public class PG27Item : IEntityLink
-		{
-            public string Link
-            {
-                get { return GetType().Name + "=" + Line; }
-            }
-            public Int32 Line { get; set; }
-            /// <summary>
-            /// Argument order is number, type, length. The PG27 slot readers and writers pass
-            /// arguments in that order.
-            /// </summary>
-            public PG27Item(string number, string type, decimal length)
-            {
-                PG27_ContainerNumber = number;
-                PG27_TypeOfContainer = type;
-                PG27_ContainerLength = length;
-            }
-            public PG27Item()
-            {
-                PG27_ContainerNumber = "";
-                PG27_TypeOfContainer = "";
-                PG27_ContainerLength = 0;
-            }
-
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-			
-            [StringLength(1)]
-            public string PG27_TypeOfContainer { get; set; }
-            public static List<PossibleValue> PG27_TypeOfContainer1Values { get {
-                return PGABranch.PG27_TypeOfContainer1Values;
-                } 
-            }
-			
-            /// <summary>
-            /// Precision 2 with scale 0 allows whole lengths up to 99.
-            /// </summary>
-            [DecimalPrecision(2, 0)]
-            public decimal PG27_ContainerLength { get; set; }
-        }
-				
         public class PG30Item : IEntityLink
 		{
             public string Link

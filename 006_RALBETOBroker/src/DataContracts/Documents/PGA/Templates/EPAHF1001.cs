@@ -17,27 +17,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 	/// </summary>
 	public class EPAHF1001 : AAAPPPVVV
 	{
-		public class PG27Item : IEntityLink
-		{
-			/// <summary>
-			/// The link holds the class name and line, for example "PG27Item=4", so two items with
-			/// the same line give the same link.
-			/// </summary>
-			public string Link { get { return GetType().Name + "=" + this.Line.ToString(); } }
-
-			public PG27Item()
-			{
-				// A new container item starts empty rather than null, so a blank row still gets
-				// written out as a container number.
-				this.PG27_ContainerNumber = "";
-			}
-
-			public int Line { get; set; }
-
-			[StringLength(20)]
-			public string PG27_ContainerNumber { get; set; }
-		}
-
 		#region PG07_ItemIdentityNumber
 		[StringLength(17)]
 		public string PG07_ItemIdentityNumber { get; set; }

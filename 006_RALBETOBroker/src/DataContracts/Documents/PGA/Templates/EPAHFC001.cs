@@ -45,21 +45,6 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             public override string ToString() { return "CAS #: " + this.PG02C_ProductCodeNumber; }
         }
 
-        public class PG27Item : IEntityLink
-        {
-            public string Link { get { return GetType().Name + "=" + this.Line.ToString(); } }
-
-            public int Line { get; set; }
-
-            public PG27Item()
-            {
-                this.PG27_ContainerNumber = "";
-            }
-
-            [StringLength(20)]
-            public string PG27_ContainerNumber { get; set; }
-        }
-
         /// <summary>
         /// This flag is not read or written by the fill methods; the written PG01 always gets an
         /// electronic image of true.

@@ -264,10 +264,9 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
         [DecimalPrecision(14, 2)]
         public decimal PG26_Quantity1 { get; set; }
         /// <summary>
-        /// The container number <see cref="PG26_Quantity1"/> mapped to the PGA2 PG27 segment
+        /// The containers mapped to the PGA2 PG27 segments
         /// </summary>
-        [StringLength(20)]
-        public string PG27_ContainerNumber1 { get; set; }
+        public List<PG27Item> PG27Items { get; set; } = new List<PG27Item>();
         /// <summary>
         /// The unit of measure for <see cref="PG26_Quantity1"/> mapped to the PGA2 PG26 segment
         /// </summary>
@@ -556,6 +555,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             // values.
             if (pg02 == null) return;
             PG02_FDAProductCode = pg02.PG02_ProductCodeNumber1;
+            PG27Items = ReadPG27Items(pg02);
             // Source type codes match those written by FillTo: "39" is production, "30" is source
             // and "294" is refusal. A missing segment leaves the field unchanged.
             var pg6prop = pg02.Branches.FirstOrDefault((x) => x.Type == "PG06" && x.PG06_SourceTypeCode == "39");
@@ -935,6 +935,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 pg26BaseList_5.PG26_UnitOfMeasure = PG26_BaseUnitOfMeasure;
                 pg02.AddBranch(pg26BaseList_5);
             }
+            AddPG27Branches(pg02, PG27Items);
             // The "A" inspection segment is always written. Its location code "2" and the port
             // code are set only when a port is chosen; otherwise both are empty strings.
             var pg30a = new PGABranch { Type = "PG30" };

@@ -162,6 +162,8 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
         public decimal PG26_Quantity5 { get; set; }
         [StringLength(5)]
         public string PG26_UnitOfMeasure5 { get; set; }
+
+        public List<PG27Item> PG27Items { get; set; } = new List<PG27Item>();
         public static List<PossibleValue> PG26_UnitOfMeasure5Values
         {
             get
@@ -279,6 +281,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             // other field keeps its current value.
             if (pg02 == null) return;
             PG02_FDAProductCode = pg02.PG02_ProductCodeNumber1;
+            PG27Items = ReadPG27Items(pg02);
 
             // Only the PG06 with source type "30" is read, matching what FillTo writes.
             PGABranch pg06 = pg02.Branches.FirstOrDefault(x => x.Type == "PG06" && x.PG06_SourceTypeCode == "30");
@@ -662,6 +665,8 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 pg26.PG26_UnitOfMeasure = PG26_BaseUnitOfMeasure;
                 pg02.AddBranch(pg26);
             }
+
+            AddPG27Branches(pg02, PG27Items);
 
             // The arrival PG30 with status "A" is always written, even when its time and port are
             // empty.

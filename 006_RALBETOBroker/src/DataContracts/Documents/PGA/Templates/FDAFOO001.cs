@@ -387,14 +387,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 
 		#region 27
 
-		[StringLength(20)]
-		public string PG27_ContainerNumber1 { get; set; }
-
-		[StringLength(20)]
-		public string PG27_ContainerNumber2 { get; set; }
-
-		[StringLength(20)]
-		public string PG27_ContainerNumber3 { get; set; }
+		public List<PG27Item> PG27Items { get; set; } = new List<PG27Item>();
 		#endregion
 
 		#region PG28
@@ -657,15 +650,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 				PG26_UnitOfMeasure5 = branchesPG26[4].PG26_UnitOfMeasure;
 			}
 
-			PGABranch branchPG27 = branchPG02.Branches.FirstOrDefault(x => x.Type == "PG27");
-			// All three container numbers come from one PG27 segment, and any that are blank stay
-			// blank.
-			if (branchPG27 != null)
-			{
-				PG27_ContainerNumber1 = branchPG27.PG27_ContainerNumber1;
-				PG27_ContainerNumber2 = branchPG27.PG27_ContainerNumber2;
-				PG27_ContainerNumber3 = branchPG27.PG27_ContainerNumber3;
-			}
+			PG27Items = ReadPG27Items(branchPG02);
 
 			PGABranch branchPG28 = branchPG02.Branches.FirstOrDefault(x => x.Type == "PG28");
 			if (branchPG28 != null)
@@ -935,16 +920,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
 				branchPG02.AddBranch(branchPG26);
 			}
 
-			// PG27 is written when at least one container number is non-empty. Whitespace-only
-			// values count as present here.
-			if (!string.IsNullOrEmpty(PG27_ContainerNumber1) || !string.IsNullOrEmpty(PG27_ContainerNumber2) || !string.IsNullOrEmpty(PG27_ContainerNumber3))
-			{
-				PGABranch branchPG27 = new PGABranch() { Type = "PG27" };//                                                                          PG27
-				branchPG27.PG27_ContainerNumber1 = PG27_ContainerNumber1;
-				branchPG27.PG27_ContainerNumber2 = PG27_ContainerNumber2;
-				branchPG27.PG27_ContainerNumber3 = PG27_ContainerNumber3;
-				branchPG02.AddBranch(branchPG27);
-			}
+			AddPG27Branches(branchPG02, PG27Items);
 
 			// PG28 is written when any can dimension is positive. The dimensions are whole numbers
 			// of up to 4 digits.

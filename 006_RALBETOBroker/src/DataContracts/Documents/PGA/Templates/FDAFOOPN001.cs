@@ -312,12 +312,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates {
 			new PossibleValue("TON", "Long Ton (2240 LB) (Weight)"),
 			new PossibleValue("TOZ", "Ounces, Troy or Apoth (Weight)")
 		};
-		[StringLength(20)]
-		public string PG27_ContainerNumber1 { get; set; }
-		[StringLength(20)]
-		public string PG27_ContainerNumber2 { get; set; }
-		[StringLength(20)]
-		public string PG27_ContainerNumber3 { get; set; }
+		public List<PG27Item> PG27Items { get; set; } = new List<PG27Item>();
 		/// <summary>
 		/// Declared as up to four whole digits.
 		/// </summary>
@@ -604,12 +599,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates {
 				PG26_Quantity5 = PG26[4].PG26_Quantity;
 				PG26_UnitOfMeasure5 = PG26[4].PG26_UnitOfMeasure;
 			}
-			var PG27 = PG02.Branches.FirstOrDefault(x => x.Type == "PG27");
-            if (PG27 != null) {
-				PG27_ContainerNumber1 = PG27.PG27_ContainerNumber1;
-				PG27_ContainerNumber2 = PG27.PG27_ContainerNumber2;
-				PG27_ContainerNumber3 = PG27.PG27_ContainerNumber3;
-			}
+			PG27Items = ReadPG27Items(PG02);
 			var PG28 = PG02.Branches.FirstOrDefault(x => x.Type == "PG28");
             if (PG28 != null) {
 				PG28_CanDimensions1 = PG28.PG28_CanDimensions1;
@@ -918,14 +908,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates {
 				PG02_PG26.PG26_UnitOfMeasure = PG26_BaseUnitOfMeasure;
 				PG02.AddBranch(PG02_PG26);
 			}
-			// PG27 is written when any of the three container numbers is non-blank.
-			if (!(string.IsNullOrWhiteSpace(PG27_ContainerNumber1) && string.IsNullOrWhiteSpace(PG27_ContainerNumber2)) || !string.IsNullOrWhiteSpace(PG27_ContainerNumber3)) {
-				var PG02_PG27 = new PGABranch() { Type = "PG27" };
-				PG02_PG27.PG27_ContainerNumber1 = PG27_ContainerNumber1;
-				PG02_PG27.PG27_ContainerNumber2 = PG27_ContainerNumber2;
-				PG02_PG27.PG27_ContainerNumber3 = PG27_ContainerNumber3;
-				PG02.AddBranch(PG02_PG27);
-			}
+			AddPG27Branches(PG02, PG27Items);
 			// PG28 is always written, even when every dimension and tracking field is empty.
 			var PG02_PG28 = new PGABranch() { Type = "PG28" };
 			PG02_PG28.PG28_CanDimensions1 = PG28_CanDimensions1;

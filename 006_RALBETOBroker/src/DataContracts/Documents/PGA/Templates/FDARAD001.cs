@@ -497,26 +497,9 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             }
         }
         /// <summary>
-        /// Represents data element RAD PG27.03.
-        /// 
-        /// Container identifier for segment PG27 (path rad01.qead.qpga.segpg2.segpg27.pg27_03_01..20)
+        /// Containers of segment PG27 (path rad01.qead.qpga.segpg2.segpg27.pg27_03_01..20).
         /// </summary>
-        [StringLength(20)]
-        public string PG27_ContainerNumber1 { get; set; }
-        /// <summary>
-        /// Represents data element RAD PG27.03.
-        /// 
-        /// Container identifier for segment PG27 (path rad01.qead.qpga.segpg2.segpg27.pg27_03_01..20)
-        /// </summary>
-        [StringLength(20)]
-        public string PG27_ContainerNumber2 { get; set; }
-        /// <summary>
-        /// Represents data element RAD PG27.03.
-        /// 
-        /// Container identifier for segment PG27 (path rad01.qead.qpga.segpg2.segpg27.pg27_03_01..20)
-        /// </summary>
-        [StringLength(20)]
-        public string PG27_ContainerNumber3 { get; set; }
+        public List<PG27Item> PG27Items { get; set; } = new List<PG27Item>();
         /// <summary>
         /// Represents data element RAD PG30.02.
         /// 
@@ -751,14 +734,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 PG26_Quantity5 = PG26s[4].PG26_Quantity;
                 PG26_UnitOfMeasure5 = PG26s[4].PG26_UnitOfMeasure;
             }
-            // Only the first PG27 segment is read.
-            var PG27 = PG02.Branches.FirstOrDefault(x => x.Type == "PG27");
-            if (PG27 != null)
-            {
-                PG27_ContainerNumber1 = PG27.PG27_ContainerNumber1;
-                PG27_ContainerNumber2 = PG27.PG27_ContainerNumber2;
-                PG27_ContainerNumber3 = PG27.PG27_ContainerNumber3;
-            }
+            PG27Items = ReadPG27Items(PG02);
             // The two PG30 segments are told apart by inspection status: "A" fills the plain
             // fields and "F" fills the FTZ fields. Only the first segment with each status is
             // used.
@@ -1043,16 +1019,7 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 PGABranch_PG26.PG26_UnitOfMeasure = PG26_BaseUnitOfMeasure;
                 PGABranch_PG02.AddBranch(PGABranch_PG26);
             }
-            // A single PG27 segment carries all three container numbers. It is emitted if any one
-            // of them is non-blank.
-            if (! string.IsNullOrWhiteSpace(PG27_ContainerNumber1) || ! string.IsNullOrWhiteSpace(PG27_ContainerNumber2) || ! string.IsNullOrWhiteSpace(PG27_ContainerNumber3))
-            {
-                PGABranch PGABranch_PG27 = new PGABranch() { Type = "PG27" };
-                PGABranch_PG27.PG27_ContainerNumber1 = PG27_ContainerNumber1;
-                PGABranch_PG27.PG27_ContainerNumber2 = PG27_ContainerNumber2;
-                PGABranch_PG27.PG27_ContainerNumber3 = PG27_ContainerNumber3;
-                PGABranch_PG02.AddBranch(PGABranch_PG27);
-            }
+            AddPG27Branches(PGABranch_PG02, PG27Items);
             // The PG30 segment with status "A" is always emitted. With no port set, its location
             // code and location are empty strings.
             PGABranch PGABranch_PG30_A = new PGABranch() { Type = "PG30" };

@@ -131,6 +131,12 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
         [StringLength(24)]
         public string PG23_TST_TobaccoSubmissionTracking { get; set; }
 
+        public string PG23_FLV_Flavor { get; set; }
+
+        public string PG23_NIC_NicotineConcentration { get; set; }
+
+        public string PG23_PID_ProductIdentificationNumber { get; set; }
+
         [StringLength(68)]
         public string PG24_RemarksText { get; set; }
 
@@ -379,6 +385,10 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
             // The tracking number is kept in the description of the PG23 record with code "TST",
             // not in the code itself.
             this.PG23_TST_TobaccoSubmissionTracking = this.GetPG23AocDescription(branch, "TST");
+            // FLV, NIC and PID are kept the same way as TST.
+            this.PG23_FLV_Flavor = this.GetPG23AocDescription(branch, "FLV");
+            this.PG23_NIC_NicotineConcentration = this.GetPG23AocDescription(branch, "NIC");
+            this.PG23_PID_ProductIdentificationNumber = this.GetPG23AocDescription(branch, "PID");
             var pg24 = pg02.Branches.FirstOrDefault(x => x.Type == "PG24");
             if (pg24 != null) this.PG24_RemarksText = pg24.PG24_RemarksText;
             var pg25 = pg02.Branches.FirstOrDefault(x => x.Type == "PG25");
@@ -572,6 +582,27 @@ namespace RALBETO.Broker.DataContracts.Documents.PGA.Templates
                 pg23_TST.PG23_AffirmationOfComplianceCode = "TST";
                 pg23_TST.PG23_AffirmationOfComplianceDescription = this.PG23_TST_TobaccoSubmissionTracking;
                 pg02.AddBranch(pg23_TST);
+            }
+            if (!String.IsNullOrWhiteSpace(this.PG23_FLV_Flavor))
+            {
+                var pg23_FLV = new PGABranch() { Type = "PG23" };
+                pg23_FLV.PG23_AffirmationOfComplianceCode = "FLV";
+                pg23_FLV.PG23_AffirmationOfComplianceDescription = this.PG23_FLV_Flavor;
+                pg02.AddBranch(pg23_FLV);
+            }
+            if (!String.IsNullOrWhiteSpace(this.PG23_NIC_NicotineConcentration))
+            {
+                var pg23_NIC = new PGABranch() { Type = "PG23" };
+                pg23_NIC.PG23_AffirmationOfComplianceCode = "NIC";
+                pg23_NIC.PG23_AffirmationOfComplianceDescription = this.PG23_NIC_NicotineConcentration;
+                pg02.AddBranch(pg23_NIC);
+            }
+            if (!String.IsNullOrWhiteSpace(this.PG23_PID_ProductIdentificationNumber))
+            {
+                var pg23_PID = new PGABranch() { Type = "PG23" };
+                pg23_PID.PG23_AffirmationOfComplianceCode = "PID";
+                pg23_PID.PG23_AffirmationOfComplianceDescription = this.PG23_PID_ProductIdentificationNumber;
+                pg02.AddBranch(pg23_PID);
             }
             if (!String.IsNullOrWhiteSpace(this.PG24_RemarksText))
             {
