@@ -55,7 +55,7 @@ namespace RALBETO.Reporting.Forms
 		public static void Open(
 			Form owner,
 			IReport report,
-			List<Parameter> parameters,
+			List<Parameter> parameters = null,
 			FormReport.BeforeRefreshReportEventHandler beforeRefreshReport = null, 
 			FormReport.ReportSentEventHandler reportSent = null,
 			FormHelper.FormShowMode mode = FormHelper.FormShowMode.ChildOrCloseAndOpen

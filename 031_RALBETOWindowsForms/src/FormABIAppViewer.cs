@@ -22,10 +22,8 @@ using System.Linq;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Localization;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.BandedGrid;
 using DevExpress.Utils.Menu;
 using DevExpress.Office.Utils;
 

@@ -19,7 +19,6 @@ using RALBETO.Broker.DataContracts.ABI;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Lookup;
 using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.Windows.Forms

@@ -12,7 +12,7 @@ namespace RALBETO.Windows.Forms
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;
     using DevExpress.XtraRichEdit;
-    using RALBETO.Broker.ClientContext;
+    using static RALBETO.Broker.ClientContext;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts.Directories;
     using RALBETO.Broker.ServiceContracts.Master;

@@ -22,19 +22,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList.Columns;
-using RALBETO.Broker.Standard.Models;
-using RALBETO.Broker.Standard.Data;
 using DevExpress.XtraPrinting;
 using RALBETO.Communication;
 using RALBETO.Resources;
-using static RALBETO.Resources.MessageBoxes;
+using static RALBETO.Windows.Forms.Common.MessageBoxes;
 using RALBETO.Reporting;
-using RALBETO.Broker.Standard.Objects;
 using System.Xml.Serialization;
 using RALBETO.Tools;
-using RALBETO.Broker.Standard.Responses;
-using RALBETO.Broker.Standard.Resources;
-using RALBETO.ServiceUtilities;
 
 namespace RALBETO.Windows.Forms
 {

@@ -1,15 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using RALBETO.Broker.Standard;
-using RALBETO.Business.Standard;
 using RALBETO.Communication;
 using RALBETO.Communication.SearatesAISRequest;
-using RALBETO.Data;
-using RALBETO.Events.Standard;
-using RALBETO.MessageQueueing;
 using RALBETO.Resources;
 using RALBETO.Tools;
-using RALBETO.Windows.Forms.EImportToObjectConverterService;
 using System;
 using System.Collections.Generic;
 

@@ -20,7 +20,6 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
 using RALBETO.Tools.IO;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.DataContracts.Miscellaneous;
 using RALBETO.Broker;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Reporting.BreakBulk;
@@ -28,7 +27,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.SharePoint;
 using RALBETO.Reporting.CustomerInvoice;
 using RALBETO.Reporting.CustomsEntry;
-using RALBETO.Broker.DataContracts.Forwarder;
 using System.Net.Mail;
 using RALBETO.Communication.Email;
 using RALBETO.Reporting.Shipment;
@@ -302,6 +300,13 @@ namespace RALBETO.Windows.Forms
         {
             return new List<Parameter>();
         }
+
+        public List<Parameter> GetParametersSet() => GetParameters();
+
+        /// <summary>
+        /// The files checked in the tree.
+        /// </summary>
+        public object Result => GetCheckedFiles();
         #endregion
 
         #region Prepare Sources and Documents

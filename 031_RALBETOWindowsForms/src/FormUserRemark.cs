@@ -8,7 +8,6 @@ using DevExpress.XtraLayout;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Lists;
-using RALBETO.Common.Extensions;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 

@@ -24,7 +24,7 @@ namespace RALBETO.Broker.Common {
     public static class CommonHelper {
         const String regex_email_pattern = @"^(?!\.)(([-a-z0-9!#$%&'*+/=?^_`{|}]|(?<!\.)\.)*)(?<!\.)@[a-z0-9][\w\.-]*[a-z0-9]\.[a-z][a-z\.]*[a-z]$";
 
-        public static String VariableNameToCaption(String name) {
+        public static String VariableNameToCaption(this String name) {
             StringBuilder sb = new StringBuilder();
             foreach (char c in name) {
                 // An upper-case letter starts a new lower-case word, except at the very start, so

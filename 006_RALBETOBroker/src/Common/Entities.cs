@@ -163,7 +163,7 @@ namespace RALBETO.Broker.Common
 
             new EntityEntry( typeof( DocumentPaymentDemand ), typeof ( IDocumentPaymentDemandManager ) ) { FriendlyName="Document payment demand" },
             new EntityEntry( typeof( CustomerInvoice ), typeof ( ICustomerInvoiceManager ) ) { FriendlyName="Customer invoice" },
-            new EntityEntry( typeof( CustomerInvoiceItem ), null ) { FriendlyName="Customer invoice item" },
+            new EntityEntry( typeof( CustomerInvoiceItem ), typeof( ICustomerInvoiceItemManager ) ) { FriendlyName="Customer invoice item" },
             new EntityEntry( typeof( CustomerInvoiceDebt ), typeof ( ICustomerInvoiceDebtManager ) ) { FriendlyName="Customer debts" },
             new EntityEntry( typeof( CustomerInvoiceDebtTurn ), null) ,
 
@@ -201,7 +201,7 @@ namespace RALBETO.Broker.Common
             new EntityEntry( "CashReceipts", typeof( CashReceipt ), typeof( ICashReceiptManager ) ) { FriendlyName = "Cash receipt" },
             new EntityEntry( typeof( CashReceiptCustomerInvoice ), null ),
             new EntityEntry( typeof( Voucher ), typeof( IVoucherManager ) ) { FriendlyName = "Voucher" },
-            new EntityEntry( typeof( VoucherItem ), null ) { FriendlyName = "Voucher item" },
+            new EntityEntry( typeof( VoucherItem ), typeof( IVoucherItemManager ) ) { FriendlyName = "Voucher item" },
 
             new EntityEntry( typeof( Payment ), typeof( IPaymentManager ) ) { FriendlyName = "Payment" },
             new EntityEntry( typeof( PaymentVoucher ), null ),
@@ -336,7 +336,7 @@ namespace RALBETO.Broker.Common
             }
             return pi;
         }
-        public static object GetPropertyValue( object entity, string name ) {
+        public static object GetPropertyValue( this object entity, string name ) {
             foreach ( var part in name.Split( '.' ) ) {
                 if ( entity == null ) { return null; }
 

@@ -58,7 +58,7 @@ namespace RALBETO.Broker.Common
         /// <summary>
         /// Int64
         /// </summary>
-        public static long ToInt64(object value)
+        public static long ToInt64(this object value)
         {
             if (value == null || value.ToString().Trim() == "") return 0;
 
@@ -267,7 +267,7 @@ namespace RALBETO.Broker.Common
         /// <summary>
         /// Enum Keys
         /// </summary>
-        public static List<PossibleValue> EnumToPossibleValues(Type type)
+        public static List<PossibleValue> EnumToPossibleValues(this Type type)
         {
             // Descriptions are left null, so ToString shows the enum name. A type that is not an
             // enum gives null, not an empty list.
@@ -285,7 +285,7 @@ namespace RALBETO.Broker.Common
             return null;
         }
 
-        public static List<PossibleValue> ListToPossibleValues(IList list)
+        public static List<PossibleValue> ListToPossibleValues(this IList list)
         {
             var result = new List<PossibleValue>();
             foreach (var o in list)
@@ -530,6 +530,8 @@ namespace RALBETO.Broker.Common
                 return nullvalue;
             }
         }
+
+        public static string ToSafeString(this object value) { return ToString(value); }
 
         /// <summary>
         /// Text of what the selector reads from value; a null met on the way, as in

@@ -5,6 +5,7 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using RALBETO.Broker.Lists;
+using RALBETO.Broker.DataContracts;
 
 namespace RALBETO.Reporting.AccountPayable
 {

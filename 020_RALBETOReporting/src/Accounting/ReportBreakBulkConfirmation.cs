@@ -217,7 +217,7 @@ namespace RALBETO.Reporting.Accounting
         /// </summary>
         public void Prepare()
         {
-            List<ReportBreakBulkConfirmationSource> confirmationSource = Reports.GetRalbetoReportingManager((IReport)this).GetReportBreakBulkConfirmationSource(this.paymentsId, this.breakbulkNumbers, this.importDateFrom, this.importDateTo, this.voucherDateFrom, this.voucherDateTo, this.transportationMode);
+            List<ReportBreakBulkReconciliationSource> confirmationSource = Reports.GetRalbetoReportingManager((IReport)this).GetReportBreakBulkReconciliationSource(this.paymentsId, this.breakbulkNumbers, this.importDateFrom, this.importDateTo, this.voucherDateFrom, this.voucherDateTo, this.transportationMode);
             this.DataSource = (object)confirmationSource;
             this.Report.Parameters["Created"].Value = (object)Reports.LocalTimeOfCreation();
             this.CreateDocument();

@@ -11,6 +11,7 @@ using System.Text;
 
 namespace RALBETO.Reporting.Booking
 {
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingNotice : XtraReport, IReport, IParametrize
     {
         private void ETAImport_GetValue(object sender, DevExpress.XtraReports.UI.GetValueEventArgs e)

@@ -1,7 +1,6 @@
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Reports.Booking;
-using RALBETO.Broker.DataContracts.Setup;
 using RALBETO.Broker.Lists;
 using RALBETO.Reporting.Booking;
 using System;
@@ -12,6 +11,7 @@ using System.Text;
 
 namespace RALBETO.Reporting.Booking
 {
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingNoticeConsolidations
     {
         private void ETAImport_GetValue(object sender, DevExpress.XtraReports.UI.GetValueEventArgs e)

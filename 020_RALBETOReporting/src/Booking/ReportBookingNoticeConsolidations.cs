@@ -6,7 +6,6 @@ using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Standard.DataContracts.Reports;
 using System.Linq;
-using RALBETO.Broker.Interface;
 using RALBETO.Broker.Services;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Common;

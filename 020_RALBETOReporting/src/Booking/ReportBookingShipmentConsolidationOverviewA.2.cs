@@ -3,6 +3,7 @@ using System.Linq;
 
 namespace RALBETO.Reporting.Booking
 {
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingShipmentConsolidationOverviewA
     {
         private void ShipmentFreightCost_GetValue(object sender, DevExpress.XtraReports.UI.GetValueEventArgs e)

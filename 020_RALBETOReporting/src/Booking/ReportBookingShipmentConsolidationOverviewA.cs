@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Reports.Booking;
 using RALBETO.Broker.Lists;

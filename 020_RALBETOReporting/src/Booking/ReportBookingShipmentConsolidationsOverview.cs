@@ -14,7 +14,6 @@ using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.Lists;
 
-using RALBETO.Resources.Booking;
 using RALBETO.Broker.Standard.DataContracts.Reports;
 using RALBETO.Broker.DataContracts.Reports.Booking;
 

@@ -104,7 +104,7 @@ namespace RALBETO.Reporting.BreakBulk
             // with AddPages and would otherwise pile up on the old ones.
             if (Pages.Count > 0) Pages.Clear();
 
-            var source = Reports.GetRalbetoReportingManager(this).GetBreakBulkArrivalNoticeSource(shipmentIds.ToList());
+            var source = Reports.GetRalbetoReportingManager(this).GetBreakBulkArrivalNoticeSource(Id ?? 0, contactId ?? 0);
             if (source == null) return;
             if (source != null && source.Count > 0)
             {
@@ -150,7 +150,7 @@ namespace RALBETO.Reporting.BreakBulk
                     // use the same one-item source as the notice.
                     if (item.LoadsContinuation.Count > 0)
                     {
-                        ReportBreakBulkBrokerArrivalNoticeContinuation reportCON = new ReportBreakBulkBrokerArrivalNoticeContinuation();
+                        ReportBreakBulkArrivalNoticeContinuation reportCON = new ReportBreakBulkArrivalNoticeContinuation();
                         reportCON.DataSource = itemSource;
                         reportCON.Parameters["Created"].Value = Reports.LocalTimeOfCreation();
                         reportCON.CreateDocument();
@@ -165,7 +165,7 @@ namespace RALBETO.Reporting.BreakBulk
                 // they are added once per source, after all of its items.
                 if (data.bbNexts != null && data.bbNexts.Count > 0)
                 {
-                    var report = new ReportBreakBulkBrokerArrivalNoticeBBNext();
+                    var report = new ReportBreakBulkArrivalNoticeBBNextOnboard();
                     report.DataSource = data;
                     report.Parameters["Created"].Value = Reports.LocalTimeOfCreation();
                     report.CreateDocument();

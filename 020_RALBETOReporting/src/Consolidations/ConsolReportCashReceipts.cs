@@ -94,8 +94,8 @@ namespace RALBETO.Reporting.Consolidations
     {    
       // Prepare expects SetParameters to have run first, since dateFrom and dateTo are read from
       // the fields at this point.
-      var manager = RALBETO.Reporting.Consolidations.Reports.GetRalbetoReportingManager(this);
-      var dataSource = manager.GetConsolReportCashReceiptsSource(dateFrom, dateTo, true);
+      var manager = RALBETO.Reporting.Reports.GetRalbetoReportingManager(this);
+      var dataSource = manager.GetConsolReportCashReceiptsSource(dateFrom, dateTo);
 
       // Setting DataSource replaces the designer ObjectDataSource with the fetched list, and
       // HasData tests for exactly that list.
@@ -104,7 +104,7 @@ namespace RALBETO.Reporting.Consolidations
       // These names must match the report parameters declared in InitializeComponent.
       // Parameters[...] with an unknown name will not find a parameter, so the following .Value
       // access fails.
-      Report.Parameters[nameof(Created)].Value = RALBETO.Reporting.Consolidations.Reports.LocalTimeOfCreation();
+      Report.Parameters[nameof(Created)].Value = RALBETO.Reporting.Reports.LocalTimeOfCreation();
       Report.Parameters["pDateFrom"].Value = dateFrom;
       Report.Parameters["pDateTo"].Value = dateTo;
 
@@ -207,7 +207,7 @@ namespace RALBETO.Reporting.Consolidations
     /// </summary>
     private void tcPrintOnPage_ForeColor(object sender, DevExpress.XtraReports.UI.PrintOnPageEventArgs e)
     {
-      RALBETO.Reporting.Consolidations.Reports.SetRedForNegativeValue(sender, e);
+      RALBETO.Reporting.Reports.SetRedForNegativeValue(sender, e);
     }
 
     /// <summary>

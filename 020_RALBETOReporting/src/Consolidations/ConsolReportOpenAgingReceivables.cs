@@ -7,13 +7,11 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Company;
 using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.DataContracts.Reports.AccountsReceivable;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.Services;
-using RALBETO.Broker.Singletons;
 using RALBETO.Broker.Standard.DataContracts.Reports;
 
 #endregion

@@ -2,8 +2,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using RALBETO.Broker.Common;
-using RALBETO.DataContracts.Business.Shipping;
-using RALBETO.Reporting.Helpers;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

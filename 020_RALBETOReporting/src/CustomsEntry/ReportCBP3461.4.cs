@@ -1,7 +1,6 @@
 using DevExpress.Drawing;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Reports.CustomsEntry;
-using RALBETO.Broker.Enumerations;
 using RALBETO.Resources;
 using System.Collections.Generic;
 using System.ComponentModel;

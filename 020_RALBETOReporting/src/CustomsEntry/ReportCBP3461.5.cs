@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.Expressions;
 using DevExpress.XtraReports.UI;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.COMM.Contracts;
 using System.Collections.Generic;
 using System.Drawing;
 

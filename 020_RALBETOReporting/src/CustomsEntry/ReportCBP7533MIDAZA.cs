@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using RALBETO.Broker.DataContracts;
 
 namespace RALBETO.Reporting.CustomsEntry
 {

@@ -442,7 +442,7 @@ namespace RALBETO.Reporting.FTZe214
                 {
                     // The continuation report gets the same single-header source. It is only built
                     // when that header has continuation items.
-                    ReportCBP214B reportB = new ReportCBP214B();
+                    ReportCBP214C reportB = new ReportCBP214C();
                     reportB.DataSource = m;
                     reportB.CreateDocument();
 
@@ -488,7 +488,7 @@ namespace RALBETO.Reporting.FTZe214
                         // if it has more items, we create page with header and continuation
                         if (data[0].HeaderCBP214List[H].DetailListContinuation.Count() > 0)
                         {
-                            ReportCBP214B reportB = new ReportCBP214B();
+                            ReportCBP214C reportB = new ReportCBP214C();
                             reportB.DataSource = l;
                             reportB.CreateDocument();
 

@@ -31,7 +31,7 @@ namespace RALBETO.Reporting.FTZe214
 			DetailTable.BeginInit();
 			switch (detail.TypeOfItem)
 			{
-				case Broker.DataContracts.Reports.FTZe214.TypeOfDetailItemCBP214.ForPlateCapacity:
+				case Broker.DataContracts.Reports.FTZe214.TypeOfDetailItem.ForPlateCapacity:
 					DetailCell15.Borders = DevExpress.XtraPrinting.BorderSide.None;
 					DetailCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 					DetailCell16.Visible = DetailCell17.Visible = DetailCell18.Visible = DetailCell19.Visible = DetailCell20.Visible = false;

@@ -304,15 +304,15 @@ namespace RALBETO.Reporting.FTZe214
         public void Prepare()
         {
             IRalbetoReportingManager reportingManager = Reports.GetRalbetoReportingManager(this);
-            var s = reportingManager.GetReportCBP214ASource(Id);
+            var s = reportingManager.GetReportCBP214Source(Id);
             // Only the first element of the result is read. When it has no headers, DataSource is
             // never set and no document is built here.
             if (s != null && s[0].HeaderCBP214List.Count > 0)
             {
                 // The first form is built from a copy of the entry that holds only header 0, so
                 // this report prints one header per form.
-                List<ReportCBP214ASource> reportingSourceA = new List<ReportCBP214ASource>();
-                ReportCBP214ASource reportingSource = new ReportCBP214ASource();
+                List<ReportCBP214Source> reportingSourceA = new List<ReportCBP214Source>();
+                ReportCBP214Source reportingSource = new ReportCBP214Source();
                 reportingSource.FTZEntry = s[0].FTZEntry;
                 if(s[0].HeaderCBP214List.Count() > 0)
                     reportingSource.HeaderCBP214List.Add(s[0].HeaderCBP214List[0]);
@@ -344,8 +344,8 @@ namespace RALBETO.Reporting.FTZe214
                     {
                         // A new list is made for each header so that the form and continuation
                         // report for header j see only that header.
-                        reportingSourceA = new List<ReportCBP214ASource>();
-                        ReportCBP214ASource reportingSource2 = new ReportCBP214ASource();
+                        reportingSourceA = new List<ReportCBP214Source>();
+                        ReportCBP214Source reportingSource2 = new ReportCBP214Source();
                         reportingSource2.FTZEntry = s[0].FTZEntry;
                         if (s[0].HeaderCBP214List[j] != null)
                             reportingSource2.HeaderCBP214List.Add(s[0].HeaderCBP214List[j]);
@@ -474,7 +474,7 @@ namespace RALBETO.Reporting.FTZe214
         /// </summary>
         private void DetailTableRow_BeforePrint(object sender, CancelEventArgs e)
         {
-            ReportCBP214ASource.DetailItem item = DetailReport2.GetCurrentRow() as ReportCBP214ASource.DetailItem;
+            ReportCBP214Source.DetailItem item = DetailReport2.GetCurrentRow() as ReportCBP214Source.DetailItem;
             // A row that is not a DetailItem keeps the default layout. Because of this return,
             // DetailPanel also keeps the bottom border set by the previous row.
             if (item == null) return;
@@ -485,7 +485,7 @@ namespace RALBETO.Reporting.FTZe214
             {
                 // A RequirementCable row shows only the first cell, left aligned and without
                 // borders. The hidden cells also drop their left rules for this row.
-                case TypeOfDetailItemCBP214.RequirementCable:
+                case TypeOfDetailItem.RequirementCable:
                     DetailCell15.Borders = DevExpress.XtraPrinting.BorderSide.None;
                     DetailCell15.TextAlignment = TextAlignment.MiddleLeft;
                     DetailCell16.Visible = false;

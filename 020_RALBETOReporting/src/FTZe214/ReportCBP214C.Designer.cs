@@ -92,14 +92,14 @@ namespace RALBETO.Reporting.FTZe214
 
         private void DetailTableRow_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            ReportCBP214ASource.DetailItem detailItem = this.DetailReport2.GetCurrentRow() as ReportCBP214ASource.DetailItem;
+            ReportCBP214Source.DetailItem detailItem = this.DetailReport2.GetCurrentRow() as ReportCBP214Source.DetailItem;
             if (detailItem == null)
                 return;
 
             DetailTable.BeginInit();
             switch (detailItem.TypeOfItem)
             {
-                case TypeOfDetailItemCBP214.NarrativeDescription:
+                case TypeOfDetailItem.NarrativeDescription:
                     DetailCell15.Borders = DevExpress.XtraPrinting.BorderSide.None;
                     DetailCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
                     DetailCell16.Visible = false;
@@ -108,8 +108,8 @@ namespace RALBETO.Reporting.FTZe214
                     DetailCell19.Visible = false;
                     DetailCell20.Visible = false;
                     break;
-                case TypeOfDetailItemCBP214.Item:
-                case TypeOfDetailItemCBP214.NarrativeDescriptionWithValueAndAggregateCharge:
+                case TypeOfDetailItem.Item:
+                case TypeOfDetailItem.NarrativeDescriptionWithValueAndAggregateCharge:
                 default:
                     break;
             }
@@ -823,7 +823,7 @@ namespace RALBETO.Reporting.FTZe214
             // 
             // objectDataSource1
             // 
-            this.objectDataSource1.DataSource = typeof(RALBETO.Broker.DataContracts.Reports.FTZe214.ReportCBP214ASource);
+            this.objectDataSource1.DataSource = typeof(RALBETO.Broker.DataContracts.Reports.FTZe214.ReportCBP214Source);
             ((DevExpress.DataAccess.DataComponentBase)(this.objectDataSource1)).Name = "objectDataSource1";
             // 
             // ReportCBP214C

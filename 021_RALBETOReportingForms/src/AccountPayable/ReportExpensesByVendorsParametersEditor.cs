@@ -10,6 +10,7 @@ using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Windows.Forms;
 
 namespace RALBETO.Reporting.Forms.AccountPayable;
+using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
 
 public class ReportExpensesByVendorsParametersEditor : FormReportParametersEdit
 {

@@ -1,5 +1,5 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
@@ -14,6 +14,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace RALBETO.Reporting.Forms.Booking
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingConfirmationAgentConsolidationsParametersEditor : FormReportParametersEdit
     {
         /// <summary>

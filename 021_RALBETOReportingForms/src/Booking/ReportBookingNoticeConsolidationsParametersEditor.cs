@@ -24,6 +24,8 @@ using System.Windows.Forms;
 
 namespace RALBETO.Reporting.Forms.Booking
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingNoticeConsolidationsParametersEditor : FormReportParametersEdit
     {
         #region ReportBookingNoticeConsolidationsParametersEditor()

@@ -3,23 +3,20 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RALBETO.Broker;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Financial;
-using RALBETO.Broker.DataContracts.Transport;
-using RALBETO.Broker.Functionality;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Financial;
-using RALBETO.Broker.ServiceContracts.Transport;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.Reporting.Forms.Booking
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
+    using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
     public partial class ReportBookingShipmentConsolidationsOverviewParametersEditor : FormReportParametersEdit
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
@@ -11,6 +11,8 @@ using RALBETO.Windows.Forms;
 
 namespace RALBETO.Reporting.Forms.BreakBulk
 {
+	using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
+	using Shipment = RALBETO.Broker.DataContracts.Documents.Shipment;
 	public partial class ReportBreakBulkArrivalNoticeParametersEditor : FormReportParametersEdit
 	{
 		List<CheckedListBoxItem> shipments = new List<CheckedListBoxItem>();

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 
 namespace RALBETO.Reporting.Forms.BreakBulk
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
     public class ReportBreakBulkBillOfLadingParametersEditor : FormReportParametersEdit
     {
         private FormAssistant formAssistant1;

@@ -11,6 +11,7 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Reports.Accounting;
+using RALBETO.Broker.DataContracts.Reports.Salesman;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Windows.Forms.Controls;

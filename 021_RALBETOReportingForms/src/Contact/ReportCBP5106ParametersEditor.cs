@@ -9,7 +9,7 @@ using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Services;
 using RALBETO.Windows.Forms.Controls;
 
-namespace RALBETO.Reporting.Forms.Contact
+namespace RALBETO.Reporting.Forms.Contacts
 {
     /// <summary>
     /// Parameters editor for the CBP5106 report showing the data of an identification change for a contact.

@@ -4,7 +4,7 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Services;
 
-namespace RALBETO.Reporting.Forms.Contact
+namespace RALBETO.Reporting.Forms.Contacts
 {
     /// <summary>
     /// Parameters editor for the Contact report

@@ -8,6 +8,7 @@ using RALBETO.Broker.DataContracts.Directories;
 
 namespace RALBETO.Reporting.Forms.CustomerInvoice
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
     public partial class ReportFeesInvoicedToCustomersParametersEditor : RALBETO.Windows.Forms.FormReportParametersEdit
     {
         public ReportFeesInvoicedToCustomersParametersEditor()

@@ -15,6 +15,7 @@ using System.Drawing;
 
 namespace RALBETO.Reporting.Forms.CustomsEntry
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
     /// <summary>
     /// Dialog for the tariff-lines report filters; GetParameters and SetParameters must use the
     /// same parameter names.

@@ -16,6 +16,7 @@ using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.Reporting.Forms.CustomsEntry
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
     /// <summary>
     /// Parameter dialog for the duty payment report. The five keys must have the same names in
     /// GetParameters, GetParametersSet and SetParameters.

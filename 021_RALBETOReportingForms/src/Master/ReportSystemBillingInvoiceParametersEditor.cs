@@ -8,10 +8,6 @@ namespace RALBETO.Reporting.Forms.Master
     using RALBETO.Broker;
     using RALBETO.Broker.DataContracts;
     using RALBETO.Broker.DataContracts.Master;
-    using RALBETO.Broker.DataContracts.Accounting;
-    using RALBETO.Broker.DataContracts.Master.Tables;
-    using RALBETO.Broker.DataContracts.Accounting.Tables;
-    using RALBETO.Broker.DataContracts.FinAccounting.Tables;
     using RALBETO.Broker.Services;
 
     /// <summary>

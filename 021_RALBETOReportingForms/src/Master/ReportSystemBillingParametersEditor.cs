@@ -4,7 +4,6 @@ namespace RALBETO.Reporting.Forms.Master
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts;
     using RALBETO.Broker.DataContracts.Master;
-    using RALBETO.Broker.DataContracts.Master.Tables;
     using RALBETO.Broker.Services;
     using RALBETO.Windows.Forms;
     using System;

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Reports;
+using RALBETO.Broker.DataContracts.Reports.Salesman;
 using RALBETO.Broker.DataContracts.Reports.Accounting;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
-using RALBETO.Broker.ServiceContracts.Reports;
 using RALBETO.Broker.Services;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
@@ -21,7 +21,6 @@ using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Lookup;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using RALBETO.Reporting.Reports.AR;
 using DevExpress.Utils.Drawing.Helpers;
 using System.Globalization;
 using System.Drawing;
@@ -323,7 +322,7 @@ public override void SetParameters(List<Parameter> parameters)
 			private decimal GetReportBreakBulkReconciliation(Nullable<DateTime> dateFrom, Nullable<DateTime> dateTo)
 				{
 				var _reportManager = ClientContext.ServicesFactory.RalbetoReportingManager;
-				var reports = _reportManager.GetReportBreakBulkConfirmationSource(null, null, dateFrom, dateTo, null, null, null);
+				var reports = _reportManager.GetReportBreakBulkReconciliationSource(null, null, dateFrom, dateTo, null, null, null);
 
 				decimal dealerCost = 0.0m;
 

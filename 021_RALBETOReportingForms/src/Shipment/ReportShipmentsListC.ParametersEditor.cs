@@ -14,10 +14,8 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
-using PrefixSuffixReport = RALBETO.Resources.PrefixSuffix;
-using Directory = RALBETO.Resources.DescriptionList.ListNames.Directory;
 
-namespace RALBETO.Reporting.Forms.Shipment
+namespace RALBETO.Reporting.Forms.Shipments
 {
 	public class ReportShipmentsListCParametersEditor : FormReportParametersEdit
 	{

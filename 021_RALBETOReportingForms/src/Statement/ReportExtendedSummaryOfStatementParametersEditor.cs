@@ -15,6 +15,7 @@ using RALBETO.Broker.Services;
 
 namespace RALBETO.Reporting.Forms.Statement
 {
+    using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
     /// <summary>
     /// Parameter editor for the extended statement summary. The Layout choice ("D", "M" or "P")
     /// decides whether the daily statement, the monthly statement, or the date range with its two

@@ -8,6 +8,7 @@ using RALBETO.Windows.Forms;
 
 namespace RALBETO.Reporting.Forms.Statement
 {
+	using Contact = RALBETO.Broker.DataContracts.Directories.Contact;
 	public partial class ReportStatementsAuditParametersEditor : FormReportParametersEdit
 	{
 		public ReportStatementsAuditParametersEditor()

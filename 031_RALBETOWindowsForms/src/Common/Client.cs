@@ -1,13 +1,10 @@
 using DevExpress.XtraSplashScreen;
 using RALBETO.Broker;
-using RALBETO.Broker.Ace;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Cache;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Master;
-using RALBETO.Broker.SharePoint;
 using RALBETO.Tools.IO;
 using System;
 using System.Collections.Generic;
@@ -112,6 +109,8 @@ namespace RALBETO.Windows.Forms.Common
         /// </summary>
         static string GetSystemUUID()
         {
+            try
+            {
             ManagementClass mc = new ManagementClass("Win32_ComputerSystemProduct");
             ManagementObjectCollection moc = mc.GetInstances();
             foreach (ManagementObject mo in moc)
@@ -119,6 +118,9 @@ namespace RALBETO.Windows.Forms.Common
                 string value = mo.Properties["UUID"].Value.ToString();
                 return value;
             }
+            }
+            // Mono's System.Management has no WMI: the value is unreadable there.
+            catch (NotImplementedException) { }
             return "unknown";
         }
         public static bool LogIn()

@@ -37,5 +37,14 @@ namespace RALBETO.Windows.Forms.Common
             form.Show();
         }
 
+        /// <summary>
+        /// Show the form for the owner: in the MdiParent, or modal when the owner is modal (FormHelper.ShowInMdi)
+        /// </summary>
+        public static void ShowInMdi(this Form form, Form owner)
+        {
+            form.Icon = RALBETO.Resources.Icons.RALBETO;
+            FormHelper.ShowInMdi(form, owner);
+        }
+
     }
 }

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Windows.Forms;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Windows.Forms.Common.Setup;
 using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.Windows.Forms.Common

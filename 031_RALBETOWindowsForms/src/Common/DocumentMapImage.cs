@@ -56,6 +56,21 @@ namespace RALBETO.Windows.Forms.Common
         ReconEntry,
         Accepted,
         Payment,
-        PickUp
+        PickUp,
+        // Images the document maps of the screens name besides the ones above.
+        A_PG14, A_PG22, Abi, Actions, Activity, Additional, Article, Articles, Billing, Black3CodesGroup,
+        Black3CodesHeader, Black3CodesItem, BlankDoc, Block, Blue, BlueButton, BlueYellow, BondInfo, Book,
+        BreakBulkEntry, Browse, Business, Cancelation, Collection, Commit, Contractor, Conveyance, CustomerInvoice,
+        Customs_Officials, Data, DataEntry, DataEntry1, DeliveryOrder, DocHeader, DocuSign, Docuetek, Document,
+        DocumentProps, DocumentReferences, DocumentSent, DocumentType, EDI, Ebond, Email, Employee, Entry, Equipment,
+        Finance, Folder, Folder4, Form, FormEdit, Group, HarmonizedTariff, HarmonizedTariffAdditional,
+        HarmonizedTariffs, Header, ImporterSecurityFiling, ImporterSecurityFilingCommercialEntity,
+        ImporterSecurityFilingCommodity, Inventory, InvoiceLine, Item, Items, Job, Lines, List, ListItem, ListLine,
+        Load, M, MasterBill, MasterFile, Misk, NodeParent, Note, OK, Object, PG01, PG07, PG07X, PGAGroup, PGAPG,
+        PGAPGGroup, PIAEntity, PIAFolder, PIAPRel, PO, PackageItem, PackingGroup, Page, Phone, Products, Project,
+        Property, Purchase, PurchaseOrder, Receipt, Region, Remove, Root, Search, Server, Setting, ShipmentLoad,
+        Star, Terrain, Totals, Tracking, Transport, TransportWidescreen, Tree_Trans, VehicleType, Web, Work,
+        airplane, barge, bond, box, coins, config, document_1, drawback, export, folder, freeform, import, login,
+        map_marker, truck, windows
     }
 }

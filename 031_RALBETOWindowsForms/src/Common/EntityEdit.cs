@@ -9,9 +9,7 @@ using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.Identity;
 using RALBETO.Windows.Forms;
-using RALBETO.Tools.Report;
 using System.Windows.Forms;
 using System.ServiceModel;
 using RALBETO.Broker.Common;
@@ -20,8 +18,6 @@ using System.Linq.Expressions;
 using RALBETO.Broker.DataContracts.Common;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using RALBETO.Broker.Faults;
-using Microsoft.Graph;
-using RALBETO.Windows.Forms.Common.FormImportEntities;
 using System.Security.Policy;
 using System.Drawing.Printing;
 
@@ -33,7 +29,7 @@ namespace RALBETO.Windows.Forms.Common
         /// Keys of formsTool. Every value needs a FillFormsTool entry or GetToolForm throws.
         /// </summary>
         public enum FormsTool { ProfitBySources, CustomersPayersCientCredits, FreightsInformer, WizardCreateAdditionalCustomerInvoiceForVoucher
-                               ,WizardCustomerInvoiceCorrectionBySource, ClientCreditsManagement, FilesBySource, PGATemplateSelection, InputInt32};
+                               ,WizardCustomerInvoiceCorrectionBySource, ClientCreditsManagement, FilesBySource, PGATemplateSelection, InputInt32, ReportSFI = FreightsInformer};
         /// <summary>
         /// Keyed by the data contract's short type Name, not the full name, so two contracts with
         /// the same Name in different namespaces would collide on Add. Values name an assembly and
@@ -457,7 +453,7 @@ namespace RALBETO.Windows.Forms.Common
         /// Opens the edit form for an entity. An EntityChild whose type has no registered edit form
         /// opens through its root record's link instead.
         /// </summary>
-        public static IEntityEditForm OpenEntityForm(EntityBase entity, Form owner, FormHelper.FormShowMode mode)
+        public static IEntityEditForm OpenEntityForm(EntityBase entity, Form owner = null, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             IEntityEditForm form;
             var elink = entity.EntityLink;
@@ -476,7 +472,7 @@ namespace RALBETO.Windows.Forms.Common
             return form;
         }
 
-        public static IEntityEditForm OpenEntityForm(string link, Form owner, FormHelper.FormShowMode mode)
+        public static IEntityEditForm OpenEntityForm(string link, Form owner = null, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             EntityLink eLink = GetEntityLinkForEditForm(new EntityLink(link));
             return OpenEntityForm(eLink, owner, mode);
@@ -488,7 +484,7 @@ namespace RALBETO.Windows.Forms.Common
         /// is rejected because an unsaved record cannot be loaded. If no form is registered, the
         /// error shows the link text as converted by the service.
         /// </summary>
-        public static IEntityEditForm OpenEntityForm(EntityLink link, Form owner, FormHelper.FormShowMode mode)
+        public static IEntityEditForm OpenEntityForm(EntityLink link, Form owner = null, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             IEntityEditForm form = FindOpenEditFrom(link.Link);
 

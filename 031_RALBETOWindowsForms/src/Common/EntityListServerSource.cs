@@ -51,6 +51,16 @@ namespace RALBETO.Windows.Forms.Common
             return typeof(T);
         }
 
+        public object Save(object entity)
+        {
+            return ServicesFactory.GetManager<M>().Save((T)entity);
+        }
+
+        public void Delete(object entity)
+        {
+            ServicesFactory.GetManager<M>().Delete((T)entity);
+        }
+
         #endregion
         public EntityListServerSource(ServicesFactory servicesFactory)
             : this(servicesFactory, null)
@@ -106,7 +116,7 @@ namespace RALBETO.Windows.Forms.Common
                     // failing.
                     if (sortExpression != null)
                     {
-                        OrderItem order;
+                        OrderItem order = new OrderItem();
                         order.Name = sortExpression.PropertyName;
                         order.IsDesc = item.IsDesc;
                         query.Order.Add(order);
@@ -285,6 +295,11 @@ namespace RALBETO.Windows.Forms.Common
             throw new NotImplementedException();
         }
 
+        int IList.IndexOf(object value)
+        {
+            return Local.IndexOf(value as T);
+        }
+
         void IList.Insert(int index, object value)
         {
             throw new NotImplementedException();
@@ -378,7 +393,7 @@ namespace RALBETO.Windows.Forms.Common
         {
             // T must have a public parameterless constructor or Activator throws.
             object res = GetEmptyObject();
-            int index = Add(res);
+            int index = ((IList)this).Add(res);
             if (ListChanged != null)
                 ListChanged(this, new ListChangedEventArgs(ListChangedType.ItemAdded, index));
             return res;
@@ -469,7 +484,8 @@ namespace RALBETO.Windows.Forms.Common
 
         int IList.Add(object value)
         {
-            throw new NotImplementedException();
+            Local.Add((T)value);
+            return Local.Count - 1;
         }
 
 

@@ -76,6 +76,11 @@ namespace RALBETO.Windows.Forms.Common
             throw new NotImplementedException();
         }
 
+        public void Delete(object entity)
+        {
+            throw new NotImplementedException();
+        }
+
         #endregion
 
         public EntityLookupServerSource(ServicesFactory ServicesFactory)
@@ -139,7 +144,7 @@ namespace RALBETO.Windows.Forms.Common
                 query.Order.Clear();
                 foreach (ServerModeOrderDescriptor item in SortInfo)
                 {
-                    OrderItem order;
+                    OrderItem order = new OrderItem();
                     // Only plain property sort expressions are supported; any other kind gives a
                     // null here and fails.
                     order.Name = (item.SortExpression as OperandProperty).PropertyName;

@@ -37,10 +37,8 @@ using DevExpress.Utils.Serializing;
 using System.ServiceModel;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Contracts;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.Enums;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
@@ -177,7 +175,9 @@ namespace RALBETO.Windows.Forms.Common
             /// <summary>Modal</summary>
             ForceModal,
             /// <summary>Free</summary>
-            ForceFree
+            ForceFree,
+            /// <summary>Names the newer callers (MainForm, reports) use for the same modes</summary>
+            Auto = Default, ShowInMdiDecideByReport = Default, ChildOrCloseAndOpen = ForceMdi, Dialog = ForceModal, ShowDialog = ForceModal, ShowModal = ForceModal
         }
 
         #endregion FromHelper FormShowMode
@@ -847,7 +847,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>Автообновление при первоначальной загрузки Grid</summary>
         /// <param name="list">EntityList</param>
         /// <param name="delaysec">Задержка выполнения секунд</param>
-        public static void AutoRefreshGrid(EntityList list, int delaysec = 0)
+        public static void AutoRefreshGrid(this EntityList list, int delaysec = 0)
         {
             if (!ClientContext.User.Properties.DoNotAutorefresGrids)
             {
@@ -1409,12 +1409,12 @@ namespace RALBETO.Windows.Forms.Common
                 if (type == EntityStatusType.Send)
                 {
                     if (s.Value == EntityStatusValue.New) e.Value = Images.MailWrite_16x16;
-                    else if (s.Value == EntityStatusValue.Sent) e.Value = Images.MailSend_16x16;
+                    else if (s.Value == EntityStatusValue.ABIAppSent) e.Value = Images.MailSend_16x16;
                     else if (s.Value == EntityStatusValue.Received) e.Value = Images.Refresh_16x16;
                     else if (s.Value == EntityStatusValue.Failed) e.Value = Images.Error_16x16;
                     else if (s.Value == EntityStatusValue.Undeliverable) e.Value = Images.Page_error_16x16;
-                    else if (s.Value == EntityStatusValue.Delivered) e.Value = Images.MailReceive_16x16;
-                    else if (s.Value == EntityStatusValue.Rejected) e.Value = Images.Reject_16x16;
+                    else if (s.Value == EntityStatusValue.ABIAppRecipientDelivered) e.Value = Images.MailReceive_16x16;
+                    else if (s.Value == EntityStatusValue.ABIAppRejected) e.Value = Images.Reject_16x16;
                 }
                 else if (type == EntityStatusType.Remittance || type == EntityStatusType.Processing)
                 {

@@ -34,9 +34,9 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>
         /// id loads an existing entity. sourceId and init control how a new one is created.
         /// </summary>
-        EntityBase GetEntity(long? id, long? sourceId, bool init);
+        EntityBase GetEntity(long? id, long? sourceId = null, bool init = true);
         EntityBase EditValue { get; }      
-        void Show(Form owner, FormHelper.FormShowMode mode);
+        void Show(Form owner = null, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default);
         /// <summary>
         /// close tells the form whether to close after a successful save. The return value reports
         /// whether the save succeeded.

@@ -222,6 +222,15 @@ namespace RALBETO.Windows.Forms.Common
 
         //###########################################################################################
         #region Input*
+        /// <summary>
+        /// The entered text, or null when the input is canceled.
+        /// </summary>
+        public static string GetString(string text)
+        {
+            string value = "";
+            return InputString(ref value, text, text) ? value : null;
+        }
+
         public static bool InputString(ref string value, string text, string caption, bool memoedit = false)
         {
             // A length of 0 is passed as the default, meaning the edit option gets no explicit

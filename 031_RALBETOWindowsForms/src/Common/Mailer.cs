@@ -1,12 +1,11 @@
 using System;
 using System.Text.Json;
 using System.Threading.Tasks;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Communication.Email;
 using RALBETO.Tools.Storage;
-using RALBETO.Windows.Forms.Common.Setup;
 
 namespace RALBETO.Windows.Forms.Common
 {  

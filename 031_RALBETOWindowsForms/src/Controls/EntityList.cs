@@ -8,7 +8,6 @@ using RALBETO.Broker.Services;
 using RALBETO.Reporting;
 using RALBETO.Resources;
 using RALBETO.Tools;
-using RALBETO.Tools.Localization;
 using RALBETO.Windows.Forms.Common;
 using System;
 using System.Collections.Generic;
@@ -27,7 +26,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Helpers;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -51,12 +49,12 @@ namespace RALBETO.Windows.Forms.Controls
             InitializeComponent();
 
             // Looks
-            bFilterText.Properties.Appearance.SetAppearance(
+            LookAndFeelHelper.SetAppearance(bFilterText.Properties.Appearance,
                 bFilterText.Properties.AppearanceReadOnly,
                 bFilterText.Properties.AppearanceDisabled);
 
             // Grid helper
-            gridView.ConfigureGridView();
+            FormHelper.ConfigureGridView(gridView);
 
             // Toolbar
             miSaveLayout.Glyph = Images.Save_16x16;

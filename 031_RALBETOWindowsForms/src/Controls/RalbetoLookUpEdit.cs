@@ -60,6 +60,14 @@ namespace RALBETO.Windows.Forms.Controls
         [Category("Events")]
         public event EventHandler FillRefData;
 
+        /// <summary>
+        /// Clears the value.
+        /// </summary>
+        public void Clear()
+        {
+            EditValue = null;
+        }
+
         // value as token id string if exist
         public string EditValueAsString
         {

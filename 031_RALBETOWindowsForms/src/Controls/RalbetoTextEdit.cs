@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Edit;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;

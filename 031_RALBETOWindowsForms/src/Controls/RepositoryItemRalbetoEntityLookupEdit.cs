@@ -387,7 +387,14 @@ namespace RALBETO.Windows.Forms.Controls
             this.KnowLookupEntityTypes = knowLookupEntityTypes;
         }
 
-        
+        /// <summary>
+        /// Configure(type, null) of the callers: the lookup of the type, not of a field.
+        /// </summary>
+        public void Configure(Type propertyType, RALBETO.Broker.Services.ServicesFactory serviceFactory)
+        {
+            Configure(propertyType, serviceFactory, true);
+        }
+
         public void Configure(Type propertyType, RALBETO.Broker.Services.ServicesFactory serviceFactory = null, bool checkAccess = true)
         {
             RalbetoEntityLookupEdit owner = OwnerEdit as RalbetoEntityLookupEdit;

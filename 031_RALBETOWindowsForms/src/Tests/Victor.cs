@@ -6,8 +6,6 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.ServiceContracts.VESME;
-using RALBETO.Broker.ServiceContracts.OOG;
 using RALBETO.Broker.Common;
 
 namespace RALBETO.Windows.Forms.Tests {

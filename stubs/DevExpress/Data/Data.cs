@@ -11,7 +11,6 @@ namespace DevExpress.Data
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum SummaryMode { Mixed, AllRows, Selection }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
     public enum CacheRowValuesMode { CacheAll, Disabled }
 
@@ -140,7 +139,6 @@ namespace DevExpress.Data.Mask
     public class SimpleMaskManager : MaskManager { }
     public class NumericMaskManager : MaskManager { }
     public class RegExpMaskManager : MaskManager { }
-    public class DateTimeMaskManager : MaskManager { }
 }
 
 namespace DevExpress.Data.Mask.Internal

@@ -148,5 +148,4 @@ namespace DevExpress.Skins
 
     public static class EditorsSkins { public static Skin GetSkin(LookAndFeel.UserLookAndFeel lookAndFeel) { return SkinRegistry.Get("Editors", lookAndFeel); } }
     public static class GridSkins { public static Skin GetSkin(LookAndFeel.UserLookAndFeel lookAndFeel) { return SkinRegistry.Get("Grid", lookAndFeel); } }
-    public static class CommonSkins { public static Skin GetSkin(LookAndFeel.UserLookAndFeel lookAndFeel) { return SkinRegistry.Get("Common", lookAndFeel); } }
 }

@@ -139,8 +139,6 @@ namespace DevExpress.Utils
         public SerializableAppearanceObject() { }
     }
 
-    public class AppearanceObjectEx : AppearanceObject { }
-
     public class ImageOptions
     {
         public Image Image { get; set; }
@@ -211,13 +209,6 @@ namespace DevExpress.Utils
         public Control TargetControl { get; set; }
         public Animation.BaseTransition TransitionType { get; set; }
     }
-
-    public static class DXColor
-    {
-        public static Color Empty { get { return Color.Empty; } }
-        public static bool IsEmpty(Color c) { return c.IsEmpty; }
-        public static Color FromArgb(int r, int g, int b) { return Color.FromArgb(r, g, b); }
-    }
 }
 
 namespace DevExpress.Utils.Svg
@@ -233,6 +224,4 @@ namespace DevExpress.Utils.Animation
 {
     public abstract class BaseTransition { }
     public class PushTransition : BaseTransition { }
-    public class FadeTransition : BaseTransition { }
-    public class SlideFadeTransition : BaseTransition { }
 }

@@ -2,6 +2,7 @@
 // DevExpress.XtraEditors base controls: BaseControl and BaseEdit, the editor that holds an EditValue, shows it,
 // raises EditValueChanging/EditValueChanged (so WinForms binding of "EditValue" works both ways) and validates.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -80,6 +81,44 @@ namespace DevExpress.XtraEditors
         {
             SetStyle(ControlStyles.Selectable | ControlStyles.SupportsTransparentBackColor, true);
             BackColor = SystemColors.Window;
+            DataBindings.CollectionChanged += (s, e) => WatchBoundItems();
+        }
+
+        readonly List<Action> unwatch = new List<Action>();
+
+        /// <summary>
+        /// Follows changes of the bound properties: when the bound item reports a change of its field, the binding reads
+        /// it again (Mono's Binding does not push item property changes to the control by itself).
+        /// </summary>
+        void WatchBoundItems()
+        {
+            foreach (Action a in unwatch) a();
+            unwatch.Clear();
+            foreach (Binding b in DataBindings)
+            {
+                BindingManagerBase manager = b.BindingManagerBase;
+                if (manager == null) continue;
+                EventHandler current = (s, e) => WatchBoundItems();
+                manager.CurrentChanged += current;
+                unwatch.Add(() => manager.CurrentChanged -= current);
+                object item = manager.Position >= 0 && manager.Count > 0 ? manager.Current : null;
+                if (!(item is INotifyPropertyChanged source)) continue;
+                Binding binding = b;
+                PropertyChangedEventHandler changed = (s, e) =>
+                {
+                    if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != binding.BindingMemberInfo.BindingField) return;
+                    if (IsModified && ContainsFocus) return;
+                    binding.ReadValue();
+                };
+                source.PropertyChanged += changed;
+                unwatch.Add(() => source.PropertyChanged -= changed);
+            }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            WatchBoundItems();
         }
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
@@ -135,6 +174,8 @@ namespace DevExpress.XtraEditors
         protected internal void SetEditValue(object value, bool byUser)
         {
             if (inSetEditValue) return;
+            // a value set by code replaces what the user may have been typing
+            if (!byUser) DiscardInput();
             if (Equals(editValue, value) && (editValue == null || value == null || editValue.GetType() == value.GetType()))
             {
                 if (!byUser) UpdateDisplay();
@@ -212,6 +253,9 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Takes the user's pending input into EditValue; false when it is not a valid value.</summary>
         protected virtual bool CommitInput() { return true; }
+
+        /// <summary>Forgets the user's pending input.</summary>
+        protected virtual void DiscardInput() { }
 
         public virtual bool DoValidate() { return DoValidate(PopupCloseMode.Normal); }
 
@@ -342,6 +386,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing) { foreach (Action a in unwatch) a(); unwatch.Clear(); }
             if (disposing && errorProvider != null && errorText.Length > 0) errorProvider.SetError(this, "");
             base.Dispose(disposing);
         }

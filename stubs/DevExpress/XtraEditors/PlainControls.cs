@@ -37,12 +37,6 @@ namespace DevExpress.XtraEditors
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
     public class SimpleButtonImageOptions : ImageOptions
     {
         public ImageLocation Location { get; set; }
@@ -94,8 +88,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class DropDownButton : SimpleButton { }
-
     public class LabelControl : Label
     {
         static readonly ToolTip toolTips = new ToolTip();
@@ -115,8 +107,6 @@ namespace DevExpress.XtraEditors
         public bool AllowHtmlString { get; set; }
         public bool UseMnemonic2 { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public LineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
         public new BorderStyles BorderStyle
         {
             get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; }
@@ -166,8 +156,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum LineOrientation { Default, Horizontal, Vertical }
-
     /// <summary>A label whose text may hold &lt;href=link&gt;text&lt;/href&gt;; a click raises HyperlinkClick with the link.</summary>
     public class HyperlinkLabelControl : LabelControl
     {
@@ -216,24 +204,6 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { Appearance.ApplyTo(this); }
-    }
-
-    /// <summary>A panel with a caption; its content sits under the caption.</summary>
-    public class GroupControl : PanelControl
-    {
-        public GroupControl() { Padding = new Padding(2, 22, 2, 2); }
-
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public bool ShowCaption { get; set; } = true;
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            var caption = new Rectangle(0, 0, Width, 20);
-            e.Graphics.FillRectangle(SystemBrushes.ControlLight, caption);
-            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font, caption, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
-            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
-        }
     }
 
     public class SplitterControl : Splitter
@@ -298,22 +268,6 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { Appearance.ApplyTo(this); }
-    }
-
-    public static class XtraMessageBox
-    {
-        public static bool AllowHtmlText { get; set; }
-
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
-        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
     }
 
     public enum TileItemSize { Default, Small, Medium, Wide, Large }

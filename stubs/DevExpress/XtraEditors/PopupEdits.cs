@@ -176,6 +176,8 @@ namespace DevExpress.XtraEditors
             return content;
         }
 
+        protected override string GetEditText(object value) { return EditValue is string s ? s : DisplayText; }
+
         /// <summary>QueryResultValue gives the value chosen in the container.</summary>
         protected override object GetPopupValue()
         {
@@ -228,6 +230,9 @@ namespace DevExpress.XtraEditors
         protected virtual void FillList(ListView view) { }
 
         protected virtual object GetRowValue(object row) { return Properties.GetRowValue(row); }
+
+        /// <summary>A lookup is edited as the text it shows.</summary>
+        protected override string GetEditText(object value) { return DisplayText; }
 
         protected override Control GetPopupContent()
         {
@@ -308,16 +313,16 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Typed text chooses the row whose display text it is; empty text clears the value.</summary>
+        /// <summary>
+        /// Typed text chooses the row whose display text it is; empty text clears the value; text that names no row
+        /// keeps the current value (or becomes the value when AcceptEditorTextAsNewValue).
+        /// </summary>
         protected override object ConvertText(string text)
         {
             if (text.Length == 0) return null;
             object key = Properties.GetKeyValueByDisplayText(text);
             if (key != null) return key;
-            if (Properties.AcceptEditorTextAsNewValue == Utils.DefaultBoolean.True) return text;
-            object row = Properties.GetDataSourceRowByKeyValue(EditValue);
-            if (row != null && string.Equals(Convert.ToString(Properties.GetRowDisplayValue(row)), text)) return EditValue;
-            throw new FormatException("The value '" + text + "' is not in the list.");
+            return Properties.AcceptEditorTextAsNewValue == Utils.DefaultBoolean.True ? text : EditValue;
         }
 
         protected virtual void ProcessAutoSearchChar(KeyPressEventArgs e) { }
@@ -499,6 +504,11 @@ namespace DevExpress.XtraEditors
         {
             if (text.Length == 0) return null;
             return DateTime.Parse(text, CultureInfo.CurrentCulture);
+        }
+
+        protected override string GetEditText(object value)
+        {
+            return value is DateTime d && d == Properties.NullDate ? "" : base.GetEditText(value);
         }
 
         public override BaseEditViewInfo GetViewInfo() { return new DateEditViewInfo(Properties) { Bounds = ClientRectangle, EditValue = EditValue }; }

@@ -426,9 +426,14 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
+        /// <summary>The display member of the row whose value member is the value; empty when no row has it.</summary>
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
-            return base.GetDisplayText(format, editValue == null || editValue is DBNull || GetDataSourceList() == null ? editValue : GetDisplayValueByKeyValue(editValue));
+            if (editValue == null || editValue is DBNull || GetDataSourceList() == null) return base.GetDisplayText(format, editValue);
+            object row = GetDataSourceRowByKeyValue(editValue);
+            var e = new CustomDisplayTextEventArgs(editValue, row == null ? "" : format.GetDisplayText(GetRowDisplayValue(row)));
+            RaiseCustomDisplayText(e);
+            return e.DisplayText;
         }
 
         public override void Assign(RepositoryItem item)
@@ -564,6 +569,12 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean ShowClear { get; set; } = DefaultBoolean.Default;
         public bool ShowWeekNumbers { get; set; }
         public DefaultBoolean CalendarTimeEditing { get; set; } = DefaultBoolean.Default;
+
+        /// <summary>A value equal to NullDate (DateTime.MinValue unless set) shows as NullText.</summary>
+        public override string GetDisplayText(FormatInfo format, object editValue)
+        {
+            return base.GetDisplayText(format, editValue is DateTime d && d == NullDate ? null : editValue);
+        }
 
         public override void Assign(RepositoryItem item)
         {

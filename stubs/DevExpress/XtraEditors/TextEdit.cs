@@ -20,6 +20,13 @@ namespace DevExpress.XtraEditors
     {
         public TextBoxMaskBox() { BorderStyle = BorderStyle.None; }
         public BaseEdit OwnerEdit { get; internal set; }
+
+        /// <summary>Enter belongs to an editor that moves to the next control with it (not to the form's accept button).</summary>
+        protected override bool IsInputKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Enter && OwnerEdit != null && OwnerEdit.EnterMoveNextControl) return true;
+            return base.IsInputKey(keyData);
+        }
     }
 
     /// <summary>Shows EditValue as text (the display format when not focused) and takes typed text back as the value.</summary>
@@ -123,6 +130,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override bool CommitInput() { return TryCommitInput(true); }
+
+        protected override void DiscardInput() { inputPending = false; }
 
         bool TryCommitInput(bool reportErrors)
         {

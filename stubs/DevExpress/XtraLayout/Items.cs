@@ -46,7 +46,6 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AlignInGroups, AutoSizeInLayoutControl }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum MoveFocusDirectionGroup { Default, AcrossThenDown, DownThenAcross, BackAndForeFromCycleRoot }
-    public enum LayoutGroupTextLocation { Default, Top, Left, Right, Bottom }
 
     public class OptionsToolTip
     {
@@ -186,9 +185,6 @@ namespace DevExpress.XtraLayout
         public EmptySpaceItem(LayoutGroup parent) : this() { parent?.AddItem(this); }
         protected override Utils.Padding DefaultPadding { get { return Utils.Padding.Empty; } }
     }
-
-    public class SimpleSeparator : EmptySpaceItem { }
-    public class SimpleLabelItem : EmptySpaceItem { public SimpleLabelItem() { TextVisible = true; } }
 
     public class SplitterItem : EmptySpaceItem
     {

@@ -272,9 +272,20 @@ namespace DevExpress.XtraLayout
 
             bool childrenShown = shown && (group.Expanded || !caption);
             Rectangle content = Deflate(bounds, left, top, right, bottom);
+            // Room below the design goes to the items on the bottom edge that can grow; when none can, the tallest
+            // item that can grow takes it and the items under it move down.
+            int extraHeight = content.Height - ch;
+            var growing = children.Where(CanGrowVertically).ToList();
+            BaseLayoutItem grower = extraHeight > 0 && !growing.Any(i => i.Location.Y + i.Height >= ch - 1)
+                ? growing.OrderByDescending(i => i.Height).FirstOrDefault() : null;
             foreach (BaseLayoutItem item in children)
             {
                 Rectangle r = ChildBounds(item, content, cw, ch);
+                if (grower != null)
+                {
+                    if (item == grower) r.Height += extraHeight;
+                    else if (item.Location.Y >= grower.Location.Y + grower.Height) r.Y += extraHeight;
+                }
                 bool visible = childrenShown && item.Visible;
                 if (item is LayoutGroup g) ArrangeGroup(g, r, visible, false, enabled);
                 else if (item is TabbedGroup t) ArrangeTabbed(t, r, visible, enabled);

@@ -82,6 +82,8 @@ namespace DevExpress.XtraPrinting
 
     public class PageList : Collection<Page>
     {
+        public Page First { get { return Count > 0 ? this[0] : null; } }
+
         public void AddRange(IEnumerable<Page> pages)
         {
             foreach (Page page in pages.ToList())
@@ -117,6 +119,12 @@ namespace DevExpress.XtraPrinting
             {
                 return faceName == "SegoeWPBold" ? PdfSharp.WPFonts.FontDataHelper.SegoeWPBold : PdfSharp.WPFonts.FontDataHelper.SegoeWP;
             }
+        }
+
+        /// <summary>How many lines one PDF page holds.</summary>
+        public static int LinesPerPage(bool landscape)
+        {
+            return (int)(((landscape ? 612 : 792) - 2 * Margin) / LineHeight) + 1;
         }
 
         private static readonly object fontLock = new object();

@@ -145,30 +145,25 @@ namespace DevExpress.XtraReports.UI
 
     public class GetValueEventArgs : EventArgs
     {
-        public GetValueEventArgs(XtraReport report, object row) { Report = report; Row = row; }
+        public GetValueEventArgs(object row) { Row = row; }
 
-        public XtraReport Report { get; }
         public object Row { get; }
         public object Value { get; set; }
     }
 
     public delegate void GetValueEventHandler(object sender, GetValueEventArgs e);
 
-    /// <summary>A field computed per row, from its Expression or from its GetValue handlers.</summary>
+    /// <summary>A field computed per row of its data member by its GetValue handlers.</summary>
     public class CalculatedField : Component
     {
         public string Name { get; set; }
         public string DataMember { get; set; }
-        public string Expression { get; set; }
-        public string DisplayName { get; set; }
 
         public event GetValueEventHandler GetValue;
 
-        internal bool HasGetValue { get { return GetValue != null; } }
-
-        internal object RaiseGetValue(XtraReport report, object row)
+        internal object RaiseGetValue(object row)
         {
-            GetValueEventArgs e = new GetValueEventArgs(report, row);
+            GetValueEventArgs e = new GetValueEventArgs(row);
             GetValue?.Invoke(this, e);
             return e.Value;
         }

@@ -36,10 +36,11 @@ namespace DevExpress.XtraReports.UI
             private readonly DocumentBuilder builder;
             private readonly List<Frame> frames;
             private readonly IList<object> aggregateRows;
+            private readonly bool aggregating;
 
-            public Context(DocumentBuilder builder, List<Frame> frames, IList<object> aggregateRows)
+            public Context(DocumentBuilder builder, List<Frame> frames, IList<object> aggregateRows, bool aggregating)
             {
-                this.builder = builder; this.frames = frames; this.aggregateRows = aggregateRows;
+                this.builder = builder; this.frames = frames; this.aggregateRows = aggregateRows; this.aggregating = aggregating;
             }
 
             public object GetParameter(string name) { return builder.report.Parameters[name]?.Value; }
@@ -51,7 +52,7 @@ namespace DevExpress.XtraReports.UI
                     List<Frame> rowFrames = new List<Frame>(frames);
                     Frame last = rowFrames[rowFrames.Count - 1];
                     rowFrames[rowFrames.Count - 1] = new Frame { Container = last.Container, Rows = last.Rows, Scope = last.Scope, Row = row };
-                    yield return new Context(builder, rowFrames, null);
+                    yield return new Context(builder, rowFrames, null, true);
                 }
             }
 
@@ -66,19 +67,17 @@ namespace DevExpress.XtraReports.UI
                 }
                 else if (builder.report.CalculatedFields[path[0]] is CalculatedField field)
                 {
-                    value = !string.IsNullOrEmpty(field.Expression) && !field.HasGetValue
-                        ? ExpressionEvaluator.Evaluate(field.Expression, this)
-                        : field.RaiseGetValue(builder.report, RowOf(field.DataMember));
+                    value = field.RaiseGetValue(RowOf(field.DataMember));
                     used = 1;
                 }
                 else
                 {
                     for (int i = frames.Count - 1; i >= 0; i--)
-                        if (TryMember(frames[i].Row, path[0], out value))
-                            return Navigate(value, path.Skip(1));
+                        if (TryMember(frames[i].Row, path[0], aggregating, out value))
+                            return Navigate(value, path.Skip(1), aggregating);
                     return null;
                 }
-                return Navigate(value, path.Skip(used));
+                return Navigate(value, path.Skip(used), aggregating);
             }
 
             private object RowOf(string dataMember)
@@ -102,8 +101,14 @@ namespace DevExpress.XtraReports.UI
         public DocumentBuilder(XtraReport report)
         {
             this.report = report;
-            float margins = report.Margins == null ? 0 : report.Margins.Top + report.Margins.Bottom;
-            pageCapacity = Math.Max(10, (int)((report.PageHeight - margins) / LineHeight));
+            // A page holds what a PDF page holds, less the lines its footer and bottom margin bands will add.
+            int footerLines = CountLines(report.Bands.Where(b => b is PageFooterBand || b is BottomMarginBand));
+            pageCapacity = Math.Max(10, PlainDocumentWriter.LinesPerPage(report.Landscape) - footerLines);
+        }
+
+        private static int CountLines(IEnumerable<XRControl> controls)
+        {
+            return controls.Sum(c => c is XRTable table ? table.Rows.Count : c is Band || c is XRPanel ? CountLines(c.Controls) : c is XRPictureBox || c is XRLine ? 0 : 1);
         }
 
         public List<Page> Build()
@@ -137,7 +142,7 @@ namespace DevExpress.XtraReports.UI
                 return new object[] { null };
             if (source is Type)
                 return new object[0];
-            return ToRows(Navigate(source, Split(report.DataMember)));
+            return ToRows(Navigate(source, Split(report.DataMember), true));
         }
 
         /// <summary>The rows of a detail report: its own data object, or else its data member followed from the current rows.</summary>
@@ -145,7 +150,7 @@ namespace DevExpress.XtraReports.UI
         {
             object source = Unwrap(band.DataSource);
             if (source != null && !(source is Type) && source != Unwrap(report.DataSource))
-                return ToRows(Navigate(source, Split(band.DataMember)));
+                return ToRows(Navigate(source, Split(band.DataMember), true));
             string member = band.DataMember ?? "";
             for (int i = frames.Count - 1; i >= 0; i--)
             {
@@ -153,8 +158,8 @@ namespace DevExpress.XtraReports.UI
                 string relative = parent.Length > 0 && member.StartsWith(parent + ".", StringComparison.OrdinalIgnoreCase) ? member.Substring(parent.Length + 1) : member;
                 string[] path = Split(relative);
                 object first;
-                if (path.Length == 0 || TryMember(frames[i].Row, path[0], out first))
-                    return ToRows(Navigate(frames[i].Row, path));
+                if (path.Length == 0 || TryMember(frames[i].Row, path[0], true, out first))
+                    return ToRows(Navigate(frames[i].Row, path, true));
             }
             return new object[0];
         }
@@ -172,8 +177,11 @@ namespace DevExpress.XtraReports.UI
             return new[] { value };
         }
 
-        /// <summary>Reads a property of a row; a list without that property gives its items' values.</summary>
-        private static bool TryMember(object row, string name, out object value)
+        /// <summary>
+        /// Reads a property of a row. A list without that property stands for its items: all their values when the
+        /// rows of a data member or an aggregate are read, else its first item's value (the current one, as in binding).
+        /// </summary>
+        private static bool TryMember(object row, string name, bool allItems, out object value)
         {
             value = null;
             if (row == null || row is DBNull) return false;
@@ -186,19 +194,19 @@ namespace DevExpress.XtraReports.UI
             if (row is IEnumerable items && !(row is string))
             {
                 List<object> values = new List<object>();
-                foreach (object item in items)
-                    if (TryMember(item, name, out object itemValue))
-                        values.AddRange(itemValue is IEnumerable inner && !(itemValue is string) ? inner.Cast<object>() : new[] { itemValue });
-                value = values;
+                foreach (object item in allItems ? items.Cast<object>() : items.Cast<object>().Take(1))
+                    if (TryMember(item, name, allItems, out object itemValue))
+                        values.AddRange(allItems && itemValue is IEnumerable inner && !(itemValue is string) ? inner.Cast<object>() : new[] { itemValue });
+                value = allItems ? values : values.FirstOrDefault();
                 return true;
             }
             return false;
         }
 
-        private static object Navigate(object value, IEnumerable<string> path)
+        private static object Navigate(object value, IEnumerable<string> path, bool allItems)
         {
             foreach (string name in path)
-                TryMember(value, name, out value);
+                TryMember(value, name, allItems, out value);
             return value;
         }
 
@@ -268,11 +276,11 @@ namespace DevExpress.XtraReports.UI
         private static IEnumerable<IList<object>> GroupRows(IList<object> rows, GroupFieldCollection fields)
         {
             if (rows.Count == 0) yield break;
-            Func<object, object[]> key = row => fields.Select(f => Navigate(row, Split(f.FieldName))).ToArray();
+            Func<object, object[]> key = row => fields.Select(f => Navigate(row, Split(f.FieldName), false)).ToArray();
             IEnumerable<object> ordered = rows;
             foreach (GroupField field in fields.Reverse())
             {
-                Func<object, object> fieldKey = row => Navigate(row, Split(field.FieldName));
+                Func<object, object> fieldKey = row => Navigate(row, Split(field.FieldName), false);
                 if (field.SortOrder == XRColumnSortOrder.Ascending)
                     ordered = ordered.OrderBy(fieldKey, Comparer<object>.Create(CompareKeys)).ToList();
                 else if (field.SortOrder == XRColumnSortOrder.Descending)
@@ -316,7 +324,7 @@ namespace DevExpress.XtraReports.UI
             }
             if (detail != null && detail.FillEmptySpace && page != null)
             {
-                Band filler = new DetailBand { HeightF = Math.Max(0, pageCapacity - (page.Lines.Count - contentStart)) * LineHeight };
+                Band filler = new DetailBand { HeightF = Math.Max(0, pageCapacity - page.Lines.Count) * LineHeight };
                 report.RaiseFillEmptySpace(filler);
                 PrintBand(filler);
             }
@@ -327,7 +335,7 @@ namespace DevExpress.XtraReports.UI
             if (!Prepare(band))
                 return;
             BreakBefore(band);
-            foreach (XRControl control in band.Controls.ToList())
+            foreach (XRControl control in InReadingOrder(band.Controls))
                 PrintControl(control);
             foreach (SubBand subBand in band.SubBands)
                 PrintBand(subBand);
@@ -356,7 +364,7 @@ namespace DevExpress.XtraReports.UI
             Frame frame = frames.LastOrDefault();
             XRLabel label = control as XRLabel;
             IList<object> scope = frame == null ? null : label?.Summary?.Running == SummaryRunning.Report ? frame.Rows : frame.Scope;
-            Context context = new Context(this, frames, scope);
+            Context context = new Context(this, frames, scope, false);
             foreach (ExpressionBinding binding in control.ExpressionBindings)
                 Apply(control, binding.PropertyName, ExpressionEvaluator.Evaluate(binding.Expression, context));
             return control.Visible && control.RaiseBeforePrint();
@@ -425,13 +433,14 @@ namespace DevExpress.XtraReports.UI
                     foreach (XRTableCell cell in row.Cells)
                         if (Prepare(cell) && Placed(cell))
                             cells.Add(new Brick { Text = CellText(cell), Tag = cell.Tag, Control = cell });
-                    AddLine(string.Join(" | ", cells.Select(c => c.Text)), cells);
+                    if (cells.Any(c => c.Text.Length > 0))
+                        AddLine(string.Join(" | ", cells.Select(c => c.Text)), cells);
                     row.RaiseAfterPrint();
                 }
             }
             else if (control is XRPanel)
             {
-                foreach (XRControl child in control.Controls.ToList())
+                foreach (XRControl child in InReadingOrder(control.Controls))
                     PrintControl(child);
             }
             else if (control is XRPageInfo pageInfo)
@@ -451,6 +460,12 @@ namespace DevExpress.XtraReports.UI
             control.RaiseAfterPrint();
         }
 
+        /// <summary>Controls top to bottom, then left to right, as a reader takes them.</summary>
+        private static List<XRControl> InReadingOrder(IEnumerable<XRControl> controls)
+        {
+            return controls.OrderBy(c => c.LocationFloat.Y).ThenBy(c => c.LocationFloat.X).ToList();
+        }
+
         /// <summary>Raises PrintOnPage for the page the control lands on; false when a handler cancels it.</summary>
         private bool Placed(XRControl control)
         {
@@ -464,7 +479,7 @@ namespace DevExpress.XtraReports.UI
             List<string> parts = new List<string>();
             if (!string.IsNullOrWhiteSpace(control.Text) && control.Controls.Count == 0)
                 parts.Add(control.Text.Trim());
-            foreach (XRControl child in control.Controls)
+            foreach (XRControl child in InReadingOrder(control.Controls))
                 if (!(child is XRPictureBox) && !(child is XRLine) && Prepare(child) && Placed(child) && !string.IsNullOrWhiteSpace(child.Text))
                     parts.Add(child.Text.Trim());
             return string.Join(" ", parts).Replace("\r\n", " ").Replace('\n', ' ');
@@ -484,7 +499,7 @@ namespace DevExpress.XtraReports.UI
             if (lines.All(string.IsNullOrWhiteSpace) && !bricks.Any(b => b.Control is XRPageInfo))
                 return;
             EnsurePage();
-            if (!inPageBands && page.Lines.Count - contentStart + lines.Length > pageCapacity && page.Lines.Count > contentStart)
+            if (!inPageBands && page.Lines.Count + lines.Length > pageCapacity && page.Lines.Count > contentStart)
             {
                 EndPage();
                 StartPage();

@@ -90,11 +90,4 @@ namespace DevExpress.XtraSplashScreen
     }
 }
 
-namespace DevExpress.XtraWaitForm
-{
-    public class ProgressPanel : System.Windows.Forms.Control
-    {
-        public string Caption { get; set; }
-        public string Description { get; set; }
-    }
-}
+namespace DevExpress.XtraWaitForm { internal static class NamespaceMarker { } }

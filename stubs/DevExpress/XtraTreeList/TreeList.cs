@@ -470,7 +470,7 @@ namespace DevExpress.XtraTreeList.Columns
         public int MaxWidth { get; set; }
         public object Tag { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
+        public DevExpress.XtraTreeList.Data.UnboundColumnType UnboundType { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
@@ -677,7 +677,10 @@ namespace DevExpress.XtraTreeList.ViewInfo
 }
 
 namespace DevExpress.XtraTreeList.CodedUISupport { internal static class NamespacePlaceholder { } }
-namespace DevExpress.XtraTreeList.Data { internal static class NamespacePlaceholder { } }
+namespace DevExpress.XtraTreeList.Data
+{
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+}
 namespace DevExpress.XtraTreeList.Filtering { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraTreeList.Localization { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraTreeList.Printing { internal static class NamespacePlaceholder { } }

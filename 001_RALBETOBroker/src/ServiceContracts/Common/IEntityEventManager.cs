@@ -19,7 +19,7 @@ namespace RALBETO.Broker.ServiceContracts.Common
 		/// transmission.
 		/// </summary>
 		[OperationContract, FaultContract(typeof(ActionFault))]
-		void AddEvent(string link, EntityEventType type, string message, string text, string ref1, string ref2, string ref3, long? ABITransmissionId = null);
+		void AddEvent(string link, EntityEventType type, string message, string text, string ref1 = null, string ref2 = null, string ref3 = null, long? ABITransmissionId = null);
 
 		[OperationContract]
 		[FaultContract(typeof(ActionFault))]

@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.FilterCriterias;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Communication;
 using RALBETO.Windows.Forms.Common;

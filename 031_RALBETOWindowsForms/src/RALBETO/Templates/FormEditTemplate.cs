@@ -536,9 +536,9 @@ namespace RALBETO.Templates
             }
             catch (FaultException<EntryValidationFault> ex)
             {
-                FormHelper.ShowException((Exception)ex, (Control)null);
+                FormHelper.ShowException(ex, null);
                 this.SetErrorsToControls(ex.Detail, (EntryValidationErrorDetail)null);
-                FormHelper.ShowException((Exception)ex, (Control)this);
+                FormHelper.ShowException(ex, this);
                 return false;
             }
         }

@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using DevExpress.XtraReports.UI;
+using RALBETO.Broker.Common;
+using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.DataContracts.Reports;
+using RALBETO.Broker.Lists;
+using RALBETO.Broker.Services;
+using RALBETO.Broker.Standard.DataContracts.Reports;
+
+namespace RALBETO.Reporting.BreakBulk
+{
+    /// <summary>
+    /// The arrival notice of a breakbulk ("Id") for an importer ("ContactId"), printed from its BreakBulkArrivalNoticeSource (IRalbetoReportingManager.GetBreakBulkArrivalNoticeSource).
+    /// Its designed layout is not in the program: it prints its source plainly (PlainLayout).
+    /// </summary>
+    public class ReportBreakBulkArrivalNotice : XtraReport, IReport, IParametrize
+    {
+        private ServicesFactory _ServicesFactory;
+        private List<Parameter> parameters = new List<Parameter>();
+
+        public ReportBreakBulkArrivalNotice()
+        {
+            PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.BreakBulk.BreakBulkArrivalNoticeSource));
+        }
+
+        public string ReportName => "Arrival Notice";
+        public string DocumentType => RALBETO.Broker.Lists.DocumentType.BBAN;
+        public DocumentTypeOptions DocumentTypeOptions => null;
+        public long? ContactId => parameters.GetParameterValue<long?>("ContactId", null);
+        public string SourceLink => null;
+        public string Message => "";
+        public bool KeepSentState => false;
+        public string PreviewOnlyReason => null;
+        public ReportSendingContent SendingContent => ReportSendingContent.Attachment;
+        public SystemAlertType AlertType => null;
+        public XtraReport Report => this;
+        public bool HasData => DataSource is System.Collections.ICollection list && list.Count > 0;
+        public ServicesFactory ServicesFactory { get { return _ServicesFactory; } set { _ServicesFactory = value; } }
+
+        public void Prepare()
+        {
+            DataSource = Reports.GetRalbetoReportingManager(this).GetBreakBulkArrivalNoticeSource(parameters.GetParameterValue<long>("Id", 0L), parameters.GetParameterValue<long>("ContactId", 0L));
+            CreateDocument();
+        }
+
+        public void SetParameters(List<Parameter> parameters)
+        {
+            this.parameters = parameters ?? new List<Parameter>();
+        }
+
+        public List<Parameter> GetParameters()
+        {
+            return new List<Parameter>(parameters);
+        }
+
+        public List<Parameter> GetParametersSet()
+        {
+            return new List<Parameter>()
+            {
+                new Parameter() { Name = "Id", Description = "BreakBulk Id" },
+                new Parameter() { Name = "ContactId", Description = "Importer Id" },
+                new Parameter() { Name = "ShipmentIds", Description = "Shipment Ids" },
+            };
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraReports.UI;
+using RALBETO.Broker.Common;
+using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.DataContracts.Reports;
+using RALBETO.Broker.Lists;
+using RALBETO.Broker.Services;
+using RALBETO.Broker.Standard.DataContracts.Reports;
+
+namespace RALBETO.Reporting.Consolidations
+{
+    /// <summary>
+    /// The "Consolidated duty payment DUE" report, printed from its ReportDutyPaymentDUESource (IRalbetoReportingManager.GetConsolReportDutyPaymentDUESource, called with the
+    /// report's parameters). Its designed layout is not in the program: it prints its source plainly (PlainLayout).
+    /// </summary>
+    public class ConsolReportDutyPaymentDUE : XtraReport, IReport, IParametrize
+    {
+        private ServicesFactory _ServicesFactory;
+        private List<Parameter> parameters = new List<Parameter>();
+
+        public ConsolReportDutyPaymentDUE()
+        {
+            PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.CustomsEntry.ReportDutyPaymentDUESource));
+        }
+
+        public string ReportName => "Consolidated duty payment DUE";
+        public string DocumentType => null;
+        public DocumentTypeOptions DocumentTypeOptions => null;
+        public long? ContactId => null;
+        public string SourceLink => null;
+        public string Message => "";
+        public bool KeepSentState => false;
+        public string PreviewOnlyReason => null;
+        public ReportSendingContent SendingContent => ReportSendingContent.Attachment;
+        public SystemAlertType AlertType => null;
+        public XtraReport Report => this;
+        public bool HasData => DataSource is System.Collections.ICollection list ? list.Count > 0 : DataSource != null;
+        public ServicesFactory ServicesFactory { get { return _ServicesFactory; } set { _ServicesFactory = value; } }
+
+        public void Prepare()
+        {
+            DataSource = Reports.GetRalbetoReportingManager(this).GetConsolReportDutyPaymentDUESource(
+                parameters.GetParameterValue<DateTime?>("ReleaseDateFrom", default(DateTime?)),
+                parameters.GetParameterValue<DateTime?>("ReleaseDateTo", default(DateTime?)),
+                parameters.GetParameterValue<DateTime?>("PreliminaryDateFrom", default(DateTime?)),
+                parameters.GetParameterValue<DateTime?>("PreliminaryDatTo", default(DateTime?)));
+            CreateDocument();
+        }
+
+        public void SetParameters(List<Parameter> parameters)
+        {
+            this.parameters = parameters ?? new List<Parameter>();
+        }
+
+        public List<Parameter> GetParameters()
+        {
+            return new List<Parameter>(parameters);
+        }
+
+        public List<Parameter> GetParametersSet()
+        {
+            return new List<Parameter>()
+            {
+                new Parameter() { Name = "ReleaseDateFrom", Description = "ReleaseDateFrom" },
+                new Parameter() { Name = "ReleaseDateTo", Description = "ReleaseDateTo" },
+                new Parameter() { Name = "PreliminaryDateFrom", Description = "PreliminaryDateFrom" },
+                new Parameter() { Name = "PreliminaryDatTo", Description = "PreliminaryDatTo" },
+            };
+        }
+    }
+}
