@@ -83,7 +83,7 @@ namespace RALBETO.Windows.Forms
         /// A null allowed list permits every report. A null selected list pre-checks none. Entries
         /// are full type names of report classes.
         /// </summary>
-        public void Configure(string[] allowed, string[] selected, bool ignoreSharePoint)
+        public void Configure(string[] allowed = null, string[] selected = null, bool ignoreSharePoint = false)
         {
             this.documentsAllowed = allowed;
             this.documentsSelected = selected;

@@ -72,7 +72,7 @@ namespace RALBETO.Windows.Forms
           catch { }
           LogInData.Password = password;
           LogInData.RememberMe = Convert.ToBoolean(creds["RememberMe"]);
-          bsLogInData.ResetCurrentItem();
+          bsLogInData.ResetBindings(false);
           }
         }
       catch (Exception ex)
@@ -252,7 +252,7 @@ namespace RALBETO.Windows.Forms
             LogInData.Database = frm.SelectedCredential.Database;
             LogInData.UserName = frm.SelectedCredential.UserName;
             LogInData.Password = frm.SelectedCredential.Password;
-            bsLogInData.ResetCurrentItem();
+            bsLogInData.ResetBindings(false);
             }
           }
         }

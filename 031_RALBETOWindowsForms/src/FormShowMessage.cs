@@ -45,7 +45,10 @@ namespace RALBETO.Windows.Forms
       YesNoCancel_DafaultNo,
       YesNoCancel_DafaultYes,
       OKCancel_DafaultOK,
-      OKCancel_DafaultCancel
+      OKCancel_DafaultCancel,
+      YesNo = YesNo_DafaultYes, YesNoCancel = YesNoCancel_DafaultYes, OkCancel = OKCancel_DafaultOK,
+      ExclamationWithYesNo = YesNo_DafaultNo, Information = Message, WARNING = YesNo_DafaultNo, Question_YesNo = YesNo_DafaultYes,
+      Question = YesNo_DafaultYes, Confirm = YesNo_DafaultNo, Green = YesNo_DafaultYes
     }
 
     public FormShowMessage()

@@ -192,7 +192,7 @@ namespace RALBETO.Broker.Common {
             }
         }
 
-        public static bool IsEmailValid(String email) {
+        public static bool IsEmailValid(this String email) {
             Regex regEx = new Regex(regex_email_pattern, RegexOptions.IgnoreCase);
             return regEx.IsMatch(email);
         }

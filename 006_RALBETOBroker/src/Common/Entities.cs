@@ -605,13 +605,14 @@ namespace RALBETO.Broker.Common
         /// or method call is not a MemberExpression and is rejected. Only the last member name is
         /// used.
         /// </summary>
-        public static void SetReference<T, TProperty>( this T source, System.Linq.Expressions.Expression<Func<T, TProperty>> property, EntityBase reference ) where T : EntityBase {
+        public static T SetReference<T, TProperty>( this T source, System.Linq.Expressions.Expression<Func<T, TProperty>> property, EntityBase reference ) where T : EntityBase {
             System.Linq.Expressions.MemberExpression body = property.Body as System.Linq.Expressions.MemberExpression;
             if ( body == null )
                 throw new ArgumentException( "Wrong expression!", "property" );
 
             string propertyName = body.Member.Name;
             SetReference( source, propertyName, reference );
+            return source;
         }
         public static string ToString<T, TProperty>( this T source, System.Linq.Expressions.Expression<Func<T, TProperty>> property, string nullvalue = "" ) where T : class {
             if ( source == null )

@@ -47,7 +47,7 @@ namespace RALBETO.Broker.Common
         /// <summary>
         /// Int32 null
         /// </summary>
-        public static int? ToInt32OrNull(object value)
+        public static int? ToInt32OrNull(this object value)
         {
             // A null value throws here, because only DBNull is checked before ToString.
             if (value == System.DBNull.Value) return null;
@@ -86,7 +86,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static long? ToInt64OrNull(object value)
+        public static long? ToInt64OrNull(this object value)
         {
             // Unlike ToInt32OrNull, blank text gives 0 here, not null.
             if (value == null) return null;
@@ -133,7 +133,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static decimal? ToDecimalOrNull(object value)
+        public static decimal? ToDecimalOrNull(this object value)
         {
             if (value == null || value.ToString().Trim() == "") return null;
             if (value is string)
@@ -152,7 +152,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static bool ToBoolean(object value)
+        public static bool ToBoolean(this object value)
         {
             if (value == null || value.ToString().Trim() == "") return false;
             else if (value.GetType() == typeof(String))
@@ -172,7 +172,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static DateTime ToDateTime(object value)
+        public static DateTime ToDateTime(this object value)
         {
             // Every failure gives DateTime.MinValue, not null.
             if (value == null || value == System.DBNull.Value) return new DateTime();
@@ -195,7 +195,7 @@ namespace RALBETO.Broker.Common
             }
         }
 
-        public static DateTime? ToDateTimeOrNull(object value)
+        public static DateTime? ToDateTimeOrNull(this object value)
         {
             if (value == null || value == System.DBNull.Value) return null;
             else if (value.ToString().Trim() == "") return null;
@@ -669,6 +669,11 @@ namespace RALBETO.Broker.Common
             if (result.Value.Kind == DateTimeKind.Unspecified || result.Value.Kind == DateTimeKind.Utc)
                 return TimeZoneInfo.ConvertTimeFromUtc(result.Value, ClientContext.ClientTimeZone);
             else return TimeZoneInfo.ConvertTimeFromUtc(result.Value.ToUniversalTime(), ClientContext.ClientTimeZone);
+        }
+
+        public static DateTime? ToTimeClient(this DateTime value)
+        {
+            return ToTimeClient((DateTime?)value);
         }
 
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope", Justification = "defined")]

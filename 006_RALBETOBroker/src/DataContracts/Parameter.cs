@@ -83,6 +83,10 @@ namespace RALBETO.Broker.DataContracts
         private MethodInfo expressionEvaluator;
         private string expression;
 
+        public Parameter() { }
+
+        public Parameter(string name, Object value) { Name = name; Value = value; }
+
         /// <summary>
         /// Value type name
         /// </summary>

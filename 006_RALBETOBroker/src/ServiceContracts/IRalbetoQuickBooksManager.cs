@@ -51,7 +51,7 @@ namespace RALBETO.Broker.ServiceContracts
 		/// </summary>
 		[OperationContract]
 		[FaultContract(typeof(ActionFault))]
-		List<VendorList> GetVendors(bool specifiedVendorCode, string specifiedVendorCodeValue, bool specifiedVoucherDateRange, DateTime specifiedVoucherDateRange_from, DateTime specifiedVoucherDateRange_to);
+		List<VendorList> GetVendors(bool specifiedVendorCode, string specifiedVendorCodeValue, bool specifiedVoucherDateRange, DateTime specifiedVoucherDateRange_from, DateTime specifiedVoucherDateRange_to, string uniqueIndexes);
 		#endregion
 
 		#region receive payments
@@ -62,7 +62,7 @@ namespace RALBETO.Broker.ServiceContracts
 		/// </summary>
 		[OperationContract]
 		[FaultContract(typeof(ActionFault))]
-		List<ReceivePaymentInfo> GetReceivePayments(bool specifiedCashReceiptId, long specifiedCashReceiptIdValue, bool specifiedDepositDateRange, DateTime specifiedDepositDateRange_from, DateTime specifiedDepositDateRange_to, bool specifiedCustomerCode, string specifiedCustomerCodeValue, bool withPositiveInvoiceAmount);
+		List<ReceivePaymentInfo> GetReceivePayments(bool specifiedCashReceiptId, long specifiedCashReceiptIdValue, bool specifiedDepositDateRange, DateTime specifiedDepositDateRange_from, DateTime specifiedDepositDateRange_to, bool withoutCustomerInvoices, bool specifiedCustomerCode, string specifiedCustomerCodeValue, bool withPositiveInvoiceAmount, string uniqueIndexes);
 		#endregion
 
 		#region  bills

@@ -632,6 +632,11 @@ namespace RALBETO.Broker.ServiceContracts
         [FaultContract(typeof(EntryValidationFault))]
         ReportSystemInformerSource GetDOCREQDLVINSTRToCustumerSource(long id);
 
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        [FaultContract(typeof(EntryValidationFault))]
+        ReportSystemInformerSource GetDOCREQANSource(long id);
+
         /// <summary>
         /// scheduleTaskId has a C# default of null, which generated proxies do not keep. The result
         /// object carries the outcome instead of a void return.

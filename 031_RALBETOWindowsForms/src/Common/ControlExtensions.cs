@@ -46,5 +46,14 @@ namespace RALBETO.Windows.Forms.Common
             FormHelper.ShowInMdi(form, owner);
         }
 
+        /// <summary>
+        /// Show the form for the owner in the given mode (FormHelper.ShowInMdi)
+        /// </summary>
+        public static void ShowInMdi(this Form form, Form owner, FormHelper.FormShowMode mode)
+        {
+            form.Icon = RALBETO.Resources.Icons.RALBETO;
+            FormHelper.ShowInMdi(form, owner, mode);
+        }
+
     }
 }

@@ -29,7 +29,10 @@ namespace RALBETO.Windows.Forms.Common
         /// Keys of formsTool. Every value needs a FillFormsTool entry or GetToolForm throws.
         /// </summary>
         public enum FormsTool { ProfitBySources, CustomersPayersCientCredits, FreightsInformer, WizardCreateAdditionalCustomerInvoiceForVoucher
-                               ,WizardCustomerInvoiceCorrectionBySource, ClientCreditsManagement, FilesBySource, PGATemplateSelection, InputInt32, ReportSFI = FreightsInformer};
+                               ,WizardCustomerInvoiceCorrectionBySource, ClientCreditsManagement, FilesBySource, PGATemplateSelection, InputInt32, ReportSFI = FreightsInformer,
+                               Freight = FreightsInformer, LooseCargo = FreightsInformer, AdditionalShipmentCustomerInvoiceWizard = WizardCreateAdditionalCustomerInvoiceForVoucher,
+                               CustomerInvoice_AdditionalInvoice = WizardCreateAdditionalCustomerInvoiceForVoucher, PayableCustomerInvoice = WizardCreateAdditionalCustomerInvoiceForVoucher,
+                               ApplyPGARegulatory = PGATemplateSelection};
         /// <summary>
         /// Keyed by the data contract's short type Name, not the full name, so two contracts with
         /// the same Name in different namespaces would collide on Add. Values name an assembly and

@@ -77,7 +77,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>
         /// include and queryOption are sent with every page request for the life of this source.
         /// </summary>
-        public EntityListServerSource(ServicesFactory servicesFactory, Controls.Navigator navigator, string include, string queryOption)
+        public EntityListServerSource(ServicesFactory servicesFactory, Controls.Navigator navigator, string include, string queryOption = "")
         {
             this.ServicesFactory = servicesFactory;
             this.Navigator = navigator;

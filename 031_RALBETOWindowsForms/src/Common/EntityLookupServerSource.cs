@@ -106,7 +106,7 @@ namespace RALBETO.Windows.Forms.Common
             // one EntityPageQuery, for example a method "Customer" for T = Customer.
             IRalbetoLookupManager manager = ServicesFactory.GetManager<IRalbetoLookupManager>();
 
-            Type mangerType = manager.GetType();
+            Type mangerType = typeof(IRalbetoLookupManager);
             MethodInfo method = mangerType.GetMethod(typeof(T).Name);
             if (method == null)
                 throw new ErrorException("Lookup", "Lookup not found for type: " + typeof(T).Name);
@@ -163,7 +163,7 @@ namespace RALBETO.Windows.Forms.Common
             }
 
 
-            Type mangerType = manager.GetType();
+            Type mangerType = typeof(IRalbetoLookupManager);
             MethodInfo method = mangerType.GetMethod(typeof(T).Name);
             if (method == null)
                 throw new ErrorException("Lookup", "Lookup not found for type: " + typeof(T).Name);
@@ -319,7 +319,7 @@ namespace RALBETO.Windows.Forms.Common
                 EntityPageQuery query = PageQuery.Clone();
                 query.RequestedUniqueValuesForExpression = expression.ToString();
 
-                Type t = manager.GetType();
+                Type t = typeof(IRalbetoLookupManager);
                 MethodInfo method = t.GetMethod(typeof(T).Name);
                 if (method == null)
                     throw new ErrorException("Lookup", "Lookup not found for type: " + typeof(T).Name);

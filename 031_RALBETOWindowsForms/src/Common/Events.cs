@@ -23,7 +23,7 @@ namespace RALBETO.Windows.Forms.Common
         }
         public delegate void UniEventHandler(object sender, UniEventArgs e);
         public static event UniEventHandler EntityChanged;
-        public static void OnEntityChanged(object sender, EntityBase entity, List<Broker.DataContracts.Parameter> parameters)
+        public static void OnEntityChanged(object sender, EntityBase entity, List<Broker.DataContracts.Parameter> parameters = null)
         {
             if (EntityChanged != null)
             {

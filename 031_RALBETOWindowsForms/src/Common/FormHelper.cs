@@ -177,7 +177,12 @@ namespace RALBETO.Windows.Forms.Common
             /// <summary>Free</summary>
             ForceFree,
             /// <summary>Names the newer callers (MainForm, reports) use for the same modes</summary>
-            Auto = Default, ShowInMdiDecideByReport = Default, ChildOrCloseAndOpen = ForceMdi, Dialog = ForceModal, ShowDialog = ForceModal, ShowModal = ForceModal
+            Auto = Default, ShowInMdiDecideByReport = Default, ChildOrCloseAndOpen = ForceMdi, Dialog = ForceModal, ShowDialog = ForceModal, ShowModal = ForceModal,
+            DoModal = ForceModal, DialogMdi = ForceModal, AddModalForm = ForceModal, MDIChild = ForceMdi, SequenceSDI = ForceFree,
+            Standard = Default, Edit = Default, List = Default, AsNeeded = Default, NotSpecified = Default, Normal = Default,
+            OpenNew = Default, AllwaysShowClient = Default, SingleInstance = Default, MdiChild = ForceMdi,
+            InRootMdi = ForceMdi, ShowInMDI = ForceMdi, Modal = ForceModal, Wizard = ForceModal, AlertIfOpen = Default, New = Default, FormatNew = Default, ModalFormWithNav = ForceModal,
+            Mdi = ForceMdi, ModalScreen = ForceModal, MainBackground = ForceMdi, AutoMdi = ForceMdi, InFormHandleOrFloat = Default, ChildForm = ForceMdi
         }
 
         #endregion FromHelper FormShowMode
@@ -365,7 +370,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <param name="view">ColumnView</param>
         /// <param name="entityType">Тип настраиваемого Entity</param>
         /// <param name="servicesFactory">ServicesFactory</param>
-        public static void ConfigureGridView(ColumnView view, Type entityType, ServicesFactory? servicesFactory)
+        public static void ConfigureGridView(this ColumnView view, Type entityType, ServicesFactory? servicesFactory)
         {
             var gv = view as GridView;
             if (gv != null) ConfigureGridView(gv);
@@ -374,7 +379,7 @@ namespace RALBETO.Windows.Forms.Common
 
         /// <summary>Настройка оформления и поведения GridView</summary>
         /// <param name="gridView">GridView</param>
-        public static void ConfigureGridView(GridView gridView)
+        public static void ConfigureGridView(this GridView gridView)
         {
             ConfigureGridView(gridView, GridMultiSelectMode.CellSelect, true);
         }
@@ -416,7 +421,7 @@ namespace RALBETO.Windows.Forms.Common
 
         /// <summary>Настройка пост обработки редактора при изменении значения</summary>
         /// <param name="gridView">GridView</param>
-        public static void ConfigureGridViewPostEditorOnEditValueChanged(GridView gridView)
+        public static void ConfigureGridViewPostEditorOnEditValueChanged(this GridView gridView)
         {
             foreach (GridColumn col in gridView.Columns)
             {
@@ -803,7 +808,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <param name="source">BindingSource</param>
         /// <param name="entityType">Тип редактируемого Entity</param>
         /// <param name="servicesFactory">ServicesFactory</param>
-        public static void ConfigureControls(Control control, BindingSource? source, Type entityType, ServicesFactory? servicesFactory)
+        public static void ConfigureControls(this Control control, BindingSource? source, Type entityType, ServicesFactory? servicesFactory)
         {
             foreach (Control cc in control.Controls)
             {
@@ -821,7 +826,7 @@ namespace RALBETO.Windows.Forms.Common
         #region Save Interface
 
         /// <summary>Сохранить если есть изменения</summary>
-        public static bool EntityEditFormSaveIfNeed(IEntityEditForm f)
+        public static bool EntityEditFormSaveIfNeed(this IEntityEditForm f)
         {
             var dr = DialogResult.None;
             // An unchanged form always allows continuing without asking.
@@ -885,7 +890,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>Реализация события OnClosing у EntytyEditFrom</summary>
         /// <param name="f">Объект интерфейса</param>
         /// <param name="e"></param>
-        public static void EntityEditFormOnClosing(IEntityEditForm f, FormClosingEventArgs e)
+        public static void EntityEditFormOnClosing(this IEntityEditForm f, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -1148,7 +1153,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <param name="statuses">Статусы объекта</param>
         /// <param name="type">Тип статуса</param>
         /// <param name="subjects">Субъекты финкции статуса</param>
-        public static string StatusesInfo(List<EntityLastStatus> statuses, EntityStatusType type, params string[] subjects)
+        public static string StatusesInfo(this List<EntityLastStatus> statuses, EntityStatusType type, params string[] subjects)
         {
             return EntityLastStatusExtensions.ToString(statuses, type, ClientContext.ClientTimeZone, subjects);
         }
@@ -1322,14 +1327,14 @@ namespace RALBETO.Windows.Forms.Common
         #endregion ProgressBar
 
         /// <summary>Текст по Entity и признак изменения</summary>
-        public static void SetText(IEntityEditForm form, EntityBase entity)
+        public static void SetText(this IEntityEditForm form, EntityBase entity)
         {
             if (entity == null) return;
             SetText(form, entity.ToString());
         }
 
         /// <summary>Текст по Entity и признак изменения</summary>
-        public static void SetText(IEntityEditForm form, string text)
+        public static void SetText(this IEntityEditForm form, string text)
         {
             var f = form as Form;
             if (f != null && !f.Disposing && !f.IsDisposed)
@@ -1623,7 +1628,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>Если в ячейку записана ссылка то можно ее открыть</summary>
         /// <param name="grid">Grid</param>
         /// <param name="e">Параметры</param>
-        public static void CellClickOpenLink(GridControl grid, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        public static void CellClickOpenLink(this GridControl grid, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
             if (e.CellValue == null) return;
 
@@ -1675,6 +1680,15 @@ namespace RALBETO.Windows.Forms.Common
                     }
                 }
             }
+        }
+
+        /// <summary>Opens the link in a clicked cell of one of the named columns (all columns when none is named), for the owner form</summary>
+        public static void CellClickOpenLink(this GridControl grid, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e, Form owner, params string[] fieldNames)
+        {
+            if (fieldNames.Length == 0) { CellClickOpenLink(grid, e); return; }
+            if (e.CellValue == null || e.Column == null || Array.IndexOf(fieldNames, e.Column.FieldName) < 0) return;
+            var link = e.CellValue is EntityBase ? (e.CellValue as EntityBase).Link : e.CellValue.ToString();
+            if (!string.IsNullOrWhiteSpace(link)) EntityEdit.OpenEntityForm(link, owner);
         }
 
         #endregion прочее
@@ -1933,7 +1947,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <param name="form">Форма</param>
         /// <param name="map">Карта документа</param>
         /// <param name="entity">Объект или редактируемый Entry</param>
-        public static void BindingSourceListChanged(ListChangedEventArgs e, IEntityEditForm form, RalbetoDocumentMap map, object? entity)
+        public static void BindingSourceListChanged(ListChangedEventArgs e, IEntityEditForm form, RalbetoDocumentMap? map = null, object? entity = null)
         {
             // Add, change and delete of items mark the form changed. Reset and move do not.
             if (e.ListChangedType == ListChangedType.ItemChanged || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted)
@@ -2260,7 +2274,7 @@ namespace RALBETO.Windows.Forms.Common
 
         /// <summary>Тестирует на пустоту список ссылок меню PopupMenu</summary>
         /// <returns>True - пустоты нет. False - пусто</returns>
-        public static bool HasVisibleItemLinks(PopupMenu ppMenu)
+        public static bool HasVisibleItemLinks(this PopupMenu ppMenu)
         {
             bool res = false;
 
@@ -2273,7 +2287,7 @@ namespace RALBETO.Windows.Forms.Common
 
         /// <summary>Тестирует на пустоту список ссылок строки меню</summary>
         /// <returns>True - пустоты нет. False - пусто</returns>
-        public static bool HasVisibleItemLinks(BarLinkContainerItem linkContainer)
+        public static bool HasVisibleItemLinks(this BarLinkContainerItem linkContainer)
         {
             bool res = false;
 
@@ -2286,7 +2300,7 @@ namespace RALBETO.Windows.Forms.Common
 
         /// <summary>Тестирует на пустоту список ссылок строки меню</summary>
         /// <returns>True - пустоты нет. False - пусто</returns>
-        public static bool HasVisibleItemLinks(BarSubItem subItems)
+        public static bool HasVisibleItemLinks(this BarSubItem subItems)
         {
             bool res = false;
 
@@ -2683,7 +2697,7 @@ namespace RALBETO.Windows.Forms.Common
         }
         private static PopupMenu PopupMenuHelpLinks = new PopupMenu();
         /// <summary>Назначить для кнопки вызова меню help действие открывать страницу с помощью</summary>
-        public static void Help_OpenLinks(string[] links)
+        public static void Help_OpenLinks(params string[] links)
         {
             // One popup is reused for all help buttons, so it is cleared before each build.
             PopupMenuHelpLinks.ClearLinks();
@@ -2799,7 +2813,7 @@ namespace RALBETO.Windows.Forms.Common
         }
 
         /// <summary>Назначить для кнопки вызова меню help действие открывать страницу с помощью</summary>
-        public static void Help_AddButtonToGroupe(LayoutControlGroup layoutgroup, string[] links)
+        public static void Help_AddButtonToGroupe(this LayoutControlGroup layoutgroup, params string[] links)
         {
             GroupBoxButton? btn = new GroupBoxButton();
             btn.ImageOptions.Image = Resources.Images.KnowledgeArticles_16x16;

@@ -15,7 +15,7 @@ namespace RALBETO.Windows.Forms.Common
     {
         object Result { get;  }
         DialogResult ShowDialog();
-        void Show(Form owner, FormHelper.FormShowMode mode);
+        void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default);
     }    
     public interface IEntityListForm : RALBETO.Broker.Common.IParametrize, IDisposable
     {
@@ -24,7 +24,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>
         /// Id, when given, names the record to focus once the list is shown.
         /// </summary>
-        void Show(Form owner, FormHelper.FormShowMode mode,long? Id = null);
+        void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default, long? Id = null);
     }
     public interface IEntityEditForm : RALBETO.Broker.Common.IParametrize, IDisposable
     {
@@ -34,7 +34,7 @@ namespace RALBETO.Windows.Forms.Common
         /// <summary>
         /// id loads an existing entity. sourceId and init control how a new one is created.
         /// </summary>
-        EntityBase GetEntity(long? id, long? sourceId = null, bool init = true);
+        EntityBase GetEntity(long? id = null, long? sourceId = null, bool init = true);
         EntityBase EditValue { get; }      
         void Show(Form owner = null, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default);
         /// <summary>

@@ -201,7 +201,7 @@ namespace RALBETO.Windows.Forms.Controls
         /// </summary>
         public event EventHandler DataSourceLoaded;
 
-        internal void LoadDataSource()
+        public void LoadDataSource()
         {
             // Focus is restored by row handle, which is a position. After a reload, a different
             // record may sit at that position.

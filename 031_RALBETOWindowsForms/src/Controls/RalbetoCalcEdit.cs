@@ -14,6 +14,9 @@ using System.Windows.Forms;
 namespace RALBETO.Windows.Forms.Controls
 {
     [ToolboxItem(true)]
+    /// <summary>Kinds of value the editors are configured for</summary>
+    public enum RalbetoValueTypes { CalcEditNumberWithLabelToSource }
+
     public class RalbetoCalcEdit : CalcEdit
     {
         static RalbetoCalcEdit()
@@ -221,6 +224,11 @@ namespace RALBETO.Windows.Forms.Controls
             {
                 Configure(attr.Precision, attr.Scale);
             }
+        }
+        /// <summary>Presets by kind of value: CalcEditNumberWithLabelToSource is a whole number (a change set, a label number)</summary>
+        public void Configure(RalbetoValueTypes type)
+        {
+            Configure(18, 0);
         }
         public void Configure(int precision, int scale)
         {

@@ -215,6 +215,29 @@ namespace RALBETO.Windows.Forms.Controls
             if (node != null) FocusedNode = node;
         }
 
+        /// <summary>The node's index under each parent from the root down (empty for no node).</summary>
+        public List<int> GetNodePositions(TreeListNode node)
+        {
+            var positions = new List<int>();
+            for (var n = node; n != null; n = n.ParentNode)
+                positions.Insert(0, (n.ParentNode == null ? Nodes : n.ParentNode.Nodes).IndexOf(n));
+            return positions;
+        }
+
+        /// <summary>Focuses the node at the positions GetNodePositions gave; with nearest, the deepest of them that still stands.</summary>
+        public void FocusNodeByPosition(List<int> positions, bool nearest)
+        {
+            TreeListNode found = null;
+            var nodes = Nodes;
+            foreach (var i in positions)
+            {
+                if (i < 0 || i >= nodes.Count) { if (!nearest) found = null; break; }
+                found = nodes[i];
+                nodes = found.Nodes;
+            }
+            if (found != null) FocusedNode = found;
+        }
+
         /// <summary>
         /// Focuses the node of the entity's link whose layout group holds the control.
         /// </summary>

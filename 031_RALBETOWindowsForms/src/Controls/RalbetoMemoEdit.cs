@@ -36,6 +36,18 @@ namespace RALBETO.Windows.Forms.Controls
             set { autoCompleteSourceName = value; }
         }
 
+        /// <summary>Empties the memo</summary>
+        public void Clear()
+        {
+            Text = "";
+        }
+
+        /// <summary>Adds the text as a new last line of the memo</summary>
+        public void AppendLine(string line)
+        {
+            Text = RALBETO.Broker.Common.StringExtensions.AppendLine(Text, line);
+        }
+
         public override string EditorTypeName
         {
             get { return "RalbetoMemoEdit"; }

@@ -160,4 +160,7 @@ namespace DevExpress.Data.Mask.Internal
             foreach (var kv in source.values) values[kv.Key] = kv.Value;
         }
     }
+
+    /// <summary>The typed form the designers cast the editors' settings to; holds the same named settings.</summary>
+    public class MaskSettings<TMaskType> : MaskSettings { }
 }

@@ -322,10 +322,19 @@ namespace DevExpress.XtraBars
         public DefaultBoolean ShowItemText { get; set; }
     }
 
+    /// <summary>The strings of a BarListItem; the designer adds them as objects.</summary>
+    public class BarListItemStrings : StringCollection
+    {
+        public void AddRange(object[] values)
+        {
+            foreach (var value in values) Add(value?.ToString());
+        }
+    }
+
     /// <summary>A list of strings shown as menu items; a click raises ListItemClick with the index.</summary>
     public class BarListItem : BarLinkContainerItem
     {
-        public StringCollection Strings { get; } = new StringCollection();
+        public BarListItemStrings Strings { get; } = new BarListItemStrings();
         public bool ShowNumbers { get; set; }
         public bool ShowMenuCaption { get; set; }
         public event ListItemClickEventHandler ListItemClick;

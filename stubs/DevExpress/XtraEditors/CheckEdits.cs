@@ -114,7 +114,9 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
-            Properties.Caption = Properties.ShowText ? (IsOn ? Properties.OnText : Properties.OffText) : "";
+            string caption = Properties.ShowText ? (IsOn ? Properties.OnText : Properties.OffText) : "";
+            // Setting the caption updates the display again; set it only when it changes.
+            if (Properties.Caption != caption) Properties.Caption = caption;
             base.UpdateDisplay();
         }
     }

@@ -187,7 +187,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public MaskProperties Mask { get; } = new MaskProperties();
-        public MaskSettings MaskSettings { get; } = new MaskSettings();
+        public MaskSettings MaskSettings { get; } = new MaskSettings<DevExpress.XtraEditors.Mask.MaskType>();
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public int EditValueChangedDelay { get; set; }

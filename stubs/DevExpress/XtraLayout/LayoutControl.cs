@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
         public bool ShowPropertyGrid { get; set; }
         public bool ShowLoadButton { get; set; } = true;
         public bool ShowSaveButton { get; set; } = true;

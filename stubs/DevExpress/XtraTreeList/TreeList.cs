@@ -114,6 +114,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNodes Nodes { get; }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
         public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();

@@ -13,7 +13,7 @@ namespace RALBETO.Broker.ServiceContracts.Directories
 		/// Declares ActionFault, so a failure while filling charges arrives as a typed fault.
 		/// </summary>
 		[OperationContract, FaultContract(typeof(ActionFault))]
-		void Fill(List<ChargeType> charges);
+		void Fill(List<ChargeType> charges, bool replace);
 
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		Charge GetByType(string type);

@@ -68,5 +68,8 @@ namespace RALBETO.Broker.ServiceContracts.Directories
 
 		[OperationContract, FaultContract(typeof(ActionFault))]
 		List<Contact> GetSubscribers(string documentType);
+
+		[OperationContract, FaultContract(typeof(ActionFault))]
+		List<Contact> GetSmilarContacts(Contact contact);
 	}
 }

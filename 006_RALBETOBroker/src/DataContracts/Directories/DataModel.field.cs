@@ -261,6 +261,9 @@ namespace RALBETO.Broker.DataContracts.Directories
         public bool Booking_DoNotAllowSameBookingNumber { get; set; }
 
         [DataMember(EmitDefaultValue = false)]
+        public bool Booking_UseBookingOverviewReportA { get; set; }
+
+        [DataMember(EmitDefaultValue = false)]
         public bool ShipmentConsolitadionEditForm { get; set; }
 
         [DataMember(EmitDefaultValue = false)]

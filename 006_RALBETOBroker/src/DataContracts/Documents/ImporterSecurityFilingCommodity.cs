@@ -56,6 +56,9 @@ namespace RALBETO.Broker.DataContracts.Documents
 		[StringLength(10)]
 		[DataMember(EmitDefaultValue=false)]
 		public string HarmonizedTariffNumber { get; set; }
+
+		[DataMember(EmitDefaultValue=false)]
+		public string Description { get; set; }
 		
 		/// <summary>
 		/// A null tariff number shows as empty, so line 2 with no number reads "2. ".

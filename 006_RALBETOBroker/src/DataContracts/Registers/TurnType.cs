@@ -15,6 +15,11 @@ namespace RALBETO.Broker.DataContracts.Registers
 		public const int PaymentApplication = TurnType.Dt;
 	}
 
+	public static class VoucherDebtTurnType
+	{
+		public const int DebtDecrease = TurnType.Dt;
+	}
+
 	public static class CustomerDebtTurnType
 	{
 		public const int CashReceiptApplication = TurnType.Dt;

@@ -35,5 +35,12 @@ namespace RALBETO.Broker.ServiceContracts.Documents
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
         List<VoucherAvailableInfo> GetVouchersAvailableForPayment(long? Payee_Id, System.DateTime? DateFrom, System.DateTime? DateTo);
+
+        /// <summary>
+        /// The payments whose lines include the voucher (VoucherList names them before a void).
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        List<Payment> GetPaymentsThoseIncludeVoucher(long voucher_Id);
     }
 }

@@ -40,6 +40,23 @@ namespace RALBETO.Broker.DataContracts.Reports.CustomerInvoice
         }
 
         /// <summary>
+        /// The statement's invoices, one per distinct invoice link of the details (an invoice with
+        /// several charges has several details), with the Id, Number and Date the details carry.
+        /// </summary>
+        public List<Documents.CustomerInvoice> GetAllCustomerInvoices()
+        {
+            var result = new List<Documents.CustomerInvoice>();
+            foreach (var detail in ReportAccountReceivableStatementSourceDetailList)
+            {
+                if (string.IsNullOrEmpty(detail.Link)) continue;
+                long id = new EntityLink(detail.Link).Id;
+                if (result.Exists(x => x.Id == id)) continue;
+                result.Add(new Documents.CustomerInvoice() { Id = id, Number = detail.InvoiceNumber, Date = detail.Date });
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Builds the letterhead from AgentBroker. With no AgentBroker both texts become empty,
         /// which clears any values set earlier.
         /// </summary>
