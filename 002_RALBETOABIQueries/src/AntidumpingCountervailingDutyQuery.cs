@@ -7,12 +7,11 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Tasks;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.ABI.Queries
 {

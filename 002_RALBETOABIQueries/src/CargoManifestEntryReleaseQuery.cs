@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
@@ -11,11 +10,11 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Controls.CompEdit;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows.Forms;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.ABI.Queries
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
@@ -15,7 +14,7 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using LS = RALBETO.Windows.Forms.LocalizedStrings;
+using static RALBETO.Broker.ClientContext;
 namespace RALBETO.ABI.Queries
 {
   public partial class CensusWarningQuery : DevExpress.XtraEditors.XtraForm

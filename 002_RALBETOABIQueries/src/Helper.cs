@@ -136,7 +136,7 @@ namespace RALBETO.ABI.Queries
 			// въвежда се remark
 			string remarkType = query.UserRemarkType;
 			string userRemark = query.UserRemark;
-			if (Input.EditUserRemark(query.ToString(), ref remarkType, ref userRemark) == DialogResult.OK)
+			if (Input.EditUserRemark(query, ref remarkType, ref userRemark) == DialogResult.OK)
 			{
 				// The server call and refresh happen only on OK; a cancelled dialog changes
 				// nothing.
@@ -151,7 +151,7 @@ namespace RALBETO.ABI.Queries
 			// here.
 			ABIQuery query = (ABIQuery)e.Row;
 
-			FormHelper.ViewColumnStateData("Stage", EntityStatusType.Default, query.Statuses, e);
+			FormHelper.ViewColumnStateData("Stage", EntityStatusType.Default, query.LastStatuses, e);
 			FormHelper.ViewColumnUserRemark("_UserRemarkType", query.UserRemarkType, e);
 		}
 
@@ -171,7 +171,7 @@ namespace RALBETO.ABI.Queries
 			// текст
 			string str = "";
 
-			if (info.Column.FieldName == "Stage") str = FormHelper.StatusesInfo(query.Statuses, EntityStatusType.Default);
+			if (info.Column.FieldName == "Stage") str = FormHelper.StatusesInfo(query.LastStatuses, EntityStatusType.Default);
 			if (info.Column.FieldName == "_UserRemarkType")
 			{
 				// A null remark leaves the text empty.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.ABI.Queries
 {

@@ -5,7 +5,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Resources;
 
 using System;
 using System.Collections.Generic;
@@ -117,11 +116,11 @@ namespace RALBETO.ABI.Queries
 				if(CustomsABI.QUE(applications, application))
 					FormHelper.AutoRefreshGrid(list);
 			}
-			catch(FaultException<ActionFaults> e)
+			catch(FaultException<ActionFaults> ex)
 			{
 				// Each code is tested on its own, and one fault may mark several fields. When two
 				// faults touch the same field, the later one's message wins.
-				foreach(var f in e.Detail.Faults)
+				foreach(var f in ex.Detail.Faults)
 				{
 					string code = f.ErrorCode;
 					string message = f.Message;

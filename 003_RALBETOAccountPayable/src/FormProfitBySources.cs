@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
+using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Documents;

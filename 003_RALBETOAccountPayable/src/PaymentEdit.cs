@@ -12,16 +12,12 @@ using RALBETO.Broker;
 using RALBETO.Broker.Faults;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Broker.Common;
-using RALBETO.Windows.Forms.Controls.GridControlCells;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.Common.Integration;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Directories;
-using RALBETO.Broker.ServiceContracts.Common.Integration;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Reporting;
-using RALBETO.Broker.DataContracts.Reporting;
 using DevExpress.XtraBars;
 using RALBETO.Resources;
 
@@ -211,7 +207,7 @@ namespace RALBETO.AccountPayable
            
         }
 
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase result;
 
@@ -611,7 +607,7 @@ namespace RALBETO.AccountPayable
                             // The wizard can ask to post right away; on failure the bindings are
                             // refreshed before the error is rethrown so the form shows the payment
                             // as it now is.
-                            var result = manager.Post(Current.Id);
+                            manager.Post(Current.Id);
                         }
                         catch
                         {
@@ -626,6 +622,36 @@ namespace RALBETO.AccountPayable
                     HasChanges = true;
                 }
             }
+        }
+
+        /// <summary>
+        /// The voucher cell's buttons: the ellipsis picks a voucher from the voucher list, plus
+        /// opens the voucher of the row, delete clears it.
+        /// </summary>
+        private void riVouchers_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (CurrentPaymentVoucher == null) return;
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+            {
+                using (var listForm = EntityEdit.GetEntityListForm(typeof(Voucher).Name))
+                {
+                    if (listForm.ShowDialog() != DialogResult.OK || listForm.FocusedObject == null) return;
+                    var voucher = ClientContext.ServicesFactory.GetManager<IVoucherManager>().Get(listForm.FocusedObject.Id, "Items,DebtTurns");
+                    CurrentPaymentVoucher.SetReference(x => x.Voucher, voucher);
+                }
+            }
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
+            {
+                navPaymentVoucher_ButtonOpenClick(sender, e);
+                return;
+            }
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+            {
+                CurrentPaymentVoucher.SetReference(x => x.Voucher, null);
+            }
+            else return;
+            bsPaymentVouchers.ResetCurrentItem();
+            HasChanges = true;
         }
 
         private void riVouchers_ParseEditValue(object sender, DevExpress.XtraEditors.Controls.ConvertEditValueEventArgs e)

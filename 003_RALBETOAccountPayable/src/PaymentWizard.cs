@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 
 using DevExpress.XtraEditors;
@@ -13,7 +14,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
 using RALBETO.Broker.Common;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Directories;
@@ -28,7 +28,6 @@ using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.MainForms;
 
 namespace RALBETO.AccountPayable
 {
@@ -151,7 +150,7 @@ namespace RALBETO.AccountPayable
 		private void bBankAccount_BeforePopup(object sender, EventArgs e)
 		{
 			RalbetoEntityLookupEdit bBankAccount = (RalbetoEntityLookupEdit)sender;
-			IPageQuery owner = (IPageQuery)((RalbetoPopupEdit)bBankAccount.Properties.PopupControl).DataSource;
+			IPageQuery owner = (IPageQuery)((EntityLookUpPopupContainerControl)bBankAccount.Properties.PopupControl).DataSource;
 			// Bank accounts are filtered by the owner contact from the system configuration.
 			// Without it the popup cannot be queried, so an error is thrown.
 			if (ClientContext.SystemConfiguration.Contact != null)
@@ -161,7 +160,7 @@ namespace RALBETO.AccountPayable
 			else
 				throw new RALBETO.Windows.Forms.Common.ErrorException("Bank Account", "System Configuration - Owner not defined!");
 			//Force the data fetching from first page
-			((RalbetoPopupEdit)bBankAccount.Properties.PopupControl).GetFirstPage();
+			((EntityLookUpPopupContainerControl)bBankAccount.Properties.PopupControl).GetFirstPage();
 		}
 
 		private void welcomeWizardPage1_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)

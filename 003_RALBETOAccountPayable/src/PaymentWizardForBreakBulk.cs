@@ -249,10 +249,10 @@ namespace RALBETO.AccountPayable
       col = list.AddColumn("Carrier.Code", "Carrier.Code");
       col.Visible = false;
 
-      list.AddColumn("DateOfExport", null);
-      list.AddColumn("DateOfImport", null);
-      list.AddColumn("ConveyanceName", null);
-      list.AddColumn("TripIdentifier", null);
+      list.AddColumn("DateOfExport");
+      list.AddColumn("DateOfImport");
+      list.AddColumn("ConveyanceName");
+      list.AddColumn("TripIdentifier");
 
       string docCode = Broker.Lists.DocumentType.MBLORIG;
       // The column name carries the document code, so the unbound handler and the tooltip handler
@@ -687,7 +687,7 @@ namespace RALBETO.AccountPayable
       if (bsVouchers.Current == null) return;
       IEntityListForm form = EntityEdit.GetEntityListForm(typeof(Payment).Name);
       form.SetParameters(Parameter.Parameters("Voucher", bsVouchers.Current));
-      FormHelper.ShowInMdi(form, this);
+      FormHelper.ShowInMdi((Form)form, this);
     }
 
     private void ShowBreakBulkClientCreditsInfo()
@@ -746,7 +746,7 @@ namespace RALBETO.AccountPayable
       if (Current == null) return;
 
       IEntityListForm form = EntityEdit.GetEntityListForm(typeof(Shipment).Name);
-      FormHelper.ShowInMdi(form, this);
+      FormHelper.ShowInMdi((Form)form, this);
 
       List<Broker.DataContracts.Parameter> prms = new List<Broker.DataContracts.Parameter>();
       // The shipment list is filtered by breakbulk number through a filter-expression string,

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Services;
 using RALBETO.Broker.ServiceContracts.Directories;

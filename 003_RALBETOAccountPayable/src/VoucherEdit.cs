@@ -16,8 +16,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Resources;
-using RALBETO.Broker.DataContracts.Options;
-using RALBETO.Broker.DataContracts.Tables;
 using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.AccountPayable
@@ -127,7 +125,7 @@ namespace RALBETO.AccountPayable
 			}
 		}
 
-		public EntityBase GetEntity(long? id, long? sourceId, bool init)
+		public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
 		{
 			EntityBase result;
 			if (id != null)

@@ -173,7 +173,7 @@ namespace RALBETO.AccountPayable
         /// Only the charge is checked here. A valid item is announced to other screens through
         /// SystemEvents and is not sent to the manager.
         /// </summary>
-        public void Save(bool close)
+        public bool Save(bool close)
         {
             dxErrorProvider.ClearErrors();
 
@@ -198,6 +198,7 @@ namespace RALBETO.AccountPayable
                 nav.ButtonCancelVisible = false;
 
                 if (close) Close();
+                return true;
             }
             catch (FaultException<EntryValidationFault> ex)
             {
@@ -206,6 +207,7 @@ namespace RALBETO.AccountPayable
                 saveAndContinue = false;
                 SetErrorsToControls(ex.Detail, null);
                 MessageBoxes.ShowError("Error", "Saving failed", "Data not valid!");
+                return false;
             }
         }
 

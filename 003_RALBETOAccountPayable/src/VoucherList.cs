@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
@@ -13,7 +14,6 @@ using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Lists;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Accounting;
 using RALBETO.Reporting.Forms;
@@ -427,7 +427,7 @@ namespace RALBETO.AccountPayable
 			{
 				if (this.MdiParent == null || this.MdiParent.ActiveMdiChild == this)
 				{
-					FormHelper.AutoRefreshGrid(this.list, GridRefreshType.Silently);
+					FormHelper.AutoRefreshGrid(this.list);
 					NeedToRefresh = false;
 				}
 				else
@@ -439,7 +439,7 @@ namespace RALBETO.AccountPayable
 			{
 				if (NeedToRefresh)
 				{
-					FormHelper.AutoRefreshGrid(this.list, GridRefreshType.Silently);
+					FormHelper.AutoRefreshGrid(this.list);
 					NeedToRefresh = false;
 				}
 			}
@@ -647,17 +647,17 @@ namespace RALBETO.AccountPayable
 		private void btGoToPayment_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			if (Current == null) return;
-			IEntityListForm form = EntityEdit.GetEntityListForm(typeof(Payment).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			IEntityListForm form = EntityEdit.GetEntityListForm(typeof(Payment).Name);
 			form.SetParameters(Parameter.Parameters("Voucher", Current));
-			form.ShowInMdi(this, FormHelper.FormShowMode.Default); 
+			form.Show(this, FormHelper.FormShowMode.Default); 
 		}
 
 		private void btGoToAPtransaction_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			if (Current == null) return;
-			IEntityListForm form = EntityEdit.GetEntityListForm(typeof(VoucherDebt).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			IEntityListForm form = EntityEdit.GetEntityListForm(typeof(VoucherDebt).Name);
 			form.SetParameters(Parameter.Parameters("Voucher", Current));
-			form.ShowInMdi(this, FormHelper.FormShowMode.Default);
+			form.Show(this, FormHelper.FormShowMode.Default);
 		}
 
 		/// <summary>
@@ -810,7 +810,7 @@ namespace RALBETO.AccountPayable
 			// Without a daily statement, an error is raised instead of opening the form.
 			var v = this.manager.Get(Current.Id);
 			if (!v.StatementDaily_Id.HasValue) throw new ErrorException("Daily Statement", "There no Daily Statement for this Voucher!");
-			var form = EntityEdit.GetEntityEditForm(typeof(StatementDaily).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityEditForm(typeof(StatementDaily).Name);
 			form.GetEntity(v.StatementDaily_Id);
 			form.Show(this, FormHelper.FormShowMode.Default);
 		}
@@ -850,7 +850,7 @@ namespace RALBETO.AccountPayable
 				MessageBoxes.ShowWarning("There are NO shipment(s) for current voucher.");
 				return;
 			}
-			var form = EntityEdit.GetEntityListForm(typeof(Shipment).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(Shipment).Name);
 			var p = new List<Parameter>();
 			p.Add("ActiveFilter", "[Id] IN (" + SafeConverter.ToString(ids, ',') + ")");
 			form.SetParameters(p);
@@ -866,11 +866,11 @@ namespace RALBETO.AccountPayable
 				MessageBoxes.ShowWarning("There are NO ISF(s) for current voucher.");
 				return;
 			}
-			var form = EntityEdit.GetEntityListForm(typeof(ImporterSecurityFiling).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(ImporterSecurityFiling).Name);
 			var p = new List<Parameter>();
 			p.Add(new Parameter("ActiveFilter", "[Id] in (" + SafeConverter.ToString(ids, ',') + ")"));
 			form.SetParameters(p);
-			form.ShowInMdi(this, FormHelper.FormShowMode.Default);
+			form.Show(this, FormHelper.FormShowMode.Default);
 		}
 
 		private void btGoToDeliveryOrder_ItemClick(object sender, ItemClickEventArgs e)
@@ -882,12 +882,12 @@ namespace RALBETO.AccountPayable
 				MessageBoxes.ShowWarning("There are NO delivery order(s) for current voucher.");
 				return;
 			}
-			var form = EntityEdit.GetEntityListForm(typeof(DeliveryOrder).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(DeliveryOrder).Name);
 			var p = new List<Parameter>();
 			p.Add(new Parameter("ActiveFilter", "[Id] in (" + SafeConverter.ToString(ids, ',') + ")"));
 			form.SetParameters(p);
 
-			form.ShowInMdi(this, FormHelper.FormShowMode.Default);
+			form.Show(this, FormHelper.FormShowMode.Default);
 		}
 
 		private void miWizardCreateAdditionalCustomerInvoice_ItemClick(object sender, ItemClickEventArgs e)
@@ -916,7 +916,7 @@ namespace RALBETO.AccountPayable
 				MessageBoxes.ShowWarning("There are NO break-bulk(s) for current voucher.");
 				return;
 			}
-			var form = EntityEdit.GetEntityListForm(typeof(BreakBulk).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(BreakBulk).Name);
 			var p = new List<Parameter>();
 			p.Add("ActiveFilter", "[Id] IN (" + SafeConverter.ToString(ids, ',') + ")");
 			form.SetParameters(p);
@@ -932,7 +932,7 @@ namespace RALBETO.AccountPayable
 				MessageBoxes.ShowWarning("There are NO customs entry(s) for current voucher.");
 				return;
 			}
-			var form = EntityEdit.GetEntityListForm(typeof(CustomsEntry).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(CustomsEntry).Name);
 			var p = new List<Parameter>();
 			p.Add("ActiveFilter", "[Id] IN (" + SafeConverter.ToString(ids, ',') + ")");
 			form.SetParameters(p);
@@ -949,7 +949,7 @@ namespace RALBETO.AccountPayable
 			string[] sourceLinks = Current.Items.Where(x => x.Source != null).Select(x => x.Source.Link).Distinct().ToArray();
 			var cInvoice = m.GetBySourceLinks(sourceLinks, null);
 			var numbers = cInvoice.Select(x => x.Number.ToString()).Distinct().ToList();
-			var form = EntityEdit.GetEntityListForm(typeof(CustomerInvoice).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityListForm(typeof(CustomerInvoice).Name);
 			var p = new List<Parameter>();
 			if (numbers.Count > 0)
 			{
@@ -977,9 +977,9 @@ namespace RALBETO.AccountPayable
 			pv.AllocatedAmount = Current.BalanceAmount;
 			payment.Vouchers.Add(pv);
 			
-			var form = EntityEdit.GetEntityEditForm(typeof(Payment).Name, FormHelper.GetFormNamespace(this.GetType().FullName));
+			var form = EntityEdit.GetEntityEditForm(typeof(Payment).Name);
 			form.Initialize(payment);
-			form.ShowInMdi(this);		
+			form.Show(this);		
 		}
 
 		private void nav_ButtonUserDataClick(object sender, EventArgs e)

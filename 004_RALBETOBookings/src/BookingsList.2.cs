@@ -7,33 +7,19 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.Data;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Commands;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.Documents.Ocean;
-using RALBETO.Broker.DataContracts.Documents.WIRE;
-using RALBETO.Broker.DataContracts.Admin;
-using RALBETO.Broker.DataContracts.Coloader;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Invoice;
 using RALBETO.Broker.DataContracts.Info;
-using RALBETO.Broker.DataContracts.Queues;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.ServiceContracts.Admin;
-using RALBETO.Broker.ServiceContracts.Command;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Coloader;
-using RALBETO.Windows.Forms.Client;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Wizards;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Utils;
 using RALBETO.Broker;
 using RALBETO.Resources;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using RALBETO.Windows.Forms.Client.Queues;
 
 namespace RALBETO.Bookings
 {
@@ -205,7 +191,7 @@ namespace RALBETO.Bookings
     /// </summary>
     private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
     {
-      var m = new BookingConsolidationEdit();
+      var m = EntityEdit.GetEntityEditForm(typeof(RALBETO.Broker.DataContracts.Info.BookingConsolidationInfo).Name);
       m.GetEntity(e.Id, e.SourceId, true);
       m.Show(this);
     }

@@ -10,7 +10,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.Report;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.ServiceContracts.Directories;
@@ -18,11 +17,9 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Booking;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Reports;
-using RALBETO.Windows.Forms.Reports.Booking;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Windows.Forms;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.Bookings
 {
@@ -162,14 +159,14 @@ namespace RALBETO.Bookings
 
         private void btCreateConsolidation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (var frm = new BookingConsolidationWizard())
+            using (var frm = new RALBETO.Shipments.ConsolidationWizard())
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    if (frm.NextAction == BookingConsolidationWizard.NextActions.Edit)
+                    if (frm.NextAction == RALBETO.Shipments.ConsolidationWizard.NextActions.Edit)
                     {
                         var bookings = shipmentManager.GetListByBookingConsolidationNumber(frm.BookingConsolidationNumber);
-                        var edit = new BookingConsolidationEdit();
+                        var edit = EntityEdit.GetEntityEditForm(typeof(RALBETO.Broker.DataContracts.Info.BookingConsolidationInfo).Name);
                         // The wizard returns only a consolidation number, so the edit form is
                         // opened through the first booking in that consolidation. This assumes the
                         // wizard left at least one booking under that number, or indexing the
@@ -404,7 +401,7 @@ namespace RALBETO.Bookings
                 // initializes the edit form directly instead of loading it by id. Cancelling the
                 // selection, or choosing nothing, leaves the consolidation unchanged.
                 var result = shipmentManager.SplitBookingConsolidation(cust.Select(x => x.Id).ToArray());
-                var edit = new BookingConsolidationEdit();
+                var edit = EntityEdit.GetEntityEditForm(typeof(RALBETO.Broker.DataContracts.Info.BookingConsolidationInfo).Name);
                 edit.Initialize(result);
                 edit.Show(this);
             }

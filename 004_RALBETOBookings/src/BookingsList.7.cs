@@ -2,21 +2,15 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Broker.DataServices;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.Documents;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Windows.Forms.Common.Calendar;
 using RALBETO.Broker.DataContracts;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using RALBETO.Broker.ExceptionHandling.FaultExceptions;
-using RALBETO.Broker.ExceptionHandling;
-using relii = RALBETO.Broker.DataContracts.Documents.ReleaseIssue;
 
 namespace RALBETO.Bookings
 {

@@ -43,7 +43,7 @@ namespace RALBETO.Bookings
             serversource.PageQuery.SetParameter("PreBooking", true);
             list.Navigator = nav;
 
-            bDirection.Properties.Configure<ShipmentDirection>(ListItem<ShipmentDirection>.ToPossibleValues());
+            bDirection.Properties.Configure(ListItem<ShipmentDirection>.ToPossibleValues());
             bAgent.Properties.Configure(typeof(Contact));
             bTransportationMode.Properties.Configure(ListItem<TransportationMode>.ToPossibleValues());
             bCarrier.Properties.Configure(typeof(Carrier));
@@ -191,7 +191,7 @@ namespace RALBETO.Bookings
 
         private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
         {
-            var prbEdit = new BookingConsolidationEdit();
+            var prbEdit = EntityEdit.GetEntityEditForm(typeof(RALBETO.Broker.DataContracts.Info.BookingConsolidationInfo).Name);
             var prb = (BookingConsolidationInfo)prbEdit.GetEntity(e.Id, e.SourceId, true);
             // The entity is marked as a pre-booking before the edit form is shown, so the edit
             // form treats it as a pre-booking.

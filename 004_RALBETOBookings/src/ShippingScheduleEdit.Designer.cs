@@ -1660,5 +1660,6 @@ namespace RALBETO.Bookings {
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
         private Windows.Forms.Controls.RalbetoTextEdit ralbetoTextEdit9;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
     }
 }

@@ -11,7 +11,6 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Settings;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Reporting.Forms;
 using RALBETO.Windows.Forms;

@@ -11,11 +11,8 @@ namespace RALBETO.BreakBulk
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using RALBETO.DevExpressServices;
     using RALBETO.Reporting;
     using RALBETO.Resources;
-    using RALBETO.TabPages;
-    using RALBETO.Windows.Forms.Lookups;
 
     public partial class BreakBulkEdit : DevExpress.XtraEditors.XtraForm, RALBETO.Windows.Forms.Common.IEntityEditForm, RALBETO.Broker.Common.IParametrize
     {

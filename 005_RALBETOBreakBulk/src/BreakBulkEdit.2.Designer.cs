@@ -18,22 +18,10 @@ using System.ServiceModel;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.ViewInfo;
-using RALBETO.Business.Menu;
-using RALBETO.Business.BreakBulk;
 using RALBETO.Resources;
-using RALBETO.Data.BreakBulk;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Data;
-using RALBETO.Data.Filter;
 using RALBETO.Reporting;
-using RALBETO.Data.Invoicing;
-using RALBETO.Business.Invoicing;
-using RALBETO.Business.Shipment;
-using RALBETO.Data.Shipment;
-using RALBETO.Data.UDC;
-using RALBETO.Data.Customer;
 using DevExpress.XtraTreeList.Columns;
-using RALBETO.Data.Accounting;
 using DevExpress.Data.Filtering;
 
 

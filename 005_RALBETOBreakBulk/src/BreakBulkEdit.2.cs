@@ -332,7 +332,7 @@ namespace RALBETO.BreakBulk {
     }
 
     Shipment CurrentShipment {
-      get { return (Shipment)bsShipments.Current; }
+      get { return bsShipments.Current as Shipment; }
     }
 
     BreakBulk CurrentNextBreakBulk {

@@ -15,7 +15,7 @@ using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using DevExpress.XtraEditors;

@@ -311,7 +311,7 @@ namespace RALBETO.BreakBulk
                 var sb2 = new BreakBulkEdit();
                 // The parent is set on the new entity before the shipment is added, so the new
                 // form opens already linked.
-                var l2 = sb2.GetEntity(null, null, true) as BreakBulk;
+                var l2 = sb2.GetEntity(null, null, true) as RALBETO.Broker.DataContracts.Documents.BreakBulk;
                 l2.SetReference(x => x.ParentBreakBulk, Current);
                 sb2.AddShipmentByLoad(l);
                 sb2.Show(this);

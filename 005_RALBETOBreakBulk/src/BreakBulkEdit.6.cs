@@ -19,12 +19,8 @@ using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.Lists;
-using RALBETO.Windows.Controls;
-using RALBETO.Windows.Controls.LookUpEdit2;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.GenericEditForm;
-using RALBETO.Windows.Reporting;
 using RALBETO.Resources;
 
 

@@ -4,28 +4,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RALBETO.Broker.Common;
-using RALBETO.BusinessLogic;
-using RALBETO.Business.Common.Services.InformationSharing;
-using RALBETO.Data.Common;
-using RALBETO.Files;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
-using gc = RALBETO.EF.Common;
 using RALBETO.Reporting.Forms;
-using RALBETO.Windows.Reporting;
-using RALBETO.OP.OperationServices;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Utility;
 using RALBETO.Resources;
-using Pelvito.Tools.Common.Controls;
-using RALBETO.ABI;
 using RALBETO.Tools;
-using RALBETO.Data.Models;
-using RALBETO.AE2.ImportExport;
 using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.BreakBulk

@@ -9,24 +9,18 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
-using RALBETO.BreakBulk.UserControls;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.Data;
 using RALBETO.Reporting.Forms;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.DataGrid.BoundGrid;
-using RALBETO.Windows.Forms.Common.DataGrid.GridBuilder.FilterComponent;
-using RALBETO.Windows.Forms.Common.DataGrid.GridBuilder.SummaryComponent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
-using Workspace = RALBETO.Windows.Forms.Workspace;
 
 namespace RALBETO.BreakBulk
 {

@@ -1,12 +1,10 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Extensions;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Infos;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Reporting;

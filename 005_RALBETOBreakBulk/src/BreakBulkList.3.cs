@@ -25,7 +25,6 @@ using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.FormReport;
 using Cursor = System.Windows.Forms.Cursor;
 namespace RALBETO.BreakBulk
 {

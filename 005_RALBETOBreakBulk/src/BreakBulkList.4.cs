@@ -10,9 +10,7 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
-using RALBETO.Windows.Forms.Resources;
 using DevExpress.XtraGrid;
-using RALBETO.Windows.Forms.Construct;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
@@ -21,23 +19,17 @@ using DevExpress.XtraBars;
 using RALBETO.Broker.Lists;
 using RALBETO.Reporting;
 using RALBETO.Broker.ServiceContracts;
-using RALBETO.Broker.DataContracts.Reporting;
 
 
-using RALBETO.MetaData;
-using RALBETO.MetaData.Common;
 using DevExpress.Data;
 using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.Common;
 using System.Linq.Expressions;
-using RALBETO.Broker.Common.Interfaces;
 
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Reporting.Forms;
 
-using RALBETO.AttachedDocuments;
-using RALBETO.Broker.ServiceContracts.Common.Documents;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.BreakBulk
 {
@@ -85,7 +77,7 @@ namespace RALBETO.BreakBulk
           voucherItem.SetReference(x => x.BreakBulk, Current);
           voucher.Items.Add(voucherItem);
           f.Initialize(voucher);
-          FormHelper.ShowInMdi(f, this);
+          FormHelper.ShowInMdi((Form)f, this);
         }
       }
       else
@@ -137,7 +129,7 @@ namespace RALBETO.BreakBulk
           }
 
           f.Initialize(voucher);
-          FormHelper.ShowInMdi(f, this);
+          FormHelper.ShowInMdi((Form)f, this);
         }        
       }
     
@@ -241,7 +233,7 @@ namespace RALBETO.BreakBulk
       List<RALBETO.Broker.DataContracts.Parameter> parameters = new List<RALBETO.Broker.DataContracts.Parameter>();
       parameters.Add("BreakBulk", Current);
       form.SetParameters(parameters);
-      FormHelper.ShowInMdi(form, this);
+      FormHelper.ShowInMdi((Form)form, this);
     }
 
     private void miFilterWithoutBBANExcludeInitial_ItemClick(object sender, ItemClickEventArgs e)
@@ -260,7 +252,7 @@ namespace RALBETO.BreakBulk
       IEntityListForm form = EntityEdit.GetEntityListForm(typeof(RALBETO.Broker.DataContracts.Documents.DeliveryOrderCargo).Name, "");
       // The list is shown before its filter parameter is set. The filter is a text expression on
       // the break bulk number.
-      FormHelper.ShowInMdi(form, this);
+      FormHelper.ShowInMdi((Form)form, this);
 
       List<RALBETO.Broker.DataContracts.Parameter> parameters = new List<RALBETO.Broker.DataContracts.Parameter>();
       parameters.Add("ActiveFilter", "BreakBulk.Number = '" + Current.Number.ToString() + "'");

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
@@ -16,7 +16,6 @@ using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Meta;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 
@@ -210,7 +209,7 @@ namespace RALBETO.BreakBulk
             // Builds an IN filter from the payment numbers without quotes, e.g. numbers 12 and 15
             // give "[Number] IN (12,15)". The empty case returns earlier, so the list is never
             // empty here.
-            p.Add("ActiveFilter", "[Number] IN (" + SafeConverter.ToString(payments.Select(x => x.Number.ToString()).ToList(), ',', withStartEndQuotes: false) + ")");
+            p.Add("ActiveFilter", "[Number] IN (" + SafeConverter.ToString(payments.Select(x => x.Number.ToString()).ToList(), ',') + ")");
             paymentsList.SetParameters(p);
             paymentsList.Show(this, FormHelper.FormShowMode.Standard);
         }

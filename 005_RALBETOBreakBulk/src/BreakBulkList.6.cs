@@ -4,11 +4,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Standard.BreakBulk;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Controls.EditForm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,10 +15,8 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Base;
 using RALBETO.Broker.Standard;
-using RALBETO.Reporting.Forms.Windows;
 using RALBETO.Windows.Forms;
 using RALBETO.Reporting;
-using RALBETO.BreakBulk.Robot;
 
 namespace RALBETO.BreakBulk
 {

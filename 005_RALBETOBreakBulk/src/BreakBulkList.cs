@@ -19,11 +19,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
-using RALBETO.Broker.Documents;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.Registers;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Docs.Registers;
 
 namespace RALBETO.BreakBulk
 {

@@ -51,9 +51,9 @@ namespace RALBETO.BreakBulk
             FormHelper.ViewColumnUserRemark("_UserRemarkType", info.UserRemarkType, e);
             if (e.Column.FieldName == "Shipment.ClientRef")
             {
-                if (info.ShipmentsClientRef != null && info.ShipmentsClientRef.Count > 0)
+                if (!string.IsNullOrEmpty(info.ShipmentsClientRef))
                 {
-                    e.Value = Broker.Common.SafeConverter.ToString(info.ShipmentsClientRef, ',', true);
+                    e.Value = info.ShipmentsClientRef;
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace RALBETO.BreakBulk
             }
             else
             {
-                FormHelper.CellClickOpenLink(this.list.View, e, this, new string[] { "Agent" });
+                FormHelper.CellClickOpenLink(this.list.View.GridControl, e);
             }
         }
 
@@ -195,10 +195,10 @@ namespace RALBETO.BreakBulk
             var type = this.Current.UserRemarkType;
             var remark = this.Current.UserRemark;
 
-            if (Input.EditUserRemark(this.Current.BreakBulk.ToString(), ref type, ref remark) == System.Windows.Forms.DialogResult.OK)
+            if (Input.EditUserRemark(this.Current.BreakBulk, ref type, ref remark) == System.Windows.Forms.DialogResult.OK)
             {
                 manager.SetUserRemark(this.Current.Id, type, remark);
-                this.list.RefreshDataSource();
+                this.list.AutoRefreshGrid(0);
             }
         }
         private void list_DefaultLayout(object sender, EventArgs e)

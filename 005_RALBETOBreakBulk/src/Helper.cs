@@ -5,7 +5,6 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Reporting;
 using RALBETO.Reporting.BreakBulk;
 using RALBETO.Reporting.Forms;
-using RALBETO.Reporting.Invoices;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;

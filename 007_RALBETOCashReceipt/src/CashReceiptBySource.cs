@@ -103,8 +103,8 @@ namespace RALBETO.CashReceipt
 
         private void gvCashReceiptsBySourceInfo_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
-            // The link arguments name the detail level and field that this click may open.
-            FormHelper.CellClickOpenLink(grid, e, this, "CashReceipt", "CashReceipt.Payer");
+            // A hyperlink cell opens the entity it holds.
+            FormHelper.CellClickOpenLink(grid, e);
         }
 
         private void gvCashReceiptsBySourceInfo_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
@@ -126,7 +126,7 @@ namespace RALBETO.CashReceipt
 
         private void gvCashReceipts_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
-            FormHelper.CellClickOpenLink(grid, e, this, "CashReceipt");
+            FormHelper.CellClickOpenLink(grid, e);
         }
     }
 }

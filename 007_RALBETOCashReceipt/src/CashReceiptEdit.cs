@@ -11,7 +11,6 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts;
-using RALBETO.Windows.Forms.Common.Lookups;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Documents;
@@ -21,7 +20,6 @@ using System.ServiceModel;
 using DevExpress.XtraEditors.Controls;
 using RALBETO.Resources;
 using RALBETO.Broker.Common;
-using RALBETO.Windows.Forms.Common.Wizards;
 
 namespace RALBETO.CashReceipt
 {
@@ -151,7 +149,7 @@ namespace RALBETO.CashReceipt
         /// With an id the receipt is loaded from the service with its related data; without one a
         /// new receipt is created from sourceId. init also binds it to the form.
         /// </summary>
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase entity;
             if (id.HasValue)
@@ -575,6 +573,30 @@ namespace RALBETO.CashReceipt
             if (FormHelper.EntityEditFormSaveForContinue(this))
             {
                 Post();
+            }
+        }
+
+        /// <summary>
+        /// The invoice cell's buttons: the free button picks an invoice from the customer invoice
+        /// list, the open button opens the invoice of the row.
+        /// </summary>
+        private void riCustomerInvoice_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (CurrentCashReceiptCustomerInvoice == null) return;
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.OpenText)
+            {
+                navCashReceiptCustomerInvoice_ButtonOpenClick(sender, e);
+            }
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Free)
+            {
+                using (var listForm = EntityEdit.GetEntityListForm(typeof(CustomerInvoice).Name))
+                {
+                    if (listForm.ShowDialog() != DialogResult.OK || listForm.FocusedObject == null) return;
+                    var ci = ClientContext.ServicesFactory.GetManager<ICustomerInvoiceManager>().Get(listForm.FocusedObject.Id, "Items,DebtTurns,CustomsEntry,BreakBulk,ImporterSecurityFiling,Shipment");
+                    Entities.SetReference<CashReceiptCustomerInvoice, CustomerInvoice>(CurrentCashReceiptCustomerInvoice, x => x.CustomerInvoice, ci);
+                    bsCashReceiptCustomerInvoices.ResetCurrentItem();
+                    HasChanges = true;
+                }
             }
         }
 

@@ -257,7 +257,7 @@ namespace RALBETO.CashReceipt
             CashReceiptInfo current = (CashReceiptInfo)e.Row;
 
             FormHelper.ViewColumnStateData("Stage", EntityStatusType.Executive, current.LastStatuses, e);
-            EntityLastStatus status = current.LastStatuses.Status();
+            EntityLastStatus status = current.LastStatuses.Status(EntityStatusType.Executive);
             if (status == null || status.Value == EntityStatusValue.NotApproved)
             {
                 FormHelper.ViewColumnStateBalance("PaymentStatus", 0, 0, e);
@@ -284,7 +284,7 @@ namespace RALBETO.CashReceipt
 
             if (e.Column.FieldName == fieldName)
             {
-                EntityLastStatus lastStatus = statuses.Status();
+                EntityLastStatus lastStatus = statuses.Status(EntityStatusType.Executive);
                 if (lastStatus.Value == EntityStatusValue.Approved && balance == 0) e.Value = Images.Ok_16x16;
                 else if (lastStatus.Value == EntityStatusValue.Approved && balance != 0) e.Value = Images.Page_accepted_16x16;
                 else if (lastStatus.Value == EntityStatusValue.NotApproved) e.Value = null;
@@ -449,10 +449,10 @@ namespace RALBETO.CashReceipt
             CashReceiptInfo current = (CashReceiptInfo)this.list.View.GetRow(info.RowHandle);
             if (current == null) return;
             String str = "";
-            if (info.Column.FieldName == "Stage") str = current.LastStatuses.StatusesInfo();
+            if (info.Column.FieldName == "Stage") str = current.LastStatuses.StatusesInfo(EntityStatusType.Executive);
             if (info.Column.FieldName == "PaymentStatus")
             {
-                EntityLastStatus status = current.LastStatuses.Status();
+                EntityLastStatus status = current.LastStatuses.Status(EntityStatusType.Executive);
                 if (status == null || status.Value == EntityStatusValue.NotApproved)
                 {
                     str = "Not Paid";
@@ -709,7 +709,7 @@ namespace RALBETO.CashReceipt
             if (this.Current == null)
                 return;
 
-            EntityLastStatus status = this.Current.LastStatuses.Status();
+            EntityLastStatus status = this.Current.LastStatuses.Status(EntityStatusType.Executive);
 
             if (status != null)
             {

@@ -53,7 +53,7 @@ namespace RALBETO.CashReceipt
 
             serverSource =
             new EntityListServerSource<CustomerInvoiceDebt, ICustomerInvoiceDebtManager>(
-                ClientContext.ServicesFactory, nav, expandFilter, resultProviderName: "forlist");
+                ClientContext.ServicesFactory, nav, expandFilter, queryOption: "forlist");
 
             // острый костыль !!!!!!!!!!!!!!!!!!!!!
             bOnlyDebts.CheckState = CheckState.Checked;

@@ -14,22 +14,16 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout.ViewInfo;
+using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Admin;
-using RALBETO.Broker.DataContracts.Billing;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Reporting;
-using RALBETO.Broker.DataContracts.Reporting.Enumerations;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Resources;
 using RALBETO.Tools;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Forms.Admin;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Dialog;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Controls.PrintPreview;
 using DevExpress.XtraPrinting;
 using DevExpress.LookAndFeel;
 
@@ -155,6 +149,8 @@ namespace RALBETO.CustomerInvoice
         /// </summary>
         public Form Caller { get; set; }
 
+        public EntityBase EditValue => Current;
+
         #endregion
 
         #region Current
@@ -197,8 +193,9 @@ namespace RALBETO.CustomerInvoice
         /// </summary>
         private CustomerInvoiceItem CurrentItem
         {
-            // Null when the items grid has no current row.
-            get { return (CustomerInvoiceItem)bsCustomerInvoiceItems.Current; }
+            // Null when the items grid has no current row (on Mono the items source throws at position -1, and while the
+            // invoice is being bound its current is still the invoice).
+            get { return bsCustomerInvoiceItems.Position < 0 ? null : bsCustomerInvoiceItems.Current as CustomerInvoiceItem; }
         }
 
         #endregion

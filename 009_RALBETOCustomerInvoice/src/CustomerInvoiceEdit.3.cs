@@ -36,7 +36,7 @@ namespace RALBETO.CustomerInvoice
         /// "Source" parameter or the wizard. null creates a blank one through
         /// manager.New(sourceId). Returns null when the wizard is cancelled.
         /// </summary>
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
 
             EntityBase result = null;
@@ -257,7 +257,7 @@ namespace RALBETO.CustomerInvoice
             }
         }
 
-        public void SetErrorsToControls(EntryValidationFault errors, EntryValidationErrorDetail focused)
+        public void SetErrorsToControls(EntryValidationFault errors, EntryValidationErrorDetail focused = null)
         {
             FormHelper.SetEntityErrorsToControls(errors, dxErrorProvider, bMap, bsCustomerInvoice, focused, true);
             bMap.Refresh();

@@ -6,15 +6,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.Customs;
 
-using RALBETO.Broker.DataContracts.Models;
-using RALBETO.Broker.DataContracts.Enums;
 
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
@@ -127,15 +124,6 @@ namespace RALBETO.CustomerInvoice
         // Refreshes the bound editors so the new bill-to contact shows without reloading the form.
         bsCustomerInvoice.ResetCurrentItem();
       }
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      if (disposing && components != null)
-      {
-        components.Dispose();
-      }
-      base.Dispose(disposing);
     }
   }
 }

@@ -13,10 +13,6 @@ namespace RALBETO.CustomerInvoice
   using DevExpress.XtraGrid.Views.Grid;
   using DevExpress.XtraGrid.Views.Layout;
 
-  using RALBETO.Business.Customs;
-  using RALBETO.Data;
-  using RALBETO.Data.Customs;
-  using RALBETO.Data.Enum;
   using RALBETO.Reporting;
   using RALBETO.Communication;
   using RALBETO.Windows.Forms.Common;

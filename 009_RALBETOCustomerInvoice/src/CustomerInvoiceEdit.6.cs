@@ -24,16 +24,6 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
 
-using RALBETO.CustomerInvoice.Common;
-using RALBETO.ChargeList.Common;
-using RALBETO.CustomsEntry.Common;
-using RALBETO.EORILocation.Common;
-using RALBETO.ImporterExporter.Common;
-using RALBETO.Port.Common;
-using RALBETO.Forwarder.Common;
-using RALBETO.RequestSource.Common;
-using RALBETO.SalesDepartment.Common;
-using RALBETO.TransportationMode.Common;
 
 namespace RALBETO.CustomerInvoice
 {

@@ -11,7 +11,6 @@ namespace RALBETO.CustomerInvoice
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using RALBETO.Broker;
-    using RALBETO.Broker.Client;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts;
     using RALBETO.Broker.DataContracts.Documents;
@@ -24,7 +23,6 @@ namespace RALBETO.CustomerInvoice
     using System.Windows.Forms;
     using System.Collections.Generic;
     using RALBETO.Broker.Lists;
-    using RALBETO.Broker.DataContracts.Filters;
     using DevExpress.XtraPrinting;
 
     /// <summary>
@@ -323,7 +321,6 @@ namespace RALBETO.CustomerInvoice
         private LayoutControlItem lciReconEntryClientRef;
         private EmptySpaceItem emptySpaceItem_ReconEntryInfo;
         private SimpleButton btnCustomerInvoiceItemGoToShipmentsRelations;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region Constructor

@@ -10,11 +10,11 @@ using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Windows.Forms.Common;
 using DevExpress.XtraGrid.Views.Base;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.DataContracts.Query;
 using RALBETO.Broker.DataContracts.Directories;
 
 namespace RALBETO.CustomerInvoice

@@ -44,7 +44,7 @@ namespace RALBETO.CustomerInvoice
         {
             ReportCustomerInvoice report = new ReportCustomerInvoice();
             List<Parameter> parameters = new List<Parameter>();
-            parameters.Add(Name: "Id", Value: invoice.Id);
+            parameters.Add("Id", invoice.Id);
             ReportDescriptor reportDescriptor = new ReportDescriptor(typeof(ReportCustomerInvoice).FullName, parameters);
             
             bool success = false;
@@ -164,7 +164,7 @@ namespace RALBETO.CustomerInvoice
                     report1.SetParameters(reportParameters);
                     report1.Prepare();
 
-                    List<Broker.DataContracts.Documents.CustomerInvoice> allInvoices1 = report1.Source[0].GetAllCustomerInvoices();
+                    List<Broker.DataContracts.Documents.CustomerInvoice> allInvoices1 = ((List<Broker.DataContracts.Reports.CustomerInvoice.ReportAccountReceivableStatementSource>)report1.DataSource)[0].GetAllCustomerInvoices();
 
                     DateTime? invoiceDateFrom = reportParameters.GetParameterValue<DateTime?>("InvoiceDateFrom");
                     DateTime? invoiceDateTo = reportParameters.GetParameterValue<DateTime?>("InvoiceDateTo");
@@ -210,7 +210,7 @@ namespace RALBETO.CustomerInvoice
                                 }
 
                                 List<Parameter> parameters = new List<Parameter>();
-                                parameters.Add(Name: "Id", Value: inv.Id);
+                                parameters.Add("Id", inv.Id);
 
                                 //Invoices files
                                 ReportCustomerInvoice report = new ReportCustomerInvoice();
@@ -288,7 +288,7 @@ namespace RALBETO.CustomerInvoice
         public static void Print(Form owner, Broker.DataContracts.Documents.CustomerInvoice invoice)
         {
             List<Broker.DataContracts.Parameter> parameters = new List<Broker.DataContracts.Parameter>();
-            parameters.Add(Name: "Id", Value: invoice.Id);
+            parameters.Add("Id", invoice.Id);
             Report.Run(owner, new ReportCustomerInvoice(), parameters, null, ReportCustomerInvoiceSent);
         }
         #endregion

@@ -1,4 +1,3 @@
-using RALBETO.Windows.Forms.Wizard;
 
 namespace RALBETO.CustomerInvoice
 {

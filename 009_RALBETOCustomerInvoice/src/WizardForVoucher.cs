@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
-using RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
@@ -381,6 +381,21 @@ namespace RALBETO.CustomerInvoice
             List<CustomerInvoiceCorrectionByVoucherInfo> list = bsCustomerInvoiceCorrectionByVoucher.DataSource as List<CustomerInvoiceCorrectionByVoucherInfo>;
             list = manager.CreateAdditionalCustomerInvoicesForVoucher(list);
             this.bsCustomerInvoiceCorrectionByVoucher.DataSource = list;
+        }
+
+        public object Result
+        {
+            get { throw new NotSupportedException(); }
+        }
+
+        public List<Parameter> GetParameters()
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<Parameter> GetParametersSet()
+        {
+            throw new NotSupportedException();
         }
 
         DialogResult IEntityToolForm.ShowDialog()

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
@@ -8,15 +8,11 @@ using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Forms.ArticleTariffHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RALBETO.Broker.DataContracts.Documents.Partials;
 using System.Windows.Forms;
-using RALBETO.Resources.Resources;
 using DevExpress.XtraGrid.Columns;
-using RALBETO.Broker.DataContracts.FDA;
 using DevExpress.XtraEditors.Controls;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Reporting;
@@ -41,7 +37,7 @@ namespace RALBETO.CustomsEntry
             article.CreateCollections();
             ShipmentArticleTariff tariff = new ShipmentArticleTariff { ShipmentArticle = article };
             tariff.CreateCollections();
-            tariff.CheckMatchPGAValues = User.Properties.CE_CheckMatchPGAValuesToTariffValue;
+            tariff.CheckMatchPGAValues = RALBETO.Broker.ClientContext.User.Properties.CE_CheckMatchPGAValuesToTariffValue;
             String code = e.Row["HTS Code"].ToString();
             String PGACode = e.Row["PGA Product Code"].ToString();
 

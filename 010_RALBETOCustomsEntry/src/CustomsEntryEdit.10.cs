@@ -1,13 +1,9 @@
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Implementation;
-using RALBETO.Broker.Standard.ServiceModel;
 using RALBETO.Reporting;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.GridMath;
 using SD = System.Drawing;
 using SM = System.ComponentModel;
 using SO = System.Collections.ObjectModel;
-using SWFCommon = RALBETO.Windows.Forms.Common.Common;
 namespace RALBETO.CustomsEntry
 {
 	public partial class CustomsEntryEdit : DevExpress.XtraEditors.XtraForm, RALBETO.Broker.Common.IParametrize, RALBETO.Windows.Forms.Common.IEntityEditForm {

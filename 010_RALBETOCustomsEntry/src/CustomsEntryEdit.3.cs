@@ -4,24 +4,18 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RALBETO.Broker;
-using RALBETO.Broker.Client;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Lists;
-using RALBETO.Broker.Events;
-using RALBETO.Broker.Exceptions;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.ServiceContracts;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using RALBETO.Windows.Forms.Documents;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
@@ -29,10 +23,8 @@ using DevExpress.XtraEditors.Repository;
 using System.ServiceModel;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.ServiceContracts.Resources.Reports;
 using System.Data;
 using DevExpress.XtraEditors.ViewInfo;
-using RALBETO.CustomEventArgs;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 
@@ -303,7 +295,7 @@ namespace RALBETO.CustomsEntry
         }
 
 
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             RALBETO.Broker.DataContracts.Documents.CustomsEntry entity;
 

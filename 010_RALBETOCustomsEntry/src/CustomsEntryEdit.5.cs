@@ -16,14 +16,10 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.Currencies;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.DataContracts.Search;
 using RALBETO.Broker.Lists;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.CustomsEntry.Class;
-using RALBETO.Broker.Tools;
 using System.ServiceModel;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Directories;
@@ -149,7 +145,7 @@ namespace RALBETO.CustomsEntry
         }
         private void bsArticles_ListChanged(object sender, ListChangedEventArgs e)
         {
-            this.BindingSourceListChanged(e, bMap, CurrentArticle);
+            FormHelper.BindingSourceListChanged(e, this, bMap, CurrentArticle);
 
             if (CurrentArticle == null)
             {
@@ -469,10 +465,10 @@ namespace RALBETO.CustomsEntry
             dcSet.PageQuery.Parameters.Clear();
 
             if (TransportationMode.IsSea(this.Current.TransportationMode))
-                dcSet.PageQuery.SetParameter("Type", Carrier.TransportationModeType.Fleet);
+                dcSet.PageQuery.SetParameter("Type", Carrier.TransportationModeType.Sea);
 
             if (TransportationMode.IsAir(this.Current.TransportationMode))
-                dcSet.PageQuery.SetParameter("Type", Carrier.TransportationModeType.Aircraft);
+                dcSet.PageQuery.SetParameter("Type", Carrier.TransportationModeType.Air);
         }
 
         #endregion

@@ -1,17 +1,13 @@
 using DevExpress.XtraEditors;
-using RALBETO.BO.CustomsEntry;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.CustomsEntry;
-using RALBETO.Broker.Documents;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Finance;
-using RALBETO.Resources.Strings;
+using static RALBETO.Resources.Strings;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using System;
@@ -19,8 +15,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using RALBETO.Windows.Forms.Common.Dialog;
-using RALBETO.Broker.EntryService;
 using System.Data;
 
 namespace RALBETO.CustomsEntry
@@ -113,7 +107,7 @@ namespace RALBETO.CustomsEntry
                 if (Input.InputInt64(ref number, "Entry number", "Enter number (without check digit):", 7))
                 {
                     this.Current.Number = number;
-                    SetEntryNumber(manager.CalculateEntryNumberForEntry(number, Current.EntryFilerCode, Current.Id, isEdit: true), Current.EntryFilerCode);
+                    SetEntryNumber(manager.CalculateEntryNumberForEntry(number, Current.EntryFilerCode, Current.Id, adjustSequence: true), Current.EntryFilerCode);
                 }
             }
         }

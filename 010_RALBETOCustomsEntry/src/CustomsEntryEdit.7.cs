@@ -17,7 +17,6 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms;
-using RALBETO.Broker.DataContracts.Financial;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Forms;
 using RALBETO.Resources;

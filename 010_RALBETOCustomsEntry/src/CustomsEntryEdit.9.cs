@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
@@ -181,7 +181,7 @@ namespace RALBETO.CustomsEntry
                                             loPGA = loPGAManager.Get(loArticleTariff.PGA.Id, "Branches");
                                         foreach (var loBranch in loResult)
                                         {
-                                            loPGA.PGOI.Add(loBranch);
+                                            loPGA.PGOI.AddBranch(loBranch);
                                         }
                                         loArticleTariff.PGA = loPGAManager.Save(loPGA);
                                     }

@@ -1,6 +1,6 @@
 using DevExpress.XtraBars;
 using RALBETO.Broker;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using RALBETO.Windows.Forms.Common;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.Windows.Forms.Common.Controls;
 
 namespace RALBETO.CustomsEntry
 {

@@ -12,21 +12,21 @@ namespace RALBETO.CustomsEntry
 		/// editor owns its own map items. The header caption comes from EntryHeaderTextItem.Value
 		/// rather than a literal, while the other entries below use fixed captions.
 		/// </summary>
-		private DocumentMapItem documentMap_Header = new DocumentMapItem(EntryHeaderTextItem.Value, isExpanded: true, priority: 1);
+		private DocumentMapItem documentMap_Header;
 		/// <summary>
 		/// Priority values are spaced apart (1, 5, 10, 20, 30), which leaves room to insert a new
 		/// entry between existing ones without renumbering.
 		/// </summary>
-		private DocumentMapItem documentMap_BondInfo = new DocumentMapItem("Bond Info", isExpanded: true, priority: 5);
-		private DocumentMapItem documentMap_Payment = new DocumentMapItem("Payment", isExpanded: true, priority: 10);
-		private DocumentMapItem documentMap_Shipments = new DocumentMapItem("Shipments", isExpanded: true, priority: 20);
-		private DocumentMapItem documentMap_ConsolidatedRelease = new DocumentMapItem("Consolidated Release", isExpanded: true, priority: 30);
+		private DocumentMapItem documentMap_BondInfo;
+		private DocumentMapItem documentMap_Payment;
+		private DocumentMapItem documentMap_Shipments;
+		private DocumentMapItem documentMap_ConsolidatedRelease;
 		/// <summary>
 		/// This entry has priority 30, the same as Consolidated Release. The priority value alone
 		/// does not decide which of the two comes first, so give it a distinct value if their
 		/// relative order matters.
 		/// </summary>
-		private DocumentMapItem documentMap_Cancelation = new DocumentMapItem("Cancellation", isExpanded: true, priority: 30);
+		private DocumentMapItem documentMap_Cancelation;
 
 		#endregion DocumentMap definitions
 

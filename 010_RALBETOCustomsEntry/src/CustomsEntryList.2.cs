@@ -6,23 +6,16 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.ViewInfo;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Document;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.ReportDataContracts;
-using RALBETO.Broker.ReportDataContracts.Document;
-using RALBETO.Broker.ReportDataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.ReportService;
-using RALBETO.Client.WinForms;
-using RALBETO.Common;
-using RALBETO.Common.WinForms;
-using RALBETO.ReportExtensions;
-using RALBETO.Resources.Images;
+using static RALBETO.Resources.Images;
+using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using System;
@@ -101,7 +94,7 @@ namespace RALBETO.CustomsEntry
 			// Calculates duty and fee for the focused entry on the server, then refreshes the grid
 			// so that the new amounts and statuses appear.
 			manager.CalculateDutyAndFeeOneWay(Current.Id);
-			list.RefreshDataSourceAfter();
+			list.RefreshDataSourceAfter(5000);
 		}
 
 		private void toolTipController1_GetActiveObjectInfo(object sender, DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventArgs e)
@@ -436,7 +429,7 @@ namespace RALBETO.CustomsEntry
 			// shown.
 			ps.Add("CustomsEntry", Current);
 			list.SetParameters(ps);
-			FormHelper.ShowInMdi(list, this);
+			FormHelper.ShowInMdi((Form)list, this);
 		}
 
 		private void miGoToShiping_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -445,7 +438,7 @@ namespace RALBETO.CustomsEntry
 			// The target form is shown before its parameters are set, so the filter applied in
 			// SetParameters reaches a form that is already on screen.
 			var list = EntityEdit.GetEntityListForm(typeof(DeliveryOrderCargo).Name);
-			FormHelper.ShowInMdi(list, this);
+			FormHelper.ShowInMdi((Form)list, this);
 			List<Parameter> ps = new List<Parameter>();
 			// The entry number is embedded as a quoted literal in a filter string, so single
 			// quotes are doubled to keep the criteria parseable. A null number becomes an empty
@@ -461,14 +454,14 @@ namespace RALBETO.CustomsEntry
             List<Parameter> ps = new List<Parameter>();
             ps.Add("CustomsEntry", Current);
             list.SetParameters(ps);
-            FormHelper.ShowInMdi(list, this);
+            FormHelper.ShowInMdi((Form)list, this);
         }
 
 		private void miGoToShipments_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			if (Current == null) return;
 			var list = EntityEdit.GetEntityListForm(typeof(Shipment).Name);
-			FormHelper.ShowInMdi(list, this);
+			FormHelper.ShowInMdi((Form)list, this);
 			List<Parameter> ps = new List<Parameter>();
 			// Matches shipments on the first seven characters of the entry number. Unlike the
 			// cargo link, this throws when EntryNumber is null or shorter than seven characters,
@@ -516,7 +509,7 @@ namespace RALBETO.CustomsEntry
         {
             if (Current == null) return;
             var list = EntityEdit.GetEntityListForm(typeof(DIS).Name);
-            FormHelper.ShowInMdi(list, this);
+            FormHelper.ShowInMdi((Form)list, this);
             List<Parameter> ps = new List<Parameter>();
             // Builds the reference from the filer code followed by the first seven characters of
             // the entry number. Substring throws when EntryNumber is null or shorter than seven

@@ -4,7 +4,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
@@ -13,8 +13,6 @@ using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Warehousing;
-using RALBETO.Resources.Extensions;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 

@@ -13,33 +13,18 @@ namespace RALBETO.CustomsEntry
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using RALBETO.Broker.Common;
-    using RALBETO.Broker.DataContracts.Cache;
     using RALBETO.Broker.DataContracts.Common;
     using RALBETO.Broker.DataContracts.Documents;
     using RALBETO.Broker.DataContracts.Registers;
-    using RALBETO.Broker.Enums;
-    using RALBETO.Broker.Standard.Enums;
-    using RALBETO.Broker.Standard.Extensions;
     using RALBETO.Reporting;
     using RALBETO.Reporting.Forms;
-    using RALBETO.Resources.Forms;
-    using RALBETO.Resources.Images;
-    using RALBETO.Serialization;
-    using RALBETO.Service.Licensing;
+    using static RALBETO.Resources.Images;
     using RALBETO.Windows.Forms.Common;
-    using RALBETO.Windows.Forms.Common.ColumnsLayouts;
-    using RALBETO.Windows.Forms.Common.Context;
-    using RALBETO.Windows.Forms.Common.Extensions;
-    using RALBETO.Windows.Forms.Common.ListTransfer;
-    using RALBETO.Windows.Forms.Common.Wizard;
-    using RALBETO.Windows.Forms.Services;
     using System.Drawing.Imaging;
     using System.Net.Sockets;
     using System.ServiceModel;
     using System.Windows.Forms;
-    using static RALBETO.Broker.DataContracts.Common.AggregationRootBase;
     using DC = RALBETO.Broker.DataContracts;
-    using Img = RALBETO.Resources.Images.Handler;
 
     public partial class CustomsEntryList : DevExpress.XtraEditors.XtraForm, RALBETO.Windows.Forms.Common.IEntityListForm
     {

@@ -12,13 +12,10 @@ using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.Directories;
 using RALBETO.Resources;
 using RALBETO.Broker.Services;
-using RALBETO.Broker.DataContracts.Common.Products.Infinity;
 using RALBETO.Broker;
 using RALBETO.Reporting;
-using RALBETO.Reporting.Templates;
 
 namespace RALBETO.CustomsEntry
 {
@@ -301,7 +298,6 @@ namespace RALBETO.CustomsEntry
 			if (!ClientContext.User.Access("System_Option", "Show_Id")) column.Visible = false;
 		}
 
-		Broker.DataContracts.Documents.CustomsEntry Current { get { return list.GetFocusedItem<Broker.DataContracts.Documents.CustomsEntry>(); } }
 		bool NeedToRefresh = false; // needs for check if need to refresh data when entity in other form changes
 
 		private void View_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
+using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Documents;
@@ -13,8 +14,8 @@ using RALBETO.Reporting.CustomsEntry;
 using RALBETO.Reporting.Forms;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
-using RALBETO.Windows.Forms.FormReport;
+using static RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormReport;
 
 namespace RALBETO.CustomsEntry
 {

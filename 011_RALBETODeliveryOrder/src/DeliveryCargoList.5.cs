@@ -11,7 +11,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Info;
-using RALBETO.Broker.DataContracts.Requests;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Lists;
 using RALBETO.Reporting;

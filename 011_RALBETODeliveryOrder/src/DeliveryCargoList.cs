@@ -1,17 +1,13 @@
 using System.Linq;
 using RALBETO.Broker.Common;
-using RALBETO.Windows.Forms.QueryTypes;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Info;
-using RALBETO.Broker.DataContracts.Reporting;
 using RALBETO.Broker.Services;
-using RALBETO.Reporting.Convert;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
-using SQLinq;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -20,7 +16,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Windows.Forms.Helpers;
 using System.Windows.Forms;
 
 namespace RALBETO.DeliveryOrder

@@ -26,13 +26,14 @@ using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Lists;
 using RALBETO.Resources;
 using RALBETO.Reporting;
 
 namespace RALBETO.DeliveryOrder
 {
+    using DeliveryOrder = RALBETO.Broker.DataContracts.Documents.DeliveryOrder;
     public partial class DeliveryOrderEdit : DevExpress.XtraEditors.XtraForm, IEntityEditForm, IParametrize, IDisposable
     {
         /// <summary>
@@ -219,7 +220,7 @@ namespace RALBETO.DeliveryOrder
                 // The fault is linked to this form and its errors are shown on the controls before
                 // it is rethrown to the caller's error handling. The success message is skipped.
                 fe.Detail.EntityLinkForEditForm = Current.EntityLink;
-                SetErrorsToControls(fe.Detail);
+                SetErrorsToControls(fe.Detail, null);
                 throw fe;
             }
 
@@ -329,7 +330,7 @@ namespace RALBETO.DeliveryOrder
                     if (st == null)
                         tooltip = "Not Ready for Pick Up";
                     else
-                        tooltip = st.StatusInfo(ClientContext.ClientContext.ClientTimeZone);
+                        tooltip = st.StatusInfo(RALBETO.Broker.ClientContext.ClientTimeZone);
                 }
                 else if (ghi.Column.FieldName == "_Docs" + DocumentType.HBLORIG)
                 {

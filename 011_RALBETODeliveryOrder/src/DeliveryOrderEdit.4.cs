@@ -3,8 +3,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Notifications;
-using RALBETO.Broker.Service;
 using RALBETO.Broker.Standard;
 using RALBETO.Windows.Forms.Common;
 using System.Windows.Forms;

@@ -335,7 +335,7 @@ namespace RALBETO.DeliveryOrder
         /// </summary>
         private const string IncludeInfo = "Cargoes.Load.Shipment.Carrier,Cargoes.Load.Shipment.HouseBillIssuer,Cargoes.Load.Shipment.MasterBillIssuer,Cargoes.Load.Shipment.CustomsEntry.PortOfEntry,Cargoes.Load.Shipment.ImporterSecurityFiling,Cargoes.Load.Shipment.BreakBulk,LastStatuses,LocationFIRM.CustomsPort,Cargoes.Load.Shipment.LastStatuses.User,Cargoes.Load.Shipment.BreakBulk.LastStatuses.User,Cargoes.Load.Shipment.BreakBulk.ParentBreakBulk.LastStatuses.User,DeliveryTo.Truckers.Trucker,Cargoes.Load.Shipment.BreakBulk.ParentBreakBulk.Shipments.LastStatuses.User";
 
-        public DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public DataContracts.EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             DataContracts.EntityBase entity;
             // With no id, a new order is created from sourceId instead of being loaded.

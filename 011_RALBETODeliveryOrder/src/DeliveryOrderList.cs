@@ -33,14 +33,11 @@ using RALBETO.Reporting.Forms;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Providers;
 using RALBETO.Windows.Forms.Controls;
 using static RALBETO.Windows.Forms.Common.EntityEdit;
 using static RALBETO.Windows.Forms.Common.FormHelper;
-using static RALBETO.Windows.Forms.Common.GALoggerHelper;
 using DevExpress.XtraLayout.Utils;
 using System.ServiceModel;
-using RALBETO.Windows.Forms.Controls.Searching;
 using RALBETO.Broker;
 
 #endregion
@@ -220,7 +217,7 @@ namespace RALBETO.DeliveryOrder
             // click jumps to client credits.
             if (ClientContext.User.Access(typeof(CustomerInvoiceDebt).Name, "View")) colIndicator.Tag = new GridColumnTag { Clickable = true };
 
-            colIndicator = list.AddColumn("Number", null);
+            colIndicator = list.AddColumn("Number", (string)null);
             // Newest numbers first by default.
             colIndicator.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
             list.AddColumn("Date", "Date", FormatType.None, "");
@@ -332,7 +329,7 @@ namespace RALBETO.DeliveryOrder
 
             colIndicator = list.AddColumn("PickUpNumber", "Pick Up #", FormatType.None, "");
             colIndicator = list.AddColumn("PickedUp", "Picked Up", FormatType.None, "");
-            list.AddColumn("Delivered", null);
+            list.AddColumn("Delivered", (string)null);
 
             colIndicator = list.AddColumn("Creator", "Created by", FormatType.None, "");
             colIndicator.OptionsFilter.FilterBySortField = DevExpress.Utils.DefaultBoolean.True;

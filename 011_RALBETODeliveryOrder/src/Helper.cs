@@ -815,7 +815,7 @@ namespace RALBETO.DeliveryOrder
 		/// Builds a new, unsaved voucher for the vendor with one item per chosen charge. Only
 		/// delivery-order charges whose direction is empty or outgoing are offered.
 		/// </summary>
-		public static void  CreateVoucher(Form form, Broker.DataContracts.Documents.DeliveryOrder dorder, Contact vendor)
+		public static void  CreateVoucher(Form form, Broker.DataContracts.Documents.DeliveryOrder dorder, Contact vendor = null)
 		{
 			var manager = ClientContext.ServicesFactory.GetManager<IChargeManager>();
 			var query = new EntityPageQuery();

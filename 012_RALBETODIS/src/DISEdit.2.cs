@@ -36,7 +36,6 @@ using DevExpress.XtraGrid.Views.Base;
 
 
 using T_Edit = RALBETO.Broker.DataContracts.Documents.DIS;
-using T_EditManager = RALBETO.Broker.ServiceContracts.IDISManager;
 
 namespace RALBETO.DIS
 {

@@ -11,10 +11,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Derived;
 using RALBETO.Broker.DataContracts.DIS;
 using RALBETO.Broker.DataContracts.DIS._001;
 using RALBETO.Broker.DataContracts.Documents;
@@ -23,9 +21,9 @@ using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Entities;
 using RALBETO.Windows.Forms.Controls;
 using Entities = RALBETO.Broker.Common.Entities;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.DIS
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Resources.Common;
 
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;

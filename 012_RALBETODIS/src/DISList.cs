@@ -5,7 +5,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.DIS;
 using RALBETO.Broker.DataContracts.DIS._001;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.History;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
@@ -127,9 +126,9 @@ namespace RALBETO.DIS
             col.SortIndex = 0;
             col.SortOrder = ColumnSortOrder.Descending;
 
-            col = list.AddColumn("ClientRef", null);
+            col = list.AddColumn("ClientRef", (string)null);
 
-            col = list.AddColumn("References", null);
+            col = list.AddColumn("References", (string)null);
             col.MaxWidth = 300;
 
             col = list.AddColumn("DocumentsCount", "Documents");
@@ -489,7 +488,7 @@ namespace RALBETO.DIS
                 try
                 {
                     DISHelper helper = new DISHelper();
-                    me = helper.Read_001(h.Envelope);
+                    me = helper.Read_001(h.Envelope, false);
                 }
                 catch(Exception ex)
                 {

@@ -12,7 +12,7 @@ namespace RALBETO.DIS
             get { return RALBETO.Broker.ClientContext.ServicesFactory.GetManager<RALBETO.Broker.ServiceContracts.Documents.IDISManager>(); }
         }
 
-        public static void QUE(DIS dis)
+        public static void QUE(RALBETO.Broker.DataContracts.Documents.DIS dis)
         {
             if (dis == null) return;
             // Sends only the Id; the server resolves the document. The info message below is

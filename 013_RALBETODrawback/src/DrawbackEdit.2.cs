@@ -41,14 +41,14 @@ namespace RALBETO.Drawback
 
             bMap.Initialize(true);
 
-            FormHelper.ConfigureControls(this, bsDrawback, typeof(RALBETO.Broker.DataContracts.Documents.Drawback));
-            FormHelper.ConfigureControls(this, bsImports, typeof(DrawbackImport));
-            FormHelper.ConfigureControls(this, bsImportTariffs, typeof(DrawbackImportTariff));
-            FormHelper.ConfigureControls(this, bsImportEntryInfo, typeof(DrawbackImportEntryInfo));
-            FormHelper.ConfigureControls(this, bsManufacturings, typeof(DrawbackManufacture));
+            FormHelper.ConfigureControls(this, bsDrawback, typeof(RALBETO.Broker.DataContracts.Documents.Drawback), ClientContext.ServicesFactory);
+            FormHelper.ConfigureControls(this, bsImports, typeof(DrawbackImport), ClientContext.ServicesFactory);
+            FormHelper.ConfigureControls(this, bsImportTariffs, typeof(DrawbackImportTariff), ClientContext.ServicesFactory);
+            FormHelper.ConfigureControls(this, bsImportEntryInfo, typeof(DrawbackImportEntryInfo), ClientContext.ServicesFactory);
+            FormHelper.ConfigureControls(this, bsManufacturings, typeof(DrawbackManufacture), ClientContext.ServicesFactory);
 
-            FormHelper.ConfigureGridView(gvTariffs, typeof(DrawbackImportTariff));
-            FormHelper.ConfigureGridView(gvAmounts, typeof(DrawbackImportAmount));
+            FormHelper.ConfigureGridView(gvTariffs, typeof(DrawbackImportTariff), ClientContext.ServicesFactory);
+            FormHelper.ConfigureGridView(gvAmounts, typeof(DrawbackImportAmount), ClientContext.ServicesFactory);
 
             tabGroup.SelectedTabPage = gHeader;
 
@@ -116,7 +116,7 @@ namespace RALBETO.Drawback
         {
             // Runs once per form. Later Initialize calls, such as the reload after save, keep the
             // fixed nodes and rebuild only the import and manufacturing branches.
-            if (documentMap_Header != null) return;
+            if (bMap.Map.Contains(documentMap_Header)) return;
 
             bMap.LockReloadNodes();
             bMap.Map.Clear();

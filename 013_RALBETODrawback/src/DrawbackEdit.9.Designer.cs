@@ -15,9 +15,7 @@ namespace RALBETO.Drawback {
     using RALBETO.Resources;
     using RALBETO.Windows.Forms.Common;
     using RALBETO.Windows.Forms.Controls;
-    using RALBETO.Windows.Forms.Controls.Container;
-    using RALBETO.Windows.Forms.Controls.Navigator;
-    using config = RALBETO.Common.Properties.Settings;
+    using static RALBETO.Windows.Forms.Controls.Navigator;
     
     
     public partial class DrawbackEdit : DevExpress.XtraEditors.XtraForm, RALBETO.Windows.Forms.Common.IEntityEditForm, RALBETO.Broker.Common.IParametrize {

@@ -27,6 +27,7 @@ namespace RALBETO .Drawback
       components = new System .ComponentModel .Container ();
       nav = new RALBETO .Windows .Forms .Controls .Navigator ();
       bsDrawback = new System .Windows .Forms .BindingSource(components);
+      bsDrawback.DataSource = typeof (RALBETO .Broker.DataContracts.Documents.Drawback);
       layout = new DevExpress .XtraLayout .LayoutControl ();
       miPrintCBP7551 = new System.Windows.Forms.ToolStripMenuItem ();
       miPrintCBP7553 = new System.Windows.Forms.ToolStripMenuItem ();
@@ -34,6 +35,7 @@ namespace RALBETO .Drawback
       bsManufacturings = new System .Windows .Forms .BindingSource(components);
       bExportArticleDescription = new RALBETO .Windows .Forms .Controls .RalbetoTextEdit ();
       bsImports = new System .Windows .Forms .BindingSource(components);
+      bsImports.DataSource = typeof (RALBETO .Broker.DataContracts.Documents.DrawbackImport);
       ralbetoCheckEdit11 = new RALBETO .Windows .Forms .Controls .RalbetoCheckEdit ();
       ralbetoCheckEdit10 = new RALBETO .Windows .Forms .Controls .RalbetoCheckEdit ();
       ralbetoCheckEdit9 = new RALBETO .Windows .Forms .Controls .RalbetoCheckEdit ();

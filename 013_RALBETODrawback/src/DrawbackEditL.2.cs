@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RALBETO.WCF.Fault;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
-using RALBETO.Drawback.Services;
-using RALBETO.Drawback.Entities;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Drawback.Serializable;
 using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraLayout.Resources;
 using DevExpress.XtraBars;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
 using RALBETO.Broker;
-using RALBETO.Resources.Localization;
 using RALBETO.Windows.Forms;
 
 namespace RALBETO.Drawback

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.ServiceContracts.Accounting;
 using RALBETO.Windows.Forms.Common;
 using DevExpress.XtraEditors.Controls;
 

@@ -8,21 +8,17 @@ using RALBETO.Windows.Forms.Common;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.Extensions;
 using System.Collections.Generic;
 using RALBETO.Reporting;
 using DevExpress.XtraReports.UI;
-using RALBETO.Reporting.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RALBETO.Broker.Lists;
 using System.ServiceModel;
 using RALBETO.Reporting.Forms;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Windows.Forms.SelectionList;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Windows.Forms.Docs;
 
 namespace RALBETO.Drawback
 {

@@ -5,13 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RALBETO;
-using RALBETO.Business;
-using RALBETO.Business.Services;
-using RALBETO.Data;
-using RALBETO.Data.Filer;
-using RALBETO.Data.Entry;
-using RALBETO.Data.Shared;
-using RALBETO.Licensing;
 using RALBETO.Windows.Forms;
 
 

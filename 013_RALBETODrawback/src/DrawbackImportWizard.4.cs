@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
-using RALBETO.Helper;
-using RALBETO.I18N;
 using RALBETO.Resources;
 using RALBETO.Reporting;
 using System.Windows.Forms;

@@ -11,19 +11,17 @@ using RALBETO.Drawback.Import;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Messaging;
 using RALBETO.Broker.Common;
 
 using RALBETO.Windows.Forms.MSOffice;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils.Controls;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Resources;
 using RALBETO.Broker;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using RALBETO.Drawback.Documents;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.Drawback
 {
@@ -196,8 +194,8 @@ namespace RALBETO.Drawback
                             // The tariff is looked up as of the entry date; if none applies, a
                             // second lookup is made 20 days later. When both fail the tariff row
                             // keeps no HarmonizedTariff.
-                            var tariff = tariffService.GetActual(SafeConverter.ToString(line[9], ""), SafeConverter.ToDateTime(line[2]));
-                            if (tariff == null) tariff = tariffService.GetActual(SafeConverter.ToString(line[9], ""), SafeConverter.ToDateTime(line[2]).AddDays(20));
+                            var tariff = tariffService.GetActual(SafeConverter.ToString(line[9], ""), SafeConverter.ToDateTime(line[2]), "");
+                            if (tariff == null) tariff = tariffService.GetActual(SafeConverter.ToString(line[9], ""), SafeConverter.ToDateTime(line[2]).AddDays(20), "");
                             if(tariff != null)
                             {
                                 tar.HarmonizedTariff = tariff;

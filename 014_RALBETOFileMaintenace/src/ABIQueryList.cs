@@ -105,7 +105,7 @@ namespace RALBETO.FileMaintenace
 			col = list.AddColumn("ABITransmission_Id", "ABITransmission");
 
 			// Id
-			col = list.AddColumn("Id", null);
+			col = list.AddColumn("Id", (string)null);
 			// Newest queries, with the highest Id, come first.
 			col.SortOrder = ColumnSortOrder.Descending;
 

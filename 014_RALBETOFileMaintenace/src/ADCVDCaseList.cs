@@ -4,7 +4,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Directories;
-using RALBETO.CommonTypes;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
@@ -144,7 +143,7 @@ namespace RALBETO.FileMaintenace
       {
       if (Id != null)
         list.View.ActiveFilterString = "[Id] = " + Id.ToString() + "L";
-      this.ShowInMdi(owner, mode);
+      FormHelper.ShowInMdi(this, owner, mode);
       }
 
     DialogResult IEntityListForm.ShowDialog()

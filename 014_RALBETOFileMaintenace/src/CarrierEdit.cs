@@ -315,7 +315,7 @@ namespace RALBETO.FileMaintenace
       this.layout.BeginInit();
       this.layout.SuspendLayout();
       this.ralbetoTextEdit5.Properties.BeginInit();
-      this.bsCarrier.BeginInit();
+      ((System.ComponentModel.ISupportInitialize)this.bsCarrier).BeginInit();
       this.ralbetoTextEdit4.Properties.BeginInit();
       this.ralbetoTextEdit3.Properties.BeginInit();
       this.ralbetoLookUpEdit1.Properties.BeginInit();
@@ -594,7 +594,7 @@ namespace RALBETO.FileMaintenace
       this.layout.EndInit();
       this.layout.ResumeLayout(false);
       this.ralbetoTextEdit5.Properties.EndInit();
-      this.bsCarrier.EndInit();
+      ((System.ComponentModel.ISupportInitialize)this.bsCarrier).EndInit();
       this.ralbetoTextEdit4.Properties.EndInit();
       this.ralbetoTextEdit3.Properties.EndInit();
       this.ralbetoLookUpEdit1.Properties.EndInit();

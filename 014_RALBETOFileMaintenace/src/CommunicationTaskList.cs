@@ -254,7 +254,7 @@ namespace RALBETO.FileMaintenace
 			// For example, a link of O'Brien becomes '[SourceLink]='O''Brien''.
 			parameters.Add("Filter", "[SourceLink]='" + (Current.SourceLink ?? "").Replace("'", "''") + "'");
 			frm.SetParameters(parameters);
-			FormHelper.ShowInMdi(frm, this);
+			FormHelper.ShowInMdi((Form)frm, this);
 		}
 
 		void btGoToSystemAlerts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -264,7 +264,7 @@ namespace RALBETO.FileMaintenace
 			List<Parameter> parameters = new List<Parameter>();
 			parameters.Add("Filter", "[SourceLink]='" + (Current.SourceLink ?? "").Replace("'", "''") + "'");
 			frm.SetParameters(parameters);
-			FormHelper.ShowInMdi(frm, this);
+			FormHelper.ShowInMdi((Form)frm, this);
 		}
 
 		private void nav_ButtonGotoClick(object sender, EventArgs e)

@@ -5,11 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Reporting;
+using RALBETO.Broker;
  
 using RALBETO.Resources;
 using RALBETO.Reporting;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.DataContracts.Directories;

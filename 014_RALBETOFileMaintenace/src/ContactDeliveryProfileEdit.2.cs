@@ -1,17 +1,12 @@
 #nullable disable
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.References;
-using RALBETO.Broker.DirectoriesService;
-using RALBETO.Broker.Standard.JavaScriptSerializer;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Misc;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
 using System.Windows.Forms;
 using RALBETO.Resources;
-using RALBETO.Windows.Forms.Common.Controls;
 using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.FileMaintenace

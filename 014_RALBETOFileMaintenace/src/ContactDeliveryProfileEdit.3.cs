@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RALBETO.Business.Contacts;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
-using RALBETO.Business.Common;
-using RALBETO.Windows.Common;
 using System.ServiceModel;
 using RALBETO.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using RALBETO.Business.Files;
 using DevExpress.XtraRichEdit.API.Native;
 using RALBETO.Windows.Forms.Controls;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.CommonExceptions;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Directories;

@@ -230,7 +230,7 @@ namespace RALBETO.FileMaintenace
 
         private void SetText()
         {
-            this.SetText(Current);
+            FormHelper.SetText(this, Current);
         }
 
         public void Show(System.Windows.Forms.Form owner, FormHelper.FormShowMode mode)
@@ -239,7 +239,7 @@ namespace RALBETO.FileMaintenace
             this.isReadOnly = !C.User.Access(typeof(ContactDeliveryProfile).Name, "Edit");
 
             ApplyView();
-            this.ShowInMdi(owner, mode);
+            FormHelper.ShowInMdi(this, owner, mode);
         }
 
         public void ApplyView()
@@ -444,14 +444,14 @@ namespace RALBETO.FileMaintenace
             using (ContactTruckerInfoEdit form = new ContactTruckerInfoEdit())
             {
                 form.Prepare(CurrentTrucker.Trucker.Id);
-                form.SetCenterNearCursor();
+                FormHelper.SetCenterNearCursor(form);
                 form.ShowDialog();
             }
         }
 
         private void gvTruckers_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            this.SetErrorsToGridView(gvTruckers, e);
+            FormHelper.SetErrorsToGridView(gvTruckers, e);
         }
 
         private void cbSpecialAirRates_CheckedChanged(object sender, EventArgs e)

@@ -9,20 +9,17 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.ValidationForms;
-using RALBETO.Broker.DataContracts.Base;
+using RALBETO.Broker.DataContracts;
+using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Reporting;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.GridFind;
-using RALBETO.Windows.Forms.GridFind.Searchers;
 using RALBETO.Broker.DataContracts.Directories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using RALBETO.Windows.Forms.Controls.Dialogs;
 using RALBETO.Broker.DataContracts.Documents;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
@@ -80,7 +77,7 @@ namespace RALBETO.FileMaintenace
             btSharePoint.Image = Images.Sharepoint_16x16;
 
             // The SharePoint button is hidden unless the user has Allow access to SharePoint.
-            if (!RALBETO.Broker.ClientContext.User.Access(nameof(RALBETO.Broker.DataContracts.Documents.SharePoint), BaseAccessModif.Allow)) ((Control)btSharePoint).Visible = false;
+            if (!RALBETO.Broker.ClientContext.User.Access("SharePoint", "Allow")) ((Control)btSharePoint).Visible = false;
             // The record and bond Id fields are shown only to users with the System_Option.Show_Id
             // right.
             if (!RALBETO.Broker.ClientContext.User.Access(nameof(RALBETO.Broker.DataContracts.System_Option), nameof(RALBETO.Broker.DataContracts.System_Option.Show_Id))) liId.Visibility = liBondId.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -157,17 +154,17 @@ namespace RALBETO.FileMaintenace
             // Invoices, Accounting and Categories get a map entry only when the user has Allow
             // access to the matching type. In any other case their document-map field stays
             // unassigned.
-            if (ClientContext.User.Access(typeof(CustomerInvoice).Name, BaseAccessModif.Allow))
+            if (ClientContext.User.Access(typeof(CustomerInvoice).Name, "Allow"))
             {
                 documentMap_Invoices = new DocumentMapItem { ID = 50, ParentID = 1, Text = "Invoices", ImageIndex = bMap.GetImageIndex(DocumentMapImage.FormEdit), Group = gInvoices };
                 bMap.Map.Add(documentMap_Invoices);
             }
-            if (ClientContext.User.Access(typeof(CashReceipt).Name, BaseAccessModif.Allow))
+            if (ClientContext.User.Access(typeof(CashReceipt).Name, "Allow"))
             {
                 documentMap_ClientCredit = new DocumentMapItem { ID = 60, ParentID = 1, Text = "Accounting", ImageIndex = bMap.GetImageIndex(DocumentMapImage.Credit), Group = gClientCredit };
                 bMap.Map.Add(documentMap_ClientCredit);
             }
-            if (ClientContext.User.Access(typeof(DevExpress.XtraCharts.Native.Categories).Name, BaseAccessModif.Allow))
+            if (ClientContext.User.Access(typeof(ContactCategory).Name, "Allow"))
             {
                 documentMap_Categories = new DocumentMapItem { ID = 70, ParentID = 1, Text = "Categories", ImageIndex = bMap.GetImageIndex(DocumentMapImage.Categories), Group = gCategories };
                 bMap.Map.Add(documentMap_Categories);
@@ -360,7 +357,7 @@ namespace RALBETO.FileMaintenace
         {
             // Read-only is decided by the Edit right on Contact each time the form is shown,
             // before ApplyView runs.
-            isReadOnly = !RALBETO.Broker.ClientContext.User.Access(nameof(Contact), BaseAccessModif.Edit);
+            isReadOnly = !RALBETO.Broker.ClientContext.User.Access(nameof(Contact), "Edit");
             ApplyView();
             FormHelper.ShowInMdi(this, owner, mode);
         }
@@ -411,7 +408,7 @@ namespace RALBETO.FileMaintenace
                     bBussinessState.ReadOnly = true;
                 }
 
-                if (!RALBETO.Broker.ClientContext.User.Access("ClientCredits", BaseAccessModif.Edit))
+                if (!RALBETO.Broker.ClientContext.User.Access("ClientCredits", "Edit"))
                 {
                     lgClientCredit.SetReadOnly(true, false);
                 }
@@ -423,7 +420,7 @@ namespace RALBETO.FileMaintenace
             }
             // The customs-entries group is hidden for users without Allow access to CustomsEntry,
             // whether or not the form is read-only.
-            if (!RALBETO.Broker.ClientContext.User.Access(typeof(CustomsEntry).Name, BaseAccessModif.Allow)) gCustomsEntries.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            if (!RALBETO.Broker.ClientContext.User.Access(typeof(CustomsEntry).Name, "Allow")) gCustomsEntries.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
         #endregion
 

@@ -12,12 +12,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Communication;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Ref;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Resources;
@@ -375,14 +372,14 @@ namespace RALBETO.FileMaintenace
 		{
 			var frm = new ContactDeliveryProfileList();
 			frm.SetParameters(Parameter.Parameters("Contact", Current));
-			FormHelper.ShowInMdi(frm, this);
+			FormHelper.ShowInMdi((Form)frm, this);
 		}
 
 		#region Categories
 
 		private void navCategories_ButtonWizardClick(object sender, EventArgs e)
 		{
-			var manager = ServicesFactory.GetManager<ICategoryManager>();
+			var manager = RALBETO.Broker.ClientContext.ServicesFactory.GetManager<ICategoryManager>();
 			// Все доступные категории для контактов
 			var all = manager.GetContactCategories();
 			// Уже выбранные для текущего контакта

@@ -8,10 +8,7 @@ using DevExpress.XtraEditors;
 
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.Communication.Contacts.Requests;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Objects;
-using RALBETO.Windows.Helper;
 
 namespace RALBETO.FileMaintenace
 {

@@ -1,16 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using RALBETO.Business.FileMaintenance;
-using RALBETO.Business.FileMaintenance.Entities;
-using RALBETO.Business.Provider;
-using RALBETO.Business.Service;
-using RALBETO.Contracts.Business;
-using RALBETO.Contracts.Business.Commands;
-using RALBETO.Contracts.Data;
-using RALBETO.Data.Filter;
-using RALBETO.Data.Standard;
-using RALBETO.Data.Standard.Filter;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using System;

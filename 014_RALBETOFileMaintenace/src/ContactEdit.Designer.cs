@@ -9,6 +9,8 @@ namespace RALBETO.FileMaintenace
             this.layout = new DevExpress.XtraLayout.LayoutControl();
             this.ralbetoCheckEdit21 = new RALBETO.Windows.Forms.Controls.RalbetoCheckEdit();
             this.bsContact = new System.Windows.Forms.BindingSource(this.components);
+            // Typed at once: Mono's binding sources chained to one that was bound while untyped list its rows, not the member.
+            this.bsContact.DataSource = typeof(RALBETO.Broker.DataContracts.Directories.Contact);
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();

@@ -145,11 +145,9 @@ namespace RALBETO.FileMaintenace
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem43;
         private RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit bFIRM;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem44;
-        private System.Windows.Forms.BindingSource bsDeliveyProfiles;
         private RALBETO.Windows.Forms.Controls.RalbetoCheckEdit ralbetoCheckEdit2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem46;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private System.Windows.Forms.BindingSource bsDeliveyProfileTruckers;
         private RALBETO.Windows.Forms.Controls.RalbetoTextEdit ralbetoTextEdit35;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem60;
         private RALBETO.Windows.Forms.Controls.RalbetoTextEdit ralbetoTextEdit36;

@@ -137,9 +137,7 @@ namespace RALBETO.FileMaintenace
                 };
                 applications.Add(application);
 
-                // The default application is marked reloadable so it can be re-run from the
-                // dialog.
-                CustomsABI.QUE(applications, def_app, default_application_reloadable: true);
+                CustomsABI.QUE(applications, def_app);
             }
         }
 
@@ -431,7 +429,7 @@ namespace RALBETO.FileMaintenace
         private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
         {
             var form = new ContactEdit();
-            form.GetEntity(e.Id, e.SourceId);
+            form.GetEntity(e.Id, e.SourceId, true);
             form.Show(FindForm());
         }
 
@@ -622,7 +620,7 @@ namespace RALBETO.FileMaintenace
             }
 
             PriceLevelEdit frm = new PriceLevelEdit();
-            frm.GetEntity(priceLevel.Id);
+            frm.GetEntity(priceLevel.Id, null, true);
             frm.Show(this);
         }
 
@@ -1578,7 +1576,7 @@ namespace RALBETO.FileMaintenace
                                 {
                                     using (FormInputValue form = new FormInputValue())
                                     {
-                                        form.SetLocationCenter(this);
+                                        FormHelper.SetLocationCenter(form, this);
                                         form.Caption = "Wrong email. Please check and correct it, \r\notherwise this contact will not be added to Contacts";
                                         form.InputValue = email;
                                         if (form.Input(new FormInputValue.EditOption { }))

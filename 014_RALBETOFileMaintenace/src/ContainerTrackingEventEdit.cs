@@ -204,7 +204,7 @@ namespace RALBETO.FileMaintenace
             get { throw new NotSupportedException(); }
         }
 
-        public void Save(bool close)
+        public bool Save(bool close)
         {
             throw new NotSupportedException();
         }

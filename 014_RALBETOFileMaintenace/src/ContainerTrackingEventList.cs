@@ -64,11 +64,12 @@ namespace RALBETO.FileMaintenace
         }
 
         /// <summary>
-        /// Jumping to a record by Id is not supported here and always throws.
+        /// Jumping to a record by Id is not supported here and throws.
         /// </summary>
-        public void Show(long Id)
+        public void Show(System.Windows.Forms.Form owner, FormHelper.FormShowMode mode, long? Id = null)
         {
-            throw new NotSupportedException();
+            if (Id != null) throw new NotSupportedException();
+            FormHelper.ShowInMdi(this, owner, mode);
         }
 
         #endregion

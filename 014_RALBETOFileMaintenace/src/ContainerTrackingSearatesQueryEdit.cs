@@ -12,7 +12,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Communication.Searates;
 using RALBETO.Reporting;
-using RALBETO.Reporting.Definitions;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;

@@ -17,7 +17,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.DataModel;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.ServiceContracts.Directories;
 using DevExpress.XtraGrid.Views.Grid;

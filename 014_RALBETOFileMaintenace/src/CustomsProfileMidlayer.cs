@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RALBETO.Broker.DataContracts;
-using static RALBETO.Broker.DataContracts.Constants;
+using RALBETO.Broker.DataContracts.Constants;
 using RALBETO.Broker.Lists;
 
 namespace RALBETO.FileMaintenace

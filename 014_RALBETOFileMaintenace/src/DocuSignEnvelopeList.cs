@@ -223,7 +223,7 @@ namespace RALBETO.FileMaintenace
 
         private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e) {
             DocuSignEnvelopeEdit form = new DocuSignEnvelopeEdit();
-            form.GetEntity(e.Id, e.SourceId);
+            form.GetEntity(e.Id, e.SourceId, true);
             form.Show(this.FindForm(), FormHelper.FormShowMode.AsNeeded);
         }
 

@@ -11,15 +11,8 @@ using RALBETO.Reporting;
 using RALBETO.Reporting.Forms;
 using RALBETO.Communication;
 using RALBETO.Windows.Forms;
-using RALBETO.FileMaintenace.Properties;
 using System.Drawing;
-using RALBETO.Data;
 using System.Xml.Serialization;
-using RALBETO.Data.Broker;
-using RALBETO.Data.DataSource;
-using RALBETO.Forms;
-using RALBETO.Data.Formatters;
-using RALBETO.SharePointFTP;
 
 namespace RALBETO.FileMaintenace
 {

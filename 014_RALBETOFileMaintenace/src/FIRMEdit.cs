@@ -171,7 +171,7 @@ namespace RALBETO.FileMaintenace
 		{
 			// Runs before base so any change it makes to e is in place when FormClosing handlers
 			// fire.
-			this.EntityEditFormOnClosing(e);
+			FormHelper.EntityEditFormOnClosing(this, e);
 			base.OnFormClosing(e);
 		}
 

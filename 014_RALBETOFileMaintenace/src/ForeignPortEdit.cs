@@ -6,7 +6,6 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Directories.Carrier;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Windows.Forms.Common;
@@ -16,7 +15,7 @@ namespace RALBETO.FileMaintenace
     public partial class ForeignPortEdit : DevExpress.XtraEditors.XtraForm, IEntityEditForm, IParametrize
     {
         private bool isReadOnly;
-        private TransportationModeType defaultTransportationModeType = TransportationModeType.Sea;
+        private Carrier.TransportationModeType defaultTransportationModeType = Carrier.TransportationModeType.Sea;
 
         public ForeignPortEdit()
         {
@@ -194,8 +193,8 @@ namespace RALBETO.FileMaintenace
         {
             // The transport mode is Sea unless the caller passes a "Type" parameter; it affects
             // only records created after this call.
-            defaultTransportationModeType = parameters.GetParameterValue<TransportationModeType>
-                ("Type", TransportationModeType.Sea);
+            defaultTransportationModeType = parameters.GetParameterValue<Carrier.TransportationModeType>
+                ("Type", Carrier.TransportationModeType.Sea);
         }
 
     }

@@ -9,8 +9,6 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.DataContracts.Base;
-using RALBETO.Broker.DataContracts.CommercialOperations;
 
 namespace RALBETO.FileMaintenace
 {

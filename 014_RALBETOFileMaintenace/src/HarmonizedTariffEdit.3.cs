@@ -3,12 +3,7 @@ namespace RALBETO.FileMaintenace
 {
     using DevExpress.XtraEditors;
     using RALBETO.Broker.Common;
-    using RALBETO.Business.FileMaintenance;
-    using RALBETO.Communication.Rest;
-    using RALBETO.Data.Model;
-    using RALBETO.Windows.Forms.BBUControls;
     using RALBETO.Windows.Forms.Common;
-    using RALBETO.Windows.Forms.DataServiceHelpers;
 
     /// <summary>
     /// Form for editing a harmonized tariff record.

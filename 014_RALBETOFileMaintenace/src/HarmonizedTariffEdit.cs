@@ -6,13 +6,11 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
-using RALBETO.Broker.EntitiesCheckInformation;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Reporting;
 using DefaultBoolean = DevExpress.Utils.DefaultBoolean;
 using LayoutVisibility = DevExpress.XtraLayout.Utils.LayoutVisibility;
 

@@ -50,7 +50,7 @@ namespace RALBETO.FileMaintenace
             list.AddColumn("Code", "Code");
             list.AddColumn("Name", "Name");
             // The Id column always exists but is hidden without the Show_Id right.
-            GridColumn colId = list.AddColumn("Id", null);
+            GridColumn colId = list.AddColumn("Id", (string)null);
             if (!ClientContext.User.Access("System_Option", "Show_Id"))
                 colId.Visible = false;
         }

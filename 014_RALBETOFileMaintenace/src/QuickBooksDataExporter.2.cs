@@ -5,15 +5,6 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using System.Reflection;
 using RALBETO.FileMaintenace;
-using RALBETO.Windows.Forms.Utils;
-using RALBETO.AppSettings;
-using RALBETO.ProcessingParameters;
-using RALBETO.Module.Data;
-using RALBETO.Module.Data.DataModels.Common;
-using RALBETO.Module.Data.DataModels.Customer;
-using RALBETO.Module.Data.DataModels.Vendor;
-using RALBETO.Module.Data.Financials;
-using RALBETO.Module.FileMaintenace.DataObjects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

@@ -1,4 +1,3 @@
-extern alias SCERpt;
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;

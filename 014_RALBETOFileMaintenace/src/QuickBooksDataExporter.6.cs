@@ -14,18 +14,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 
-using RALBETO.Communication.Json;
-using RALBETO.Data;
 using RALBETO.Resources;
-using RALBETO.Utils;
 using RALBETO.Windows.Forms;
 
 using RALBETODataResult = System.Tuple<bool, string, System.Data.DataTable>;
 using RALBETODataResultWith2Table = System.Tuple<bool, string, System.Data.DataTable, System.Data.DataTable>;
-using RALBETOInternalDataWithCnhOptions = System.Tuple<bool, System.Data.DataTable, RALBETO.Utils.Convert.LvPair<System.Data.DataTable, bool>, RALBETO.Communication.csJsonCollection>;
-using RALBETOInternalDataWithCnhOptionsWith2Table = System.Tuple<bool, System.Data.DataTable, System.Data.DataTable, RALBETO.Utils.Convert.LvPair<System.Data.DataTable, bool>, RALBETO.Communication.csJsonCollection>;
-using RALBETOOutputDataResult = System.Tuple<bool, int, string, System.Tuple<System.Data.DataTable, System.Collections.Generic.List<RALBETO.Utils.Convert.LvPair<System.Data.DataTable, bool>>, RALBETO.Utils.Convert.LvPair<int, int>>>;
-using RALBETOOutputDataResultEx = System.Tuple<bool, int, string, System.Tuple<System.Data.DataTable, System.Collections.Generic.List<RALBETO.Utils.Convert.LvPair<System.Data.DataTable, bool>>, RALBETO.Utils.Convert.LvPair<int, int>, System.Collections.Generic.List<string>>>;
 
 namespace RALBETO.FileMaintenace
 {

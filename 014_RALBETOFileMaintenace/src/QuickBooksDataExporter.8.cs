@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RALBETOBroker = RALBETO.Broker.Standard.About;
 
-using RALBETOCommunication;
-using RALBETOReporting;
-using RALBETOReportingForms;
-using RALBETOResources;
-using RALBETOWindowsForms;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

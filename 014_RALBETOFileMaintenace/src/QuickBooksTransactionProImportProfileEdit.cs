@@ -4,7 +4,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
-using RALBETO.Reporting.Forms.OFX;
 using RALBETO.Windows.Forms.Common;
 using System;
 using System.Collections.Generic;

@@ -15,7 +15,6 @@ using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;

@@ -498,7 +498,7 @@ namespace RALBETO.FileMaintenace
             // The L suffix types the Id literal as a long in the filter. For example, Id 42 gives
             // "[Id] = 42L".
             if (Id != null) list.View.ActiveFilterString = "[Id] = " + Id.ToString() + "L";
-            this.ShowInMdi(owner, mode);
+            FormHelper.ShowInMdi(this, owner, mode);
         }
  
     }

@@ -8,7 +8,6 @@ using RALBETO.Broker.DataContracts.Master;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
-using RALBETO.Communication.Pop3;
 using RALBETO.Resources;
 using RALBETO.SharePoint;
 using RALBETO.Windows.Forms;

@@ -15,9 +15,9 @@ namespace RALBETO.FileMaintenace
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject8 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.bSharePoint_ClientId.Properties.ReadOnlyControl.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
-            this.bSharePoint_ClientId.Properties.ReadOnlyControl.AppearanceReadOnly.Options.UseBackColor = true;
-            this.bSharePoint_ClientId.Properties.ReadOnlyControl.AppearanceReadOnly.Options.UseForeColor = true;
+            this.bSharePoint_ClientId.Properties.AppearanceReadOnly.ForeColor = System.Drawing.Color.Black;
+            this.bSharePoint_ClientId.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.bSharePoint_ClientId.Properties.AppearanceReadOnly.Options.UseForeColor = true;
             this.bSharePoint_ClientId.Size = new System.Drawing.Size(387, 20);
             this.bSharePoint_ClientId.StyleController = this.layout;
             this.bSharePoint_ClientId.TabIndex = 96;

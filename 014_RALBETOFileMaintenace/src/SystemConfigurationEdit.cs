@@ -622,7 +622,7 @@ namespace RALBETO.FileMaintenace
         {
             // Pending edits are offered for saving first. If that returns false, the reload is
             // skipped and the current edits stay on screen.
-            if (!this.EntityEditFormSaveIfNeed()) return;
+            if (!FormHelper.EntityEditFormSaveIfNeed(this)) return;
 
             ((IEntityEditForm)this).GetEntity(Current.Id, null, true);
         }
@@ -657,11 +657,11 @@ namespace RALBETO.FileMaintenace
             }
             catch (FaultException<EntryValidationFault> ex)
             {
-                ex.ShowException();
+                FormHelper.ShowException(ex);
                 // The fault's details are mapped onto the editors, and false tells the caller that
                 // nothing was saved.
                 SetErrorsToControls(ex.Detail, null);
-                ex.ShowException(this);
+                FormHelper.ShowException(ex, this);
 
                 return false;
             }

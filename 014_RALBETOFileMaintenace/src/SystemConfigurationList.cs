@@ -158,6 +158,11 @@ namespace RALBETO.FileMaintenace
             FormHelper.CellClickOpenLink(list.View.GridControl, e);
         }
 
+        public EntityBase FocusedObject
+        {
+            get { return list.FocusedEntity; }
+        }
+
         public void Show(Form owner, FormHelper.FormShowMode mode, long? Id = null)
         {
             // The L suffix makes the criteria literal an Int64, matching a long Id; for example,

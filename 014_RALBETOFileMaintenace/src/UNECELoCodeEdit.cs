@@ -18,8 +18,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.Globalization;
-using RALBETO.Broker.Resources;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Windows.Forms.Common;

@@ -149,7 +149,7 @@ namespace RALBETO.FileMaintenace
             {
                 // bOwner has no data binding, so the owner shown here is display only and is never
                 // written back by Save.
-                this.bOwner.EditValue = ClientContext.ServicesFactory.GetManager<IUserManager>().Get(Current.User_Id, "");
+                this.bOwner.EditValue = Current.User_Id.HasValue ? ClientContext.ServicesFactory.GetManager<IUserManager>().Get(Current.User_Id.Value, "") : null;
             }
             else
             {

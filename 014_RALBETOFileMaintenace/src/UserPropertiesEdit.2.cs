@@ -4,16 +4,13 @@ namespace RALBETO.FileMaintenace
 
     using DevExpress.XtraEditors;
 
-    using RALBETO.Communication.DataContracts;
     using RALBETO.Broker;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts;
-    using RALBETO.Broker.DataContracts.Classifiers;
     using RALBETO.Broker.DataContracts.Directories;
     using RALBETO.Broker.Faults;
     using RALBETO.Broker.ServiceContracts;
     using RALBETO.Broker.ServiceContracts.Directories;
-    using RALBETO.Broker.ServiceContracts.Selections;
     using RALBETO.Windows.Forms.Common;
 
     public partial class UserPropertiesEdit : Form, IEntityEditForm, IParametrize

@@ -1,8 +1,5 @@
 using DevExpress.XtraEditors;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Standard.Client.StandardResource;
-using RALBETO.ExceptionHandling.Common;
-using RALBETO.FileMaintenance.Common;
 using RALBETO.Windows.Forms.Common;
 using System;
 

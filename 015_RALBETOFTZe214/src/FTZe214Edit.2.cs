@@ -4,7 +4,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
@@ -555,7 +555,7 @@ Conveyances.Bills.InBonds.Carrier
                 // Ties the fault to this form's entity so SetErrorsToControls can place each error
                 // on the right control.
                 e.Detail.EntityLinkForEditForm = Current.EntityLink;
-                SetErrorsToControls(e.Detail);
+                SetErrorsToControls(e.Detail, null);
 
                 FormHelper.ShowException(e, this);
                 return false;

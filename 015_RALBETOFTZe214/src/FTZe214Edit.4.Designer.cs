@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 using RALBETO.Broker.Standard;
 using RALBETO.Broker.Common;
-using RALBETO.UI;
 namespace RALBETO.FTZe214 {
 partial class FTZe214Edit {
 

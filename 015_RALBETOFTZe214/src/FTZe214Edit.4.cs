@@ -8,9 +8,6 @@ namespace RALBETO.FTZe214
     using DevExpress.XtraGrid.Views.Base;
 
     using RALBETO.Broker.Common;
-    using RALBETO.Business;
-    using RALBETO.Business.Operation;
-    using RALBETO.Contracts;
     using RALBETO.Windows.Forms.Common;
     using RALBETO.Windows.Forms.Controls;
 

@@ -5,10 +5,8 @@ namespace RALBETO.FTZe214 {
     using System;
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
-    using RALBETO.Windows.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.Controls;
-    using RALBETO.Windows.Forms.References;
     using System.Collections.Generic;
 
     public partial class FTZe214Edit : XtraForm, RALBETO.Windows.Forms.Common.IEntityEditForm, IParametrize {

@@ -6,17 +6,12 @@ using System.Windows.Forms;
 
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.Broker.Entities;
 using RALBETO.Resources;
 using RALBETO.Reporting;
 using RALBETO.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Broker.Reports;
-using RALBETO.Broker.Profiles;
-using RALBETO.Broker.Profiles.Standard;
-using RALBETO.Windows.Forms.Standard;
 
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
@@ -32,10 +27,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using RALBETO.Window.Forms.GridLookups;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using RALBETO.Broker.Profiles.Extensions;
 
 namespace RALBETO.FTZe214
 {

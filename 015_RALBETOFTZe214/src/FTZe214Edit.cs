@@ -296,7 +296,6 @@ namespace RALBETO.FTZe214
         private BarButtonItem miContainerConcur;
         private BarButtonItem miInBondPhysicalArrival;
         private BarButtonItem miInBondConcur;
-        private IContainer components = null;
 
         public FTZe214Edit()
         {

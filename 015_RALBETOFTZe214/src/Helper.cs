@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RALBETO.Broker;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Administrator;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.FTZe214
 {

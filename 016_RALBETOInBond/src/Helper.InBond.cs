@@ -8,7 +8,7 @@ using RALBETO.Reporting.Forms;
 using RALBETO.Reporting.InBond;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.InBond
 {
@@ -83,7 +83,7 @@ namespace RALBETO.InBond
             list.Add(app);
             
             // exec
-            CustomsABI.QUE(list, defaultApp, entityLink: inbond.EntityLink);
+            CustomsABI.QUE(list, defaultApp, entityLinkForEditForm: inbond.EntityLink);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace RALBETO.InBond
             if (!app.Hide) defaultApp = app;
             
             // exec
-            CustomsABI.QUE(list, defaultApp, entityLink: inbondUT.EntityLink);
+            CustomsABI.QUE(list, defaultApp, entityLinkForEditForm: inbondUT.EntityLink);
         }
 
         /// <summary>

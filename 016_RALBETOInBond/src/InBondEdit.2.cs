@@ -11,14 +11,10 @@ using DevExpress.XtraGrid.Columns;
 
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Forms.Security;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Collections;
-using RALBETO.Windows.Forms.Data.Entities;
 using RALBETO.Resources;
 
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Windows.Forms.BaseForms;
 using RALBETO.Reporting;
 
 #endregion

@@ -10,20 +10,11 @@ namespace RALBETO.InBond
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base.ViewInfo;
-    using RALBETO.Business.FF;
-    using RALBETO.Business.InBond;
-    using RALBETO.Business.Library;
-    using RALBETO.Business.SS;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.Standard;
-    using RALBETO.CE;
-    using RALBETO.CE.Business;
-    using RALBETO.CE.Library;
     using RALBETO.Resources;
-    using RALBETO.Windows.Forms.Business;
     using RALBETO.Windows.Forms.Common;
     using RALBETO.Windows.Forms.Controls;
-    using RALBETO.CE.Windows;
 
     public partial class InBondEdit : DevExpress.XtraEditors.XtraForm, IEntityEditForm, IParametrize
     {

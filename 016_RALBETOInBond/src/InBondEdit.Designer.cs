@@ -701,5 +701,6 @@ namespace RALBETO.InBond
       this.InitializeComponentPart8();
       this.InitializeComponentPart9();
     }
+      private Container components;
   }
 }

@@ -4,8 +4,6 @@ namespace RALBETO.InBond
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using RALBETO.Broker.Common;
-    using RALBETO.Business.InBond;
-    using RALBETO.DataSets;
     using DevExpress.XtraLayout;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid;

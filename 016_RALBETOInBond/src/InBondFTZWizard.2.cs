@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.Framework;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Windows.Forms;
-using RALBETO.Broker.QueryContracts;
 
 namespace RALBETO.InBond
 {

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 
 namespace RALBETO.InBond
 {
-    public partial class InBondNACWizard : XtraForm
+    public partial class InBondFTZWizard : XtraForm
     {
         /// <summary>
         /// None is value 0, so an unset field means no follow-up action.

@@ -153,7 +153,7 @@ namespace RALBETO.InBond
         /// Loads an existing request by id or creates one from sourceId. With init set, the result
         /// also replaces what the form shows.
         /// </summary>
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase res;
 
@@ -233,7 +233,7 @@ namespace RALBETO.InBond
                     // mode is air.
                     if (Current.ActionCode.IsAny("3", "7"))
                     {
-                        if (Lists.TransportationMode.IsAir(Current.ExportTransportationMode))
+                        if (Broker.Lists.TransportationMode.IsAir(Current.ExportTransportationMode))
                             bContainerNumber.ReadOnly = true;
                         else
                             bContainerNumber.ReadOnly = false;

@@ -13,7 +13,6 @@ using RALBETO.Broker.ServiceContracts.Master;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Support;
 using RALBETO.Reporting.Master;
 
 
@@ -149,7 +148,7 @@ namespace RALBETO.Management.Master
 			nav.ButtonRefreshVisible = !entity.EntityIsNew;
 		}
 
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase entity;
             if (id.HasValue)
@@ -160,7 +159,7 @@ namespace RALBETO.Management.Master
             return entity;
         }
 
-        public EntityBase EditValue { get; private set; }
+        public EntityBase EditValue => Current;
 
         public void Show(Form owner, FormHelper.FormShowMode mode)
 		{

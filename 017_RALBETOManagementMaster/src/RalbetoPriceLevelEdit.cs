@@ -129,7 +129,7 @@ namespace RALBETO.Management.Master
             return entity;
         }
 
-        public EntityBase EditValue { get; private set; }
+        public EntityBase EditValue => Current;
 
         public void Show(Form owner, FormHelper.FormShowMode mode)
         {

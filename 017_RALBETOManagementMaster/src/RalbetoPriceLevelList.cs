@@ -54,7 +54,7 @@ namespace RALBETO.Management.Master {
 			this.list.AddColumn("Code");
 			this.list.AddColumn("Name");
 
-			column = this.list.AddColumn("Id", null);
+			column = this.list.AddColumn("Id", (string)null);
 			// The Id column is shown only to users with the Show_Id access right.
 			if (!ClientContext.User.Access("System_Option", "Show_Id")) column.Visible = false;
 

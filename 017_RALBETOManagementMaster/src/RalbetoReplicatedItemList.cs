@@ -33,7 +33,7 @@ namespace RALBETO.Management.Master
             
             GridColumn col;
 
-            col = list.AddColumn("Time", format: Format.DateTime, formatString:"G");
+            col = list.AddColumn("Time", formatType: Format.DateTime, formatString:"G");
             // Newest items come first because the list is sorted by time, descending.
             list.View.SortInfo.Add(col, ColumnSortOrder.Descending);
 

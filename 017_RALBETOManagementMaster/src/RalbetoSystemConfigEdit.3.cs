@@ -1,11 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Standard.Common;
-using RALBETO.Communication.Client;
-using RALBETO.DataBase;
-using RALBETO.Management.Administration;
-using RALBETO.Management.Masters;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using RALBETO.Broker.ServiceContracts.Master;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Menu;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

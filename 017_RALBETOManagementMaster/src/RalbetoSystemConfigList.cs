@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Master;
-using RALBETO.Broker.DataContracts.Shared;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Master;
 using RALBETO.Windows.Forms;
@@ -38,11 +37,11 @@ namespace RALBETO.Management.Master
 		{
 			// Must run first: list and navigator1 are created inside InitializeComponent.
 			InitializeComponent();
-			GridColumn colCode = list.AddColumn("Code", null);	
+			GridColumn colCode = list.AddColumn("Code", (string)null);	
 			list.AddColumn("SQLServer", "SQL server");
 			list.AddColumn("UpdateServer", "Update server");			
-			list.AddColumn("MainDatabase", null);
-			list.AddColumn("BrokerVersion", null);
+			list.AddColumn("MainDatabase", (string)null);
+			list.AddColumn("BrokerVersion", (string)null);
 
 			//источник данных для окна
 			list.DataSource = new EntityListServerSource<RalbetoSystemConfig, IRalbetoSystemConfigManager>(ClientContext.ServicesFactory, navigator1);

@@ -7,7 +7,6 @@ using RALBETO.Broker.DataContracts.Master;
 using RALBETO.Broker.Faults;
 using RALBETO.Communication.Common;
 using RALBETO.Reporting.Common;
-using RALBETO.Reporting.DataContracts.Master;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using System;

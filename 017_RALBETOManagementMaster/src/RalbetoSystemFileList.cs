@@ -35,12 +35,12 @@ namespace RALBETO.Management.Master
             c.Visible = false;
             list.AddColumn("Code", "File");
             list.AddColumn("Signable", "Signable");
-            list.AddColumn("Description", null);
-            list.AddColumn("SideServer", null);
+            list.AddColumn("Description", (string)null);
+            list.AddColumn("SideServer", (string)null);
             list.AddColumn("IsPersonalForServer", "Personal for server");
-            list.AddColumn("SideClient", null);
+            list.AddColumn("SideClient", (string)null);
             list.AddColumn("HasPDB", "Debug");
-            c = list.AddColumn("Author", null);
+            c = list.AddColumn("Author", (string)null);
             c.FieldNameSortGroup = "Author.Code";
             c = list.AddColumn("Author.Code", "Author code");
             c.Visible = false;

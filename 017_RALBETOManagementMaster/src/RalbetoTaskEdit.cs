@@ -165,7 +165,7 @@ namespace RALBETO.Management.Master
       nav.ButtonRefreshVisible    = (entity.EntityIsNew == false);
     }
 
-    public EntityBase GetEntity(long? id, long? sourceId, bool init)
+    public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
     {
       EntityBase entity;
 

@@ -1,15 +1,10 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using RALBETO.BLL;
-using RALBETO.BLL.PGA;
 using RALBETO.Broker.Common;
-using RALBETO.Controller.PGA;
 using RALBETO.Resources;
-using RALBETO.Utils;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Tasking;
 using System;
 using System.Windows.Forms;
 

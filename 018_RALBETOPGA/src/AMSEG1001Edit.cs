@@ -222,6 +222,7 @@ namespace RALBETO.PGA
             get;
             set;
         }
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
         {
             // A non-line entity turns into null here, and the PG01 setter then fails when it reads

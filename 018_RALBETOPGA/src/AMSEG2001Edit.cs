@@ -7,13 +7,7 @@ using System.Collections.Generic;
 using RALBETO.Broker;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Parties;
-using RALBETO.Broker.DataContracts.DataSources;
-using RALBETO.Broker.DataContracts.Vessels;
-using RALBETO.Broker.DataContracts.AttachedData;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.ABI;
-using RALBETO.Broker.DataContracts.Documents.ManifestDeclaration;
 
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
@@ -21,7 +15,6 @@ using RALBETO.Windows.Forms.Controls;
 
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.Params;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Faults;
 

@@ -7,8 +7,6 @@ using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
-using RALBETO.Broker.DataContracts.Entities;
-using RALBETO.Broker.DataContracts.Entities.Parties;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;

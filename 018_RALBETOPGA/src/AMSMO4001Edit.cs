@@ -7,11 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Resx = RALBETO.PGA.Languages.Controls.AMSMO4001Edit.Resources;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Directory;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.Lists;
@@ -194,6 +192,7 @@ namespace RALBETO.PGA
         private bool hasChanges = false;
 
         public Form Caller { get; set; }
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;

@@ -4,31 +4,19 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using RALBETO.Broker;
-using RALBETO.Broker.ConfigurationContracts.Lists;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Classifiers;
 using RALBETO.Broker.DataContracts.Constants;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.References;
-using RALBETO.Broker.DataContracts.Search;
-using RALBETO.Broker.InteropServices.Json;
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.Messaging;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Services;
-using RALBETO.Broker.Validation;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using System.Linq.Expressions;
 using DevExpress.XtraLayout.Converter;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.Build;
-using RALBETO.Broker.DataContracts.Documents.Templates;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.Common.ComplexFilter;
-using RALBETO.Broker.ServiceContracts.References.Filters;
-using RALBETO.Broker.DataContracts.Lists;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 
 namespace RALBETO.PGA
@@ -228,7 +216,7 @@ namespace RALBETO.PGA
 
       public void SetErrorsToControls(EntryValidationFault errors, EntryValidationErrorDetail focused)
       {
-         this.SetEntityErrorsToControls(errors, dxErrorProvider1, null, bsAMSMO7001, focused, checkRequired: true);
+         FormHelper.SetEntityErrorsToControls(errors, dxErrorProvider1, null, bsAMSMO7001, focused, true);
       }
 
       #endregion

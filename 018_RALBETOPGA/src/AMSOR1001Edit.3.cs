@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.Core;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
@@ -12,18 +11,10 @@ using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
-using RALBETO.Windows.Forms.Controls.ABI;
 using DevExpress.XtraTreeList;
 using System.Drawing;
-using RALBETO.Windows.Forms.ABI;
-using RALBETO.Broker.DataContracts.Core.ServiceContracts;
-using RALBETO.Broker.WindowsForms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using RALBETO.Broker.WindowsForms.Utils;
-using RALBETO.Controls;
-using RALBETO.Broker.DataContracts.Core.DataHelpers;
-using RALBETO.Broker.DataContracts.Documents.PGA.Lists;
 
 namespace RALBETO.PGA
 {

@@ -10,20 +10,10 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.BenId;
-using RALBETO.Broker.DataContracts.Documents.SSS;
-using RALBETO.Broker.DataContracts.Documents.SSS.Templates.AAAPPPMMM;
-using RALBETO.Broker.DataContracts.Documents.PGAPPS.Templates.AMPCH;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.AMSOR1001;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
-using RALBETO.Broker.DataContracts.Shared.Lookup;
-using RALBETO.Broker.DataContracts.Shared;
-using RALBETO.PGAAPPS;
+using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.AMSOR1001;
+using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.PGALIB;
-using BrokerTypes;
-using RALBETO.Windows.Forms.Downloader;
 
 namespace RALBETO.PGA
 {

@@ -10,17 +10,14 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Mapping;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.References;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.PGA;
-using RALBETO.PGA.Controls;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
@@ -548,6 +545,7 @@ namespace RALBETO.PGA
 
         #region Init
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
         {
             this.PG01 = entity as PGABranch;

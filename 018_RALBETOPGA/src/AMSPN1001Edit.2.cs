@@ -9,20 +9,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using RALBETO.Broker.Model;
 using RALBETO.Broker.Standard;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Modules;
-using RALBETO.Broker.MemoryEX;
-using RALBETO.Broker.SqlLoader;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Formulas;
-using RALBETO.Windows.Forms.Navigation;
-using RALBETO.Broker.Modules.Helpers;
-using RALBETO.Broker.Modules.Session;
-using RALBETO.Broker.Modules.Functions;
 #endregion
 
 namespace RALBETO.PGA

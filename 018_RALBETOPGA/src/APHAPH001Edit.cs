@@ -7,11 +7,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALBETO.Broker;
-using RALBETO.Broker.ClientManagers;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.Common;
+using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
@@ -19,15 +18,8 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Dialogs;
-using RALBETO.Windows.Forms.Events;
-using RALBETO.Windows.Forms.Wizards;
-using RALBETO.PGA.Reports;
-using ListItem = RALBETO.Broker.Lists.ListItem;
 using RALBETO.Resources;
-using DocumentSource = RALBETO.Broker.Lists.DocumentSource;
 using System.ServiceModel;
-using ConfirmationDialog = RALBETO.Windows.Forms.Dialogs.ConfirmationDialog;
 using DevExpress.Utils.Behaviors;
 
 namespace RALBETO.PGA
@@ -237,6 +229,7 @@ namespace RALBETO.PGA
 
         #region IEntityEditForm Members
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity) {
             PG01 = entity as PGABranch;
         }

@@ -1,29 +1,26 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.BrokerProxy;
 using RALBETO.Broker.Common;
-using RALBETO.DataAccess;
-using RALBETO.QueryEntity.Standard;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.UseCases.Standard;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using RALBETO.Resources.Standard;
-using RALBETO.Runtime;
 using RALBETO.Resources;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.Exceptions;
-using RALBETO.Broker.DataContracts.Documents.Standard.Internal;
 
 
 namespace RALBETO.PGA
 {
+    // Left out: the attribute and the members up to InitializeComponent are this form written for another API
+    // (DataContractId, ITemplateType, RalbetoDbContext, a voucher key) that exists nowhere; APHAPL001Edit.cs holds the working ones.
+#if APHAPL001_DATA_CONTRACT_API
     [DataContractId("APHAPL001", "PGA-APH-APL-Lacey Act")]
+#endif
     public partial class APHAPL001Edit : XtraForm, ITemplateForm, IEntityEditForm, IParametrize
     {
+#if APHAPL001_DATA_CONTRACT_API
 		public void SetAsCurrentContent(object[] keysArray)
         {
         }
@@ -103,6 +100,7 @@ namespace RALBETO.PGA
 		{ 
 			return this.documentDbContext;
 		}		
+#endif
 
         /// <summary>
         /// bsPG50, bsPG14 and bsPG27 use bsAPHAPL001 as their DataSource with a DataMember

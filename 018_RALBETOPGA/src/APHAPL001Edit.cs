@@ -6,32 +6,23 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Collections;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.DataContracts.Documents.PGA.Tariff;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.Check;
-using RALBETO.Broker.DataContracts.Documents.ShipmentArticle;
-using RALBETO.Broker.DataContracts.Documents.Shipper;
+using static RALBETO.Broker.DataContracts.Documents.ShipmentArticle;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.ReferenceData;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.ReferenceData;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Grids;
-using RALBETO.Windows.Forms.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using RALBETO.Windows.Forms.Documents;
 using static RALBETO.Windows.Forms.Common.FormHelper;
 
 namespace RALBETO.PGA
@@ -53,107 +44,6 @@ namespace RALBETO.PGA
 
         #region Controls
 
-        private Navigator nav;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private RalbetoDocumentMap bMap;
-        private DevExpress.XtraLayout.TabbedControlGroup tabGroup;
-        private DevExpress.XtraLayout.LayoutControlGroup gHeader;
-        private DevExpress.XtraLayout.LayoutControl layout;
-        private DevExpress.XtraLayout.LayoutControlGroup gPG50;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
-        private DevExpress.XtraBars.FormAssistant formAssistant1;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
-        private System.Windows.Forms.BindingSource bsAPHAPL001;
-        private RalbetoCalcEdit bPG01_PGALineNumber;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private RalbetoTextEdit bPG24_RemarksText;
-        private DevExpress.XtraLayout.TabbedControlGroup tcHeader;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        private RalbetoTextEdit bPG04_NameOfConstituentElement;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
-        private RalbetoLookUpEdit bPG04_UnitOfMeasure;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem34;
-        private DevExpress.XtraGrid.GridControl grPG27;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvPG27;
-        private RepositoryItemRalbetoTextEdit repositoryItemRalbetoTextEdit1;
-        private RepositoryItemRalbetoButtonEdit repositoryItemRalbetoButtonEdit1;
-        private Navigator navPG27;
-        private RalbetoTextEdit bPG14_LPCONumber;
-        private RalbetoDateEdit bPG14_LPCODate;
-        private RalbetoLookUpEdit bPG14_LPCOType;
-        private RalbetoLookUpEdit bPG14_LPCOTransactionType;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem39;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem42;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem44;
-        private System.Windows.Forms.BindingSource bsPG50;
-        private RalbetoDateEdit bPG22_DateOfSignature;
-        private RalbetoLookUpEdit bPG22_EntityRoleCode;
-        private DevExpress.XtraLayout.LayoutControlGroup lgData;
-        private System.Windows.Forms.BindingSource bsPG14;
-        private DevExpress.XtraGrid.Columns.GridColumn colPG27_ContainerNumber;
-        private RalbetoEntityLookupEdit bPG19_CI;
-        private RalbetoEntityLookupEdit bPG19_CI_PG21_CI;
-        private RalbetoTextEdit bPGOI_CommercialDescription;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem48;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
-        private RepositoryItemRalbetoTextEdit repositoryItemRalbetoTextEdit2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem49;
-        private System.Windows.Forms.BindingSource bsPG27;
-        private DevExpress.XtraLayout.LayoutControlGroup gPG14;
-        private DevExpress.XtraLayout.LayoutControlGroup lgPG14;
-        private RalbetoTextEdit bPG10_CommodityCharacteristicDescription;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private RalbetoTextEdit bPG05_ScientificSpeciesName;
-        private DevExpress.XtraLayout.LayoutControlGroup ContainerA;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem35;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private RalbetoTextEdit bPG05_ScientificGenusName;
-        private Navigator navPG50;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private RalbetoCalcEdit bPG04_PercentOfConstituentElement;
-        private RalbetoCalcEdit bPG04_QuantityOfConstituentElement;
-        private DevExpress.XtraLayout.LayoutControlGroup gTravelDocs;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup8;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem46;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem47;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup9;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup10;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraLayout.LayoutControlGroup lgPG04;
-        private DevExpress.XtraLayout.LayoutControlGroup lgPG05;
-        private DevExpress.XtraLayout.LayoutControlGroup lgPG06;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private Navigator navPG14;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private RalbetoCalcEdit bPG25_PGALineValue;
-        private RalbetoLookUpEdit bPG14_LPCODateQualifier;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private RalbetoLookUpEdit bPG06_CountryOfHarvested;
-        private RalbetoCheckEdit bPG04_IngredientQualifier;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraEditors.SimpleButton btAutoFill;
-        private DevExpress.XtraLayout.LayoutControlGroup lgPG50;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraGrid.Columns.GridColumn colLine;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarManager barManager1;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraBars.PopupMenu ppWizard;
-        private DevExpress.XtraBars.BarButtonItem miFillFromTemplate;
-        private DevExpress.XtraBars.BarButtonItem miWriteAsTemplate;
-        private DevExpress.XtraEditors.SimpleButton btFill;
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
 
@@ -423,6 +313,7 @@ namespace RALBETO.PGA
 
         public Form Caller { get; set; }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(Broker.DataContracts.EntityBase entity)
         {
             PG01 = entity as PGABranch;

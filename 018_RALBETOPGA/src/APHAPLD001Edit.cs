@@ -12,7 +12,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.Services;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Dictionaries;
 using RALBETO.Broker.Lists;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
@@ -132,6 +131,7 @@ namespace RALBETO.PGA
 
 		#region IParametrize
 		public Form Caller { get; set; }
+		public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
 		public void Initialize(EntityBase entity)
 		{
 			PG01 = entity as PGABranch;

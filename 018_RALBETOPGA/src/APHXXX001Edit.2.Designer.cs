@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Repositories;
 using RALBETO.Broker.Common;
 namespace RALBETO.PGA
 {

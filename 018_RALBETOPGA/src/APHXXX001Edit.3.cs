@@ -1,12 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using RALBETO.Broker.Client;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Standard.Baseline;
-using RALBETO.DD;
 using RALBETO.Resources;
-using RALBETO.Utility;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using System;

@@ -15,29 +15,12 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 
-using RALBETO.Business.ABI;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Consts;
-using RALBETO.Factories;
-using RALBETO.Formats;
-using RALBETO.PGA.Controls;
-using RALBETO.PGA.EDI;
-using RALBETO.PGA.Lookup;
-using RALBETO.PGA.Items;
-using RALBETO.Properties;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Shell.Enums;
-using RALBETO.Shell.Interface;
-using RALBETO.Shell.Interface.PGA;
-using ricaaEntities = RALBETO.PGA.ricaaObjects;
-using RALBETO.PGA.snConfigurationSoapClient;
 
-using static RALBETO.Properties.Settings;
-using static RALBETO.Consts.Constants;
-using static RALBETO.PGA.EDI.LacyAct;
 
 namespace RALBETO.PGA
 {

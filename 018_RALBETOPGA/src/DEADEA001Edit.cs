@@ -138,6 +138,7 @@ namespace RALBETO.PGA
             set;
         }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
         {
             PG01 = entity as RALBETO.Broker.DataContracts.Documents.PGA.PGABranch;

@@ -1,5 +1,6 @@
 using DevExpress.XtraLayout;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents.PGA;

@@ -19,14 +19,7 @@ using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Utilities;
-using RALBETO.Forms.Utilities;
-using RALBETO.Forms;
 using RALBETO.Broker;
-using RALBETO.PGA.APL;
-using RALBETO.Broker.Common.Interface;
-using RALBETO.Windows.Forms.Menu;
-using RALBETO.PGA.Broker;
 using RALBETO.Resources;
 
 

@@ -4,8 +4,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList.Nodes;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Modules.Messages;
-using RALBETO.Modules.PGA;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;

@@ -6,17 +6,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using RALBETO.Broker.Common;
-using RALBETO.Data.Standard;
-using RALBETO.Resources.Standard;
 using RALBETO.Broker.Standard;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Data.Common;
 
-using RALBETO.Main.Standard;
 using System.ServiceModel;
 using DevExpress.XtraTreeList.Nodes;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Services;
 
 namespace RALBETO.PGA
 {

@@ -5,12 +5,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
-using RALBETO.Contracts.Standard;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Resources.PGA;
 
-using EPAPS2001Service;
 using System.ServiceModel;
 
 namespace RALBETO.PGA

@@ -1,4 +1,3 @@
-using RALBETO.PGA.BaseControls;
 
 namespace RALBETO.PGA
 {

@@ -1,4 +1,3 @@
-using RALBETO.API.DevExpress;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors.Controls;
 using RALBETO.Broker.Common;
@@ -7,7 +6,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using RALBETO.PGA.EntityAPIBroker;
 
 
 namespace RALBETO.PGA

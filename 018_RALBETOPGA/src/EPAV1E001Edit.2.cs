@@ -11,7 +11,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
@@ -22,7 +23,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.PGA;
-using RALBETO.Resources.Forms.PGA.EPAV1.EPAV1.E001;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Model.EPA;
 
 namespace RALBETO.PGA
 {

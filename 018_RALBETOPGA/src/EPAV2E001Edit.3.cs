@@ -21,22 +21,15 @@ namespace RALBETO.PGA
 
     using RALBETO.Windows.Forms;
     using RALBETO.Windows.Forms.Common;
-    using RALBETO.CP.Entities;
-    using RALBETO.Resources.Forms;
 
 
     using RALBETO.Broker.Common;
-    using RALBETO.Services.Common;
-    using RALBETO.Windows.Forms.Common.Entities.UI;
     using DevExpress.XtraTreeList.Nodes;
     using RALBETO.Resources;
 
-    using EE02 = RALBETO.Resources.Controls.EE02;
 
 
-    using RALBETO.Windows.Forms.Common.Entities.UI.GridEntity.MCADataGrid;
     using DevExpress.Printing;
-    using RALBETO.PGA.Properties;
     using System.Linq.Expressions;
 
     public partial class EPAV2E001Edit : DevExpress.XtraEditors.XtraForm, ITemplateForm, IEntityEditForm, IParametrize

@@ -1,6 +1,6 @@
 namespace RALBETO.PGA
 {
-    public partial class EPAV2E001Edit : DevExpress.XtraEditors.XtraForm, RALBETO.Windows.Forms.Common.ITemplateForm, RALBETO.Windows.Forms.Common.IEntityEditForm, RALBETO.Broker.Common.IParametrize
+    public partial class EPAV2E001Edit : DevExpress.XtraEditors.XtraForm, ITemplateForm, RALBETO.Windows.Forms.Common.IEntityEditForm, RALBETO.Broker.Common.IParametrize
     {
         private void InitializeComponent()
         {

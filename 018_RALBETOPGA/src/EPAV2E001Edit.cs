@@ -10,14 +10,14 @@ using RALBETO.Windows.Forms.Controls;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Resources;
-using RALBETO.Windows.Forms.Common.Dialogs;
 using DevExpress.Utils;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.EPAV2E001;
+using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.EPAV2E001;
 
 namespace RALBETO.PGA
 {

@@ -1,11 +1,8 @@
 using System;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.PGA.Data;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms;
-using RALBETO.Resources.Messages;
-using RALBETO.Resources.Captions;
 
 namespace RALBETO.PGA
 {

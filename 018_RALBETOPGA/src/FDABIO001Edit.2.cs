@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,29 +8,17 @@ using System.Runtime.Remoting.Metadata.W3cXsd2001;
 
 using System.ServiceModel;
 
-using RALBETO.Data.Model;
-using RALBETO.Data.Local;
-using RALBETO.Data.FDABIO;
 
-using RALBETO.Business.FDABIO;
-using RALBETO.Business.UN;
 
-using RALBETO.Contracts.FDABIO;
-using RALBETO.Contracts.UN;
 using RALBETO.Resources;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Forms.Managers;
-using RALBETO.Windows.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using RALBETO.Broker.Standard;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.Common;
-using RALBETO.Business.FEDA;
-using RALBETO.Contracts.FEDA;
-using RALBETO.Data.FEDA;
 
 namespace RALBETO.PGA
 {

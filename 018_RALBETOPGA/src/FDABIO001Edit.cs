@@ -1,9 +1,10 @@
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
+using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
@@ -428,6 +429,7 @@ namespace RALBETO.PGA
 
         public Form Caller { get; set; }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;

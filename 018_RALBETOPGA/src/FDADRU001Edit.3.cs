@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using RALBETO.Broker.Common;
-using RALBETO.Common;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using System.Collections.Generic;

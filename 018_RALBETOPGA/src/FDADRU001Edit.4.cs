@@ -3,9 +3,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.Data.Storable.Metadata;
 using RALBETO.Resources;
-using RALBETO.SIC.Common;
 using RALBETO.Templates;
 using RALBETO.Windows.Forms;
 

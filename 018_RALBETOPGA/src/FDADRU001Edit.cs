@@ -4,7 +4,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Documents.Templates;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;

@@ -1,12 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Stub.NC4;
-using RALBETO.Core.Data.Linq.Schema.Nc4;
-using RALBETO.Core.Exceptions;
-using RALBETO.Core.Types;
 using RALBETO.PGA;
-using RALBETO.Windows.Controls.Win;
 using RALBETO.Windows.Forms.Common;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;

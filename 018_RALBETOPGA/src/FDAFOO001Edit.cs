@@ -8,7 +8,7 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
+using static RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
 
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
@@ -22,9 +22,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using WMessageBox = RALBETO.Windows.Forms.Common.WMessageBox;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.DataContracts.DocumentBuilder;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using RALBETO.Broker.DataContracts.Documents;

@@ -9,7 +9,6 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Tools;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Data.Filtering;

@@ -7,14 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Entities.Common;
-using RALBETO.Entities.EXF;
-using RALBETO.Entities.PGA;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Band;
-using RALBETO.Entities.Output;
-using RALBETO.Broker.Proxies;
-using RALBETO.Broker.Proxies.Parameters;
 
 namespace RALBETO.PGA
 {

@@ -1,5 +1,3 @@
-using RALBETO.Base.Search;
-using RALBETO.Broker.Parameters;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using System;

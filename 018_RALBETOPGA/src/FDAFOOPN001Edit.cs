@@ -321,6 +321,7 @@ namespace RALBETO.PGA
 
         public Form Caller { get; set; }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             // An entity that is not a PGABranch becomes null, and the PG01 setter then

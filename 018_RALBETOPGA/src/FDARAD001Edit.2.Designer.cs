@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RALBETO.Business.PG;
-using RALBETO.Business;
-using RALBETO.UI.Controls.Styles;
 using DevExpress.XtraEditors;
-using RALBETO.UI.Controls;
 
 namespace RALBETO.PGA
 {

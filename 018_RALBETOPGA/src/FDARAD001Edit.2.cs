@@ -7,15 +7,10 @@ namespace RALBETO.PGA
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
-    using RALBETO.Broker.Client;
-    using RALBETO.Broker.Client.Services;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts.Common;
     using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-    using RALBETO.Broker.DataContracts.Resources;
-    using RALBETO.Broker.DataContracts.RPAS.Print;
     using RALBETO.Broker.Standard;
-    using RALBETO.PGA.Properties;
     using RALBETO.Resources;
     using RALBETO.Windows.Forms.Common;
     using RALBETO.Windows.Forms.Controls;

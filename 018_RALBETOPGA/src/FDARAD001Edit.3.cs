@@ -8,8 +8,6 @@ namespace RALBETO.PGA
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Views.Grid;
     using RALBETO.Broker.Common;
-    using RALBETO.Windows.Common;
-    using RALBETO.Windows.Controls;
     using RALBETO.Windows.Forms.Common;
     using System;
     using System.Drawing;

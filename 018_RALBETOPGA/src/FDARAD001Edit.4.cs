@@ -9,13 +9,6 @@ using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Validators;
-using RALBETO.Broker.Common.Services.Business.PGA;
-using RALBETO.Broker.Standard.Parameters;
-using RALBETO.Windows.Forms.Core.Extensions.Messages;
-using RALBETO.Windows.Forms.Core.Extensions.Messages.MessageRules;
-using RALBETO.Broker.Common.Services.Business.Core.ComplexEntities.Radio;
-using RALBETO.Broker.Common.Services.Business.Core.ComplexEntities.General;
 
 namespace RALBETO.PGA
 {

@@ -1,8 +1,6 @@
 using System.ServiceModel;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using RALBETO.Broker.Entity;
-using RALBETO.Broker.Attribute;
 using RALBETO.Broker.Common;
 using RALBETO.Resources;
 

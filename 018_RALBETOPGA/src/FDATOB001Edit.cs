@@ -5,15 +5,11 @@ using System.Drawing;
 
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Editors;
-using RALBETO.Data;
-using RALBETO.Data.RefData;
 
 using DevExpress.XtraGrid.Columns;
 
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
-using RALBETO.MSE.Entities.Entities.PGA;
 
 namespace RALBETO.PGA
 {

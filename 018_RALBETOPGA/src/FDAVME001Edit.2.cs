@@ -14,21 +14,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.PGA.Properties;
-using RALBETO.Broker.DataContracts.Lookups;
-using RALBETO.Resources.Strings;
+using static RALBETO.Resources.Strings;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.Broker.DataContracts.Business;
-using RALBETO.Broker.DataContracts.Business.Customs;
-using RALBETO.Broker.DataContracts.Traders;
-using RALBETO.Broker.DataContracts.Business.Contracts;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Lookups.PGA;
-using RALBETO.Broker.DataContracts.System;
 
 namespace RALBETO.PGA
 {

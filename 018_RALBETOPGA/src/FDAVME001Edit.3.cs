@@ -2,14 +2,10 @@ using AppBaseWinControls = DevExpress.XtraEditors;
 using AppBaseWinData = DevExpress.Data;
 using AppBaseWinForms = DevExpress.XtraEditors;
 using AppBaseWinLayout = DevExpress.XtraLayout;
-using AppCommCommon = RALBETO.Windows.Common;
 using AppCommContracts = RALBETO.Windows.Forms.Common;
 using AppCommWinControls = RALBETO.Windows.Forms.Controls;
-using AppCommWinData = RALBETO.Windows.Forms.Data;
 using AppCommWinForms = RALBETO.Windows.Forms;
-using AppCommWinPrinting = RALBETO.Windows.Forms.Printing;
 using AppCommWinUtil = RALBETO.Windows.Forms.Common;
-using AppCommWinEnvironm = RALBETO.Windows.Forms.Environment;
 using AppContracts = RALBETO.Broker.Common;
 using AppDevExpress = DevExpress.XtraEditors;
 using AppServContracts = RALBETO.Broker.Common;
@@ -18,32 +14,21 @@ using AppWinData = DevExpress.Data;
 using AppWinForms = DevExpress.XtraEditors;
 using AppWinLayout = DevExpress.XtraLayout;
 using AppWinPrinting = DevExpress.XtraPrinting;
-using BrokerDeployEx = RALBETO.Broker.Deployment.Exceptions;
-using BrokerDeployment = RALBETO.Broker.Deployment;
 using BrokerStandard = RALBETO.Broker.Standard;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Printing;
-using PGA.Application;
-using PGA.Application.Commons;
-using PGA.Business;
-using PGA.Common;
-using PGA.Presentation.Common;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Data;
-using RALBETO.Windows.Forms.Environment;
-using RALBETO.Windows.Forms.MessageHandlers;
-using RALBETO.Windows.Forms.Printing;
 using System;
 using System.Windows.Forms;
 
 namespace RALBETO.PGA
 {
-    public partial class FDAVME001Edit : AppWinForms.XtraForm, BrokerStandard.ITemplateForm, AppCommContracts.IEntityEditForm, AppServContracts.IParametrize
+    public partial class FDAVME001Edit : AppWinForms.XtraForm, ITemplateForm, AppCommContracts.IEntityEditForm, AppServContracts.IParametrize
     {
         /// <summary>
         /// Explicit implementation, so hosts holding only IEntityEditForm can read the result but

@@ -6,7 +6,6 @@ using DevExpress.XtraLayout;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Documents.Api;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.Faults;

@@ -14,7 +14,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using System.Windows.Forms;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.Graph;
 using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.PGA
@@ -140,6 +139,7 @@ namespace RALBETO.PGA
         }
         public Form Caller { get; set; }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;

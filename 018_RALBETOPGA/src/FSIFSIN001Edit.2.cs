@@ -13,6 +13,9 @@ namespace RALBETO.PGA
 {
     public partial class FSIFSIN001Edit : DevExpress.XtraEditors.XtraForm, RALBETO.Windows.Forms.Common.IEntityEditForm, ITemplateForm, RALBETO.Broker.Common.IParametrize
     {
+        // Left out: the members below are this form written for another API (StandardBroker, DocumentStatus,
+        // PGATemplateSpecs, IPGAEntity, MyUIHelper) that exists nowhere; FSIFSIN001Edit.cs holds the working ones.
+#if FSIFSIN001_STANDARD_BROKER
 
         private StandardBroker _wcfBroker;
 
@@ -293,6 +296,7 @@ namespace RALBETO.PGA
             bsPG1314Items.MoveLast();
         }
 
+#endif
         #region Windows Form Designer generated code
 
         private void InitializeComponent()

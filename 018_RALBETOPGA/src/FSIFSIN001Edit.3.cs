@@ -7,13 +7,11 @@ using System.Drawing;
 
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Utils;
 using RALBETO.Resources;
 using DataColumn = System.Data.DataColumn;
 using DataTable = System.Data.DataTable;
 
 using RALBETO.Broker.Common;
-using RALBETO.Resources.Object;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraNavBar;
@@ -28,8 +26,6 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 
-using RALBETO.HR.TM;
-using RALBETO.Production;
 using DevExpress.XtraPrinting.Export;
 
 namespace RALBETO.PGA

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.Report;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -14,7 +14,6 @@ using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Resources;
-using RALBETO.Broker.DataContracts.Tariffs;
 using RALBETO.Broker.Faults;
 
 namespace RALBETO.PGA

@@ -12,10 +12,8 @@ using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms;
-using RALBETO.Broker.Helpers.ExceptionHelper;
 using RALBETO.Resources;
 using DataContracts = RALBETO.Broker.DataContracts;
-using ValidationContext = RALBETO.Broker.DataContracts.ValidationContext;
 
 namespace RALBETO.PGA
 {

@@ -162,9 +162,9 @@ namespace RALBETO.PGA
             bMap.SetFocusedNodeByBindingObjectOrByKey(Current.PG30Items.LastOrDefault(), Current.Link + ".PG30Items");
         }
 
-        private void PG24ItemNew(Templates.FWSEDS001.PG24Item source)
+        private void PG24ItemNew(FWSEDS001.PG24Item source)
         {
-            Templates.FWSEDS001.PG24Item item = new Templates.FWSEDS001.PG24Item();
+            FWSEDS001.PG24Item item = new FWSEDS001.PG24Item();
             if (source != null) Entities.CopyProperties(item, source, null, null);
             // DefaultIfEmpty makes an empty list give 0, so the first line is 1. After lines 1, 2
             // and 5 the new line is 6. Gaps are not refilled.

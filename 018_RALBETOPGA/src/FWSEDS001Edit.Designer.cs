@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.EX;
 using System.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
 namespace RALBETO.PGA

@@ -9,7 +9,6 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.BindingSources.Catalogs;
 using System.Linq;
 using RALBETO.Windows.Forms.Controls;
 using DevExpress.XtraGrid.Views.Base;

@@ -184,7 +184,7 @@ namespace RALBETO.PGA
 
         public void SetErrorsToControls(EntryValidationFault errors, EntryValidationErrorDetail focused)
         {
-            this.SetEntityErrorsToControls(errors, dxErrorProvider1, null, bsFWSFWS001, focused);
+            FormHelper.SetEntityErrorsToControls(errors, dxErrorProvider1, null, bsFWSFWS001, focused);
         }
 
         System.Windows.Forms.DialogResult IEntityEditForm.DialogResult

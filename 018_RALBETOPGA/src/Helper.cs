@@ -12,7 +12,7 @@ using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Windows.Forms.Common;
 using Helpers = RALBETO.Broker.DataContracts.Documents.PGA.Templates.AAAPPPVVV;
 

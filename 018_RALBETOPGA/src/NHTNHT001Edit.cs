@@ -135,6 +135,7 @@ namespace RALBETO.PGA
             }
         }
         public Form Caller { get; set; }
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;

@@ -2,7 +2,6 @@ namespace RALBETO.PGA {
     using System.Drawing;
     using System.Windows.Forms;
     using System.Security.Permissions;
-    using RALBETO.Common;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraLayout;
     using DevExpress.XtraEditors;

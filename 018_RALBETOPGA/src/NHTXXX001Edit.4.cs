@@ -1,11 +1,6 @@
 using System;
 using DevExpress.XtraLayout;
-using System.ComponentModel.DataAnnotations;
-using RALBETO.Business;
-using RALBETO.Business.Core;
-using RALBETO.Business.DataAccess;
 using RALBETO.Broker.Common;
-using RALBETO.Business.Runtime;
 using DevExpress.Data;
 using DevExpress.Utils;
 

@@ -1,15 +1,12 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using RALBETO.Broker;
-using RALBETO.Broker.Common.Json;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.BIN;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.PGA.PGAS;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
@@ -21,7 +18,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Linq;
-using RALBETO.Broker.DataContracts.Documents.Customs;
 using DevExpress.XtraBars;
 
 namespace RALBETO.PGA
@@ -266,7 +262,7 @@ namespace RALBETO.PGA
 
                 // Validation runs on the server against PG01, so the template values must be
                 // copied into it first or the check would see stale data.
-                a.FillTo<PGABranch>(PG01);
+                a.FillTo(PG01);
 
                 m.Validate_Template(PG01.Id, string.Empty, null);
             }

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using RALBETO.Broker.DataContracts.Documents.PGA.Import;
+using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.Faults;
@@ -262,6 +262,7 @@ public class NMFHMS001Edit : DevExpress.XtraEditors.XtraForm, ITemplateForm, RAL
     //-------------------------------------------------------------------------------------------//
     public System.Windows.Forms.Form Caller { get; set; }
     //-------------------------------------------------------------------------------------------//
+    public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
     public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
     {
         PG01 = entity as RALBETO.Broker.DataContracts.Documents.PGA.PGABranch;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RALBETO.UI;
 using RALBETO.Broker.Common;
 using System.Windows.Forms;
 using System.ServiceModel;
@@ -12,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting;
-using RALBETO.Utility;
 using RALBETO.Broker.Standard;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
@@ -20,7 +18,6 @@ using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
-using RALBETO.Resources.Language;
 namespace RALBETO.PGA {
     public partial class NMFSIMB001Edit : DevExpress.XtraEditors.XtraForm, ITemplateForm, RALBETO.Windows.Forms.Common.IEntityEditForm, RALBETO.Broker.Common.IParametrize, System.IDisposable {
         #region Designer generated code

@@ -14,7 +14,6 @@ using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Resources;
-using RALBETO.UserInterface;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using System;

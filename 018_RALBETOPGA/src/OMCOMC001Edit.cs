@@ -7,45 +7,19 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Data;
-using RALBETO.Broker.Extensions;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Services;
-using ThirdParty = RALBETO.Broker.DataContracts.ThirdParty;
-using User = RALBETO.Broker.DataContracts.User;
-using Document = RALBETO.Broker.DataContracts.Document;
-using Activity = RALBETO.Broker.DataContracts.Activity;
-using WorkLog = RALBETO.Broker.DataContracts.WorkLog;
-using Payment = RALBETO.Broker.DataContracts.Payment;
 using IData = RALBETO.Broker.DataContracts;
-using Kit = RALBETO.Broker.Kit;
 
-using RALBETO.Datasets;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.FileStorages;
-using RALBETO.Broker.DataContracts.MMIS;
-using RALBETO.Broker.DataContracts.Smallfleets;
-using RALBETO.Broker.DataContracts.Systems;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.Smallfleets.Templates;
-using RALBETO.Broker.DataContracts.Documents.MMIS.Templates;
-using RALBETO.Broker.DataContracts.Documents.PAX;
-using RALBETO.Broker.DataContracts.Documents.CGF.CGFServices;
-using RALBETO.Broker.Forms;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.CGF.Workflows;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.Forms.DataQueries;
-using RALBETO.Broker.Forms.Documents;
-using RALBETO.Broker.Forms.Systems;
-using RALBETO.Broker.Forms.Wizards;
-using RALBETO.Broker.Forms.Wizards.Documents;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.ReportProvider;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -190,6 +164,7 @@ namespace RALBETO.PGA
             set;
         }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
         {
             PG01 = entity as PGABranch;

@@ -1,4 +1,5 @@
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;

@@ -2,13 +2,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Configuration;
-using RALBETO.PGA.Base;
-using RALBETO.PGA.ETO;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.CustomControl;
-using RALBETO.Windows.Forms.Resources;
 using System.ComponentModel;
 using System.Windows.Forms;
 

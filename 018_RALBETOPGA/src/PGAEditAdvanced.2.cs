@@ -13,7 +13,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
 using RALBETO.Broker.Lists;
-using RALBETO.Classifiers.Interface;
 
 namespace RALBETO.PGA
 {
@@ -210,7 +209,7 @@ namespace RALBETO.PGA
             BuildTreeBranchesRecursive(parent);
             bMap.UnlockReloadNodes();
 
-            bMap.SetFocusedNodeByBindingObjectOrByKey(parent);
+            bMap.SetFocusedNodeByBindingObjectOrByKey(parent, null);
         }
 
         #region IEntityViewForm
@@ -449,7 +448,7 @@ namespace RALBETO.PGA
             catch (System.ServiceModel.FaultException<RALBETO.Broker.Faults.EntryValidationFault> ex)
             {
                 this.SetErrorsToControls(ex.Detail, null);
-                ex.ShowException(this);
+                FormHelper.ShowException(ex, this);
                 return false;
             }
         }

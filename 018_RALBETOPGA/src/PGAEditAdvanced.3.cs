@@ -4,17 +4,12 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.Documents.PGA;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.IntegrationEngine.PGA;
-using RALBETO.Logic.Documents.LookUps;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Devexpress;
-using Broker;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -23,10 +18,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Broker.ServiceContracts;
-using RALBETO.Windows.Forms.Common.Dialogs;
-using Broker.Lists;
-using log4net;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
@@ -54,7 +45,7 @@ namespace RALBETO.PGA
                 // other entity stays with the controls on this form.
                 if (focused.Parent.EntityLink.EntityTypeName == typeof(PGABranch).Name)
                 {
-                    int currentScriptPGABranchLink = focused.Parent.Link;
+                    string currentScriptPGABranchLink = focused.Parent.Link;
                     PGABranch pGABranch = Current.Branches.Find(e => e.Link == currentScriptPGABranchLink);
                     if (pGABranch.Type == PGABranch.BranchTypes.PG01.ToString() && !string.IsNullOrWhiteSpace(pGABranch.Template))
                     {

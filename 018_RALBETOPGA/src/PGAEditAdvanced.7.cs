@@ -2,12 +2,7 @@ using DevExpress.XtraTab;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
-using RALBETO.Broker.DataContracts.CommonEnumerations;
-using RALBETO.Broker.DataContracts.CommonProperties;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.DataContracts.Documents.Common;
-using RALBETO.Common.Exceptions;
-using RALBETO.DataBinding.Common;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using System;
@@ -15,21 +10,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
-using RALBETO.UI.Common.Utils;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.Common.EventArguments;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using RALBETO.Broker.Common.Locator;
-using RALBETO.Configuration.Data.ContractAwareConfigurationContext;
-using RALBETO.Broker.Common.EventArguments.Common;
-using RALBETO.Broker.Standard.Business;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
-using RALBETO.Windows.Forms.Common.Controls;
-using RALBETO.PCA;
-using RALBETO.TradingHosts.Common;
 
 namespace RALBETO.PGA
 {

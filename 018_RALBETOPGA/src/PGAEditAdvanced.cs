@@ -8,10 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using RALBETO.Broker.Common;
-using RALBETO.Data.BLL;
-using RALBETO.Data.Common;
-using RALBETO.Data.Entity;
-using RALBETO.P03.Utils;
 using RALBETO.Windows.Forms.Common;
 
 using RALBETO.Resources;

@@ -14,7 +14,6 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.Extensions;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts.Documents;
@@ -293,6 +292,7 @@ namespace RALBETO.PGA
             set;
         }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;
@@ -446,7 +446,7 @@ namespace RALBETO.PGA
 
         private void bsPG13_ListChanged(object sender, ListChangedEventArgs e)
         {
-            this.BindingSourceListChanged(e, bMap, CurrentPG1314Item);
+            FormHelper.BindingSourceListChanged(e, this, bMap, CurrentPG1314Item);
         }
         #endregion
 
@@ -492,7 +492,7 @@ namespace RALBETO.PGA
 
         private void bsPG22_ListChanged(object sender, ListChangedEventArgs e)
         {
-            this.BindingSourceListChanged(e, bMap, CurrentPG22Item);
+            FormHelper.BindingSourceListChanged(e, this, bMap, CurrentPG22Item);
             // Delete follows the row count so it is disabled on an empty list and in read-only
             // mode.
             navPG22.ButtonDeleteEnabled = !isReadOnly && bsPG22.Count > 0;

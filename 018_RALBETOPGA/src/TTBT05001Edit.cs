@@ -9,21 +9,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Faults;
-using RALBETO.Units;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Reports;
-using RALBETO.Broker.ServiceContracts.References;
 using RALBETO.Resources;
-using RALBETO.Windows.Forms.Printing;
-using RALBETO.Broker.ServiceContracts.Security;
 using System.Collections.Generic;
-using RALBETO.Windows.Forms.MessageBarcode;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Documents.PGA;
-using RALBETO.Broker.DataContracts.References;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
 
 #pragma warning disable 1591
@@ -170,6 +164,7 @@ namespace RALBETO.PGA
             set;
         }
 
+        public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
         public void Initialize(EntityBase entity)
         {
             PG01 = entity as PGABranch;

@@ -16,7 +16,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using PG19_DataContract = RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBXXX001.PG19Item;
 using PG22_DataContract = RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBXXX001.PG22Item;
 using PG29_DataContract = RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBXXX001.PG29Item;
 using PG14_DataContract = RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBXXX001.PG14Item;
@@ -25,7 +24,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
-using Utility = RALBETO.Windows.Forms.Controls.Utility;
 
 
 
@@ -485,6 +483,7 @@ namespace RALBETO.PGA
 		public Form Caller { get; set; }
 
 
+		public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
 		public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
 		{
 			// If the entity is not a PGABranch, PG01 receives null and the PG01 setter then fails

@@ -15,13 +15,9 @@ using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.Lists;
-using RALBETO.Windows.Forms.ReferenceTables;
-using RALBETO.Windows.Forms.Settings;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using RALBETO.Windows.Forms.Common.Search;
 using RALBETO.Resources;
 using System.Drawing;
 using DevExpress.XtraEditors.Controls;
@@ -30,7 +26,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.ServiceModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using RALBETO.Windows.Forms.Facts;
 using DevExpress.XtraGrid;
 
 

@@ -14,33 +14,20 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using RALBETO.Abi.Parse;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.AAA;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Documents.EDI;
 using RALBETO.Broker.DataContracts.Documents.PGA;
 using RALBETO.Broker.DataContracts.Documents.PGA.Templates;
-using RALBETO.Broker.DataContracts.Documents.PGA.Types;
-using RALBETO.Broker.DataContracts.Settings;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
-using RALBETO.Broker.ServiceContracts.AAA;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Documents.EDI;
-using RALBETO.Broker.ServiceContracts.Settings;
-using RALBETO.DataEntities;
 using RALBETO.Resources;
 using RALBETO.Windows;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.DevEx;
-using RALBETO.Windows.Forms.Grid;
-using RALBETO.Windows.Forms.Operational;
-using Graph = RALBETO.Windows.Graph;
 using Size = System.Drawing.Size;
 
 namespace RALBETO.PGA
@@ -353,6 +340,7 @@ namespace RALBETO.PGA
       set;
     }
 
+    public RALBETO.Broker.DataContracts.EntityBase GetEntity(long? id, long? sourceId, bool init) { throw new System.NotSupportedException(); }
     public void Initialize(RALBETO.Broker.DataContracts.EntityBase entity)
     {
       this.PG01 = entity as RALBETO.Broker.DataContracts.Documents.PGA.PGABranch;

@@ -12,18 +12,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Common.Entities;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.DataContracts.Audit;
-using RALBETO.Broker.DataContracts.CS;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.References;
-using RALBETO.Broker.Defaults;
-using RALBETO.Broker.EntitySerializers;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.ManagedObjects;
-using RALBETO.Broker.QueryClasses;
-using RALBETO.Broker.Queries;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Forms;
@@ -31,7 +22,6 @@ using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using BorderStyles = DevExpress.XtraEditors.Controls.BorderStyles;
-using mResources = RALBETO.Resources.Main.Resources;
 
 namespace RALBETO.ReconEntry
 {
@@ -65,7 +55,7 @@ namespace RALBETO.ReconEntry
 
             try
             {
-                ReconEntry savedEntity = manager.Save(Current);
+                RALBETO.Broker.DataContracts.Documents.ReconEntry savedEntity = manager.Save(Current);
                 // Raised only after a successful save and with the returned entity, so listeners
                 // never see an unsaved state.
                 SystemEvents.OnEntityChanged(this, savedEntity, null);

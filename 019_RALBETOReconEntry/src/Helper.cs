@@ -7,12 +7,12 @@ using RALBETO.Reporting;
 using RALBETO.Reporting.CustomsEntry;
 using RALBETO.Reporting.Forms;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormQUE;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.ReconEntry
 {

@@ -1,25 +1,20 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using RALBETO.Broker.ClientContext;
-using RALBETO.Broker.Common.Contracts;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Reporting.Common.Contracts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.DragDrop;
 using RALBETO.Windows.Forms.Common;
 using FormHelper = RALBETO.Windows.Forms.Common.FormHelper;
-using TreeListExtenders = RALBETO.Windows.Forms.Common.TreeListExtenders;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.XtraTreeList;
-using RALBETO.Document.Reporting.Common.Contracts;
-using RALBETO.Reporting.Common.Contracts.DataContracts;
 using RALBETO.Windows.Forms.Controls;
 using ReconEntryPayableRevenue = RALBETO.Broker.DataContracts.Documents.ReconEntryPayableRevenue;
 using RALBETO.Broker.ServiceContracts;
+using static RALBETO.Broker.ClientContext;
 
 namespace RALBETO.ReconEntry
 {
@@ -196,7 +191,7 @@ namespace RALBETO.ReconEntry
         /// is created from sourceId, which may be null. The entity passes through Initialize only
         /// when init is true.
         /// </summary>
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase entity;
             if (id.HasValue)

@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
-using RALBETO.Data.Document;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.UIControls.Binding;
 using RALBETO.Broker.DataContracts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Repository;
@@ -10,14 +8,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using RALBETO.Reporting.Common;
 using RALBETO.Reporting.Forms;
-using RALBETO.Windows.Forms.UIControls.Common;
 using RALBETO.Broker.Faults;
-using RALBETO.Windows.Forms.MessageBoxes;
 using RALBETO.Reporting;
 using DevExpress.XtraTreeList.Nodes;
 using RALBETO.Broker.DataContracts.Documents;
 using DevExpress.XtraReports.Parameters;
-using RALBETO.SystemConfiguration;
 
 namespace RALBETO.ReconEntry
 {

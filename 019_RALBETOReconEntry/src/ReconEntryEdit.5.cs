@@ -18,19 +18,13 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.Services;
-using RALBETO.Broker.Services.EntityBrowsers;
-using RALBETO.Broker.Services.Utilities;
 using RALBETO.Broker.Standard;
-using RALBETO.Common;
-using RALBETO.Common.Utilities;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Common;
 using RALBETO.Reporting.Forms;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.EntityBrowsers;
-using RALBETO.Windows.Forms.Utilities;
 
 namespace RALBETO.ReconEntry
 {
@@ -49,6 +43,7 @@ namespace RALBETO.ReconEntry
 			this.layoutControl2 = new global::DevExpress.XtraLayout.LayoutControl();
 			this.bLiquidationDate = new global::RALBETO.Windows.Forms.Controls.RalbetoDateEdit();
 			this.bsReconEntry = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsReconEntry.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntry);
 			this.barManager1 = new global::DevExpress.XtraBars.BarManager(this.components);
 			this.barDockControlTop = new global::DevExpress.XtraBars.BarDockControl();
 			this.barDockControlBottom = new global::DevExpress.XtraBars.BarDockControl();
@@ -85,10 +80,13 @@ namespace RALBETO.ReconEntry
 			this.navOrigAmounts = new global::RALBETO.Windows.Forms.Controls.Navigator();
 			this.bCountryOfOrigin = new global::RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
 			this.bsLines = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsLines.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntryLine);
 			this.bReconciliationTypeCode = new global::RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
 			this.bOriginalPrimaryHTSDuty = new global::RALBETO.Windows.Forms.Controls.RalbetoCalcEdit();
 			this.bsOrigAmounts = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsOrigAmounts.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntryLineChangeOrigAmount);
 			this.bsChanges = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsChanges.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntryLineChange);
 			this.bOriginalPrimaryMerchandiseValue = new global::RALBETO.Windows.Forms.Controls.RalbetoCalcEdit();
 			this.bPendingActionIdentifierTypeCode = new global::RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
 			this.bsPendingActions = new global::System.Windows.Forms.BindingSource(this.components);
@@ -166,6 +164,7 @@ namespace RALBETO.ReconEntry
 			this.grRevenues = new global::DevExpress.XtraGrid.GridControl();
 			this.bsRevenues = new global::System.Windows.Forms.BindingSource(this.components);
 			this.bsUnderlyingEntries = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsUnderlyingEntries.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntryUnderlyingEntry);
 			this.gvRevenues = new global::DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colLine3 = new global::DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAccountingClassCode = new global::DevExpress.XtraGrid.Columns.GridColumn();
@@ -177,6 +176,7 @@ namespace RALBETO.ReconEntry
 			this.grProtests = new global::DevExpress.XtraGrid.GridControl();
 			this.bsProtests = new global::System.Windows.Forms.BindingSource(this.components);
 			this.bsFTAStatements = new global::System.Windows.Forms.BindingSource(this.components);
+			this.bsFTAStatements.DataSource = typeof(global::RALBETO.Broker.DataContracts.Documents.ReconEntryFTAStatement);
 			this.gvProtests = new global::DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colLine2 = new global::DevExpress.XtraGrid.Columns.GridColumn();
 			this.colProtestPetitionIdentifier = new global::DevExpress.XtraGrid.Columns.GridColumn();

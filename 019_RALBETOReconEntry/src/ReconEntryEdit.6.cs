@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using RALBETO.Broker.Common;
 using RALBETO.Windows.Forms.Common;
-using ValidProcess = RALBETO.Broker.Common.ValidProcess;
 using RALBETO.Reporting;
 namespace RALBETO.ReconEntry
 {

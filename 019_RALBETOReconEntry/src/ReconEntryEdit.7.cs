@@ -10,22 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using RALBETO.Broker.Standard;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Dto;
-using RALBETO.Broker.Proxy;
-using RALBETO.Setup;
-using RALBETO.EntryFiling.Common;
-using RALBETO.EntryFiling.ABI;
 using RALBETO.Windows.Forms.Common;
 
-using RALBETO.EntryFiling;
-using RALBETO.EntryFiling.EntrySummary;
-using RALBETO.EntryFiling.Importer;
-using RALBETO.EntryFiling.Required;
-using RALBETO.EntryFiling.Carrier;
-using RALBETO.EntryFiling.Tariff;
-using RALBETO.EntryFiling.Invoice;
-using RALBETO.EntryFiling.Surety;
-using RALBETO.EntryFiling.SummaryInput;
 
 #endregion
 

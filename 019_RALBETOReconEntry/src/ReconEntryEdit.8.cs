@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Filtering.Templates;
-using RALBETO.Broker.Exceptions;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using System;

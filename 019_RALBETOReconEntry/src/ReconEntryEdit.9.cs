@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALBETO.Broker.Standard;
-using RALBETO.Data;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
@@ -20,11 +19,6 @@ using DevExpress.XtraWaitForm;
 using DevExpress.XtraWizard;
 using DevExpress.XtraEditors.Container;
 using RALBETO.Resources;
-using RALBETO.Windows.Forms.Controls.Connect.BrokerModelClasses;
-using RALBETO.Windows.Events.Connect;
-using RALBETO.Windows.Events.Connect.Classes;
-using RALBETO.Windows.Forms.Common.ABI.Interfaces;
-using RALBETO.Windows.Forms.Common.ABI.Classes;
 
 namespace RALBETO.ReconEntry
 {

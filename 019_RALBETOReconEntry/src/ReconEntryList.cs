@@ -200,7 +200,7 @@ namespace RALBETO.ReconEntry
             col = list.AddColumn("Creator.Code", "Creator code");
             col.Visible = false;
 
-            col = list.AddColumn("Id", null);
+            col = list.AddColumn("Id", (string)null);
             // The Id column stays in the layout but is shown only to users with the Show_Id right.
             if (!ClientContext.User.Access("System_Option", "Show_Id")) col.Visible = false;
 

@@ -8,15 +8,12 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.BusinessProcedures;
-using RALBETO.Broker.Extensions;
 using RALBETO.Broker.Security;
 using RALBETO.Shell.Forms;
 using RALBETO.FileMaintenace;
 using RALBETO.Management.Master;
 using RALBETO.Reporting.Forms;
 using RALBETO.Windows.Forms;
-using RALBETO.Shell.Properties;
 
 namespace RALBETO.Shell.Forms
 {

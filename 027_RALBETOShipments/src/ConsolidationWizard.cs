@@ -107,7 +107,7 @@ namespace RALBETO.Shipments {
                 string mode = this.bTransportationMode.EditValue.ToString();
                 // For sea modes, the foreign port of lading must be a place of type Port.
                 if (TransportationMode.IsSea(mode))
-                    if (this.schedule.ForeignPortOfLading != null && this.schedule.ForeignPortOfLading.Type != Place.Types.Port)
+                    if (this.schedule.ForeignPortOfLading != null && this.schedule.ForeignPortOfLading.Type != RALBETO.Broker.DataContracts.Directories.Carrier.TransportationModeType.Sea)
                         this.dxErrorProvider.SetError(this.bForeignPortOfLading, SystemError._v_bk_ForeignPortOfLadingTransportationModeMismatch.Name);
             }
 

@@ -799,16 +799,4 @@ namespace RALBETO.Shipments
         }
     }
 
-    /// <summary>
-    /// One listed cargo row: the subscribing importer, its cargo info, the events the user ticked
-    /// for the report, and the commodity codes set when printing.
-    /// </summary>
-    public class FreightsInformation
-    {
-        public Broker.DataContracts.Directories.Contact Customer { get; set; }
-        public List<string> OptionCommodityCodes { get; set; } = new List<string>();
-        public Broker.DataContracts.Info.DeliveryCargoInfo CargoInfo { get; set; }
-
-        public List<Broker.DataContracts.Common.EntityEvent> Events { get; set; } = new List<Broker.DataContracts.Common.EntityEvent>();
-    }
 }

@@ -9,13 +9,12 @@ using RALBETO.Reporting.Forms;
 using RALBETO.Reporting.ISF;
 using RALBETO.Reporting.Shipment;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.FormCustomization;
-using RALBETO.Windows.Forms.FormQUE;
 using RALBETO.Broker.DataContracts.Documents;
 using IImporterSecurityFilingManager = RALBETO.Broker.ServiceContracts.Documents.IImporterSecurityFilingManager;
 using IShipmentManager = RALBETO.Broker.ServiceContracts.Documents.IShipmentManager;
 using RALBETO.Broker.ServiceContracts.Directories;
 using FormQUE = RALBETO.Windows.Forms.FormQUE;
+using static RALBETO.Windows.Forms.FormQUE;
 
 namespace RALBETO.Shipments
 {

@@ -191,7 +191,7 @@ namespace RALBETO.Shipments
             var ctrl = (RalbetoEntityLookupEdit)sender;
             var dataSource = (IPageQuery)ctrl.Properties.PopupControl.DataSource;
             // Before the carrier lookup popup opens, its query is limited to ocean carriers.
-            dataSource.PageQuery.SetParameter(nameof(Carrier.Type),Carrier.TransportationModeType.Ocean);
+            dataSource.PageQuery.SetParameter(nameof(Carrier.Type),Carrier.TransportationModeType.Sea);
         }
         private void page1_PageCommit(object sender, EventArgs e)
         {
@@ -353,7 +353,7 @@ namespace RALBETO.Shipments
                     }
                     catch (Exception exception)
                     {
-                        exception.ShowError();
+                        MessageBoxes.ShowError(exception);
                         e.Valid = false;
                     }
                 }

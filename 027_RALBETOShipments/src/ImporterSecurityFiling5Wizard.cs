@@ -48,7 +48,7 @@ namespace RALBETO.Shipments
 
             CurrentISF = new ImporterSecurityFiling();
             CurrentISF.CreateCollections();
-            CurrentISF.SetReference(x => x.Importer, User.Properties.Importer);
+            CurrentISF.SetReference(x => x.Importer, RALBETO.Broker.ClientContext.User.Properties.Importer);
             // The kind is set to Unspecified so the local wall-clock time is stored without a UTC
             // or local tag.
             CurrentISF.Date = DateTime.SpecifyKind(DateTime.Now, DateTimeKind.Unspecified);

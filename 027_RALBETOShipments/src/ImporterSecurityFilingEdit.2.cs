@@ -250,8 +250,8 @@ namespace RALBETO.Shipments
       {
         // This ties the fault to this form, so the errors are placed on its controls.
         ex.Detail.EntityLinkForEditForm = Current.EntityLink;
-        SetErrorsToControls(ex.Detail);
-        ex.ShowException(this);
+        SetErrorsToControls(ex.Detail, null);
+        FormHelper.ShowException(ex, this);
         return false;
       }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DevExpress.Utils;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using RALBETO.Resources.Shipments;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;

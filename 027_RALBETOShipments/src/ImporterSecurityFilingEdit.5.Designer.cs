@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
-using RALBETO.Windows.Data;
 using RALBETO.Windows.Forms;
 using DevExpress.XtraGrid;
 

@@ -8,7 +8,6 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Security;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Communication;
 using RALBETO.Reporting;

@@ -3,15 +3,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using RALBETO.Data.Shipments;
 using DevExpress.Utils;
-using RALBETO.Data;
-using RALBETO.Business.Operation;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Business.Shipments;
 using DevExpress.XtraEditors.Repository;
-using RALBETO.Business.Import;
 
 namespace RALBETO.Shipments
 {

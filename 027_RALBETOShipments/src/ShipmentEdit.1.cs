@@ -11,7 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using RALBETO.Broker.Lists;
-using RALBETO.Broker.ClientContext;
+using RALBETO.Broker;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;

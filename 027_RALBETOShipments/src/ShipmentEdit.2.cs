@@ -17,18 +17,13 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.FindCriteria;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.SessionContracts;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Forms;
-using RALBETO.Shipments.Reports.Masters;
-using RALBETO.Shipments.WE;
 using RALBETO.SharePoint;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.BaseForms;
 using RALBETO.Windows.Forms.Controls;
 using ShipmentBookingLoad = RALBETO.Broker.DataContracts.Documents.ShipmentBookingLoad;
 using ShipmentCharge = RALBETO.Broker.DataContracts.Documents.ShipmentCharge;
@@ -467,7 +462,7 @@ namespace RALBETO.Shipments
             }
             catch (FaultException<EntryValidationFault> fault)
             {
-                SetErrorsToControls(fault.Detail);
+                SetErrorsToControls(fault.Detail, null);
                 FormHelper.ShowException(fault, this);
                 return false;
             }

@@ -9,20 +9,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTreeList.Nodes;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Directories;
-using RALBETO.Commodities;
 
 using RALBETO.Broker.DataContracts;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.ServiceContracts;
-using RALBETO.Broker.ServiceContracts.Reporting;
-using RALBETO.Broker.ServiceContracts.Parties;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Faults;
-using RALBETO.Broker.Filters;
 
 using DMO = RALBETO.Broker.DataContracts.Documents;
 using DDDirectories = RALBETO.Broker.DataContracts.Directories;

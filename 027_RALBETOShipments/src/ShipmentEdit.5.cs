@@ -7,13 +7,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.DataContracts.Finance;
-using RALBETO.Broker.DataContracts.Warehouse;
-using RALBETO.Broker.Entities;
 using RALBETO.Communication;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Common.Editors;
 using System.ServiceModel;
 using System.Windows.Forms;
 

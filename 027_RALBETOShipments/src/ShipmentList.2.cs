@@ -20,7 +20,6 @@ using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Info;
-using RALBETO.Broker.DataContracts.Personal;
 using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Communication;
@@ -29,7 +28,6 @@ using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 using RALBETO.Reporting.Forms;
 
-using JobType = RALBETO.Broker.DataContracts.DocFlow.JobType;
 
 namespace RALBETO.Shipments
 {
@@ -83,7 +81,7 @@ namespace RALBETO.Shipments
             // show a blank cell.
             rpiStateData.NullText = " ";
 
-            c = list.AddColumn("IsNotActual", null);
+            c = list.AddColumn("IsNotActual", (string)null);
             c.Visible = false;
 
             c = list.AddColumn("ScheduleConfirmed", "Schedule confirmed", FormatType.None, "");

@@ -31,19 +31,16 @@ using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraWizard;
 using DevExpress.XtraWizard.ViewInfo;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Documents;
-using RALBETO.Broker.DataContracts.Finance;
-using RALBETO.Broker.DataContracts.People;
 using RALBETO.Broker.DataContracts.Reports.Common;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
-using RALBETO.Broker.ServiceContracts.Finance;
 using RALBETO.Communication;
 using RALBETO.Reporting;
 using RALBETO.Reporting.Common;
@@ -52,8 +49,6 @@ using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Windows.Forms.FormReport;
-using RALBETO.Windows.Forms.Support;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -361,7 +356,7 @@ namespace RALBETO.Shipments
             // Every shipment on the same booking is considered, so one ISF can cover the whole
             // consolidation.
             var shp = manager.GetListByBookingConsolidationNumber(sh.BookingConsolidationNumber);
-            isf.GetEntity();
+            isf.GetEntity(null, null, true);
             var _parameters = new List<DataContracts.Parameter>();
             foreach (var sh1 in shp)
                 if ((sh1.ImporterSecurityFiling_Id == null)) _parameters.Add("AttachShipment", sh1.Id);

@@ -1,12 +1,11 @@
 using DevExpress.XtraBars;
-using RALBETO.Broker.ClientContext;
+using static RALBETO.Broker.ClientContext;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Reports.Common;
-using RALBETO.Broker.DataContracts.Views;
 using RALBETO.Broker.Lists;
 using RALBETO.Broker.ServiceContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
@@ -100,7 +99,7 @@ namespace RALBETO.Shipments {
                     VoucherItem oi = new VoucherItem { Line = 1 }.SetReference(x => x.Voucher, o).SetReference(x => x.Shipment, Current);
                     o.Items.Add(oi);
                     fo.Initialize(o);
-                    FormHelper.ShowInMdi(fo, this);
+                    FormHelper.ShowInMdi((Form)fo, this);
                 }
             }
             else {
@@ -127,7 +126,7 @@ namespace RALBETO.Shipments {
                         o.Items.Add(oi);
                     }
                     fo.Initialize(o);
-                    FormHelper.ShowInMdi(fo, this);
+                    FormHelper.ShowInMdi((Form)fo, this);
                 }
             }
         }

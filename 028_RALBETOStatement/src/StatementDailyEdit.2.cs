@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
+using RALBETO.Broker.Common;
 
 namespace RALBETO.Statement
 {

@@ -15,14 +15,9 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Broker.Wrappers;
-using RALBETO.BrokerContracts;
-using RALBETO.BrokerTypes;
-using RALBETO.Data;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Reporting;
 using RALBETO.Windows.Forms;
-using RALBETO.Windows.Forms.Listing;
 
 namespace RALBETO.Statement
 {

@@ -216,7 +216,7 @@ namespace RALBETO.Statement
             HasChanges = entity.EntityIsNew;
         }
 
-        public EntityBase GetEntity(long? id, long? sourceId, bool init)// just open, for close use GetFreeEntity + Initialize
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)// just open, for close use GetFreeEntity + Initialize
         {
             // An existing statement is loaded with its full graph plus the fee amounts, entries,
             // importers and statuses that this form displays. Without an id, a new statement is

@@ -16,7 +16,6 @@ namespace RALBETO.Statement
     using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraLayout.Utils;
     using RALBETO.Broker;
-    using RALBETO.Broker.ClientProxy.Documents;
     using RALBETO.Broker.Common;
     using RALBETO.Broker.DataContracts;
     using RALBETO.Broker.DataContracts.Documents;
@@ -133,7 +132,7 @@ namespace RALBETO.Statement
         /// id, the manager creates a new one from sourceId. When init is false, the result is
         /// returned without being bound.
         /// </summary>
-        public EntityBase GetEntity(long? id,long? sourceId, bool init)
+        public EntityBase GetEntity(long? id, long? sourceId = null, bool init = true)
         {
             EntityBase result;
             if (id != null)

@@ -301,20 +301,22 @@ namespace RALBETO.BrokerServer
 
         public void AddEvent(Type type, long id, User user, EntityEventType eventType, string message, string text)
         {
+            AddEvent(type.Name, id, new EntityEvent { User_Id = user == null ? 0 : user.Id, Type = eventType, Message = message, Text = text });
+        }
+
+        /// <summary>
+        /// Records the event (with a new id and the time) among those of the entity of that type name and id.
+        /// </summary>
+        public void AddEvent(string typeName, long id, EntityEvent e)
+        {
             lock (Lock)
             {
                 List<EntityEvent> list;
-                string key = type.Name + ":" + id;
+                string key = typeName + ":" + id;
                 if (!events.TryGetValue(key, out list)) events[key] = list = new List<EntityEvent>();
-                list.Add(new EntityEvent
-                {
-                    Id = Next(typeof(EntityEvent).Name),
-                    Time = DateTime.UtcNow,
-                    User_Id = user == null ? 0 : user.Id,
-                    Type = eventType,
-                    Message = message,
-                    Text = text,
-                });
+                e.Id = Next(typeof(EntityEvent).Name);
+                e.Time = DateTime.UtcNow;
+                list.Add(e);
                 Write("events", events);
             }
         }

@@ -1,9 +1,12 @@
 // Stand-in for the broker server, written for this project (the server is not in the repository and can't be had).
-// IRalbetoServiceManager: the server's name and version and the caller's user; its other operations are not served.
+// IRalbetoServiceManager: the server's name and version, the caller's user and the server's long-term operations (the
+// stand-in starts none); its other operations are not served.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using RALBETO.Broker;
 using RALBETO.Broker.DataContracts.Directories;
+using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Master;
 using RALBETO.Broker.Security;
 
@@ -41,6 +44,29 @@ namespace RALBETO.BrokerServer
                 .Select(r => Role.Roles.ContainsKey(r.Code) ? Role.Roles[r.Code] : new Role { Code = r.Code, Name = r.Code }).ToList();
             user.IsMasterUser = session.Entry != null && session.Entry.IsMaster;
             return user;
+        }
+
+        /// <summary>
+        /// The long-term operations the server runs for the caller's database: the stand-in runs none.
+        /// </summary>
+        public List<LongTermOperationInfo> LongTermOperationsGet()
+        {
+            return new List<LongTermOperationInfo>();
+        }
+
+        /// <summary>
+        /// The operation of that Guid, or null when the server runs no such operation.
+        /// </summary>
+        public LongTermOperationInfo LongTermOperationInfoGet(Guid guid)
+        {
+            return LongTermOperationsGet().FirstOrDefault(x => x.Guid == guid);
+        }
+
+        public void LongTermOperationCancelationRequest(Guid guid)
+        {
+            var operation = LongTermOperationsGet().FirstOrDefault(x => x.Guid == guid);
+            if (operation == null) throw Hosting.ActionFault("Long term operation", "Long term operation not found! " + guid);
+            operation.CancelationRequest = true;
         }
     }
 }

@@ -53,6 +53,9 @@ namespace RALBETO.Broker.WCF
             // login does) with a MessageSecurityException; the first element does the same here.
             CustomBinding custom = new CustomBinding(binding);
             custom.Elements.Insert(0, new UnsecuredFaultBindingElement());
+            // Mono's HttpWebRequest may never send a request that it queues for a kept-alive connection the server has
+            // closed (a Mono server closes it after each fault); so each call gets its own connection.
+            custom.Elements.Find<HttpsTransportBindingElement>().KeepAliveEnabled = false;
             endpoint.Binding = custom;
             SendsUserNameToken = true;
         }

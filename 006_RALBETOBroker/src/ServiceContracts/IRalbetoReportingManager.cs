@@ -296,6 +296,14 @@ namespace RALBETO.Broker.ServiceContracts
 
         [OperationContract]
         [FaultContract(typeof(ActionFault))]
+        List<ReportCreditExceptionSource> GetReportCreditExceptionSource(DateTime? dateFrom, DateTime? dateTo);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
+        List<ReportShipmentJobsMismatchSource> GetReportShipmentJobsMismatchSource(DateTime? dateFrom, DateTime? dateTo);
+
+        [OperationContract]
+        [FaultContract(typeof(ActionFault))]
         List<ReportCargoReleaseProcessingResultsSource> GetReportCargoReleaseProcessingResultsSource(long Id, bool LastNotification);
 
         [OperationContract]

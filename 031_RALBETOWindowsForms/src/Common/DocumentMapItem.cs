@@ -131,14 +131,7 @@ namespace RALBETO.Windows.Forms.Common
             // Pass initSource false when the binding source already has its data and only the link
             // to it is needed.
             if(initSource)
-            {
-                // Mono's BindingSource fails ("list position") to refresh the sources chained to
-                // this one when it goes from an empty list to a filled one; an empty list is
-                // filled first so the replacement goes from a filled list to another.
-                if (bindingSource.Count == 0 && bindingSource.List is IList current && !current.IsFixedSize && !current.IsReadOnly)
-                    current.Add(entity);
                 bindingSource.DataSource = l;
-            }
         }
         public IList DataSource { set; get; }
         public System.Windows.Forms.BindingSource BindingSource { set; get; }

@@ -20,7 +20,7 @@ namespace RALBETO.Windows.Forms.Controls
     public class Navigator : UserControl
     {
         // The other names are those some screens use for the same two states.
-        public enum VoidUnVoidKind { Void, UnVoid, Standart = Void, None = Void, VoidOnly = Void, VoidUnVoid = Void, ConfirmedUnconfirmed = Void, Un = UnVoid, VoidToUnVoid = UnVoid, UnVoidToVoid = Void, Void_UnVoid = Void, Voiding = Void, Unvoiding = UnVoid, Unvoid = UnVoid, All = Void, Direct = Void }
+        public enum VoidUnVoidKind { Void, UnVoid, Standart = Void, None = Void, VoidOnly = Void, VoidUnVoid = Void, ConfirmedUnconfirmed = Void, Un = UnVoid, VoidToUnVoid = UnVoid, UnVoidToVoid = Void, Void_UnVoid = Void, Voiding = Void, Unvoiding = UnVoid, Unvoid = UnVoid, All = Void, Direct = Void, Default = Void }
         public enum PostUnPostKind { Post, UnPost, Posting = Post, UnPosting = UnPost, Unpost = UnPost }
 
         EntityList entityList;

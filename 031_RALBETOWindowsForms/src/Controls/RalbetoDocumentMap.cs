@@ -98,8 +98,9 @@ namespace RALBETO.Windows.Forms.Controls
             if (lockReload == 0) return;
             if (--lockReload == 0)
             {
-                ReloadNodes();
+                // The tree loads its data source only outside an update, so the update ends first.
                 EndUpdate();
+                ReloadNodes();
             }
         }
 

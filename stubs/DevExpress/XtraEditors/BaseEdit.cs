@@ -101,6 +101,17 @@ namespace DevExpress.XtraEditors
                 EventHandler current = (s, e) => WatchBoundItems();
                 manager.CurrentChanged += current;
                 unwatch.Add(() => manager.CurrentChanged -= current);
+                if (b.DataSource is IBindingList list)
+                {
+                    // ResetCurrentItem() reports the current item as changed: read the bound field again.
+                    Binding bound = b;
+                    ListChangedEventHandler itemChanged = (s, e) =>
+                    {
+                        if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == manager.Position) bound.ReadValue();
+                    };
+                    list.ListChanged += itemChanged;
+                    unwatch.Add(() => list.ListChanged -= itemChanged);
+                }
                 object item = manager.Position >= 0 && manager.Count > 0 ? manager.Current : null;
                 if (!(item is INotifyPropertyChanged source)) continue;
                 Binding binding = b;

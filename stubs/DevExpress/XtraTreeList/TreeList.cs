@@ -79,6 +79,7 @@ namespace DevExpress.XtraTreeList
     {
         readonly TreeView view;
         int updateCount;
+        bool reloadPending;
         object dataSource;
         TreeListNode focusedNode;
         bool syncingFocus;
@@ -131,7 +132,7 @@ namespace DevExpress.XtraTreeList
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; if (updateCount == 0) LoadFromDataSource(); }
+            set { dataSource = value; if (updateCount == 0) LoadFromDataSource(); else reloadPending = true; }
         }
 
         public string DataMember { get; set; } = "";
@@ -297,7 +298,12 @@ namespace DevExpress.XtraTreeList
         public void EndUpdate()
         {
             view.EndUpdate();
-            if (updateCount > 0 && --updateCount == 0) RefreshAll();
+            if (updateCount > 0 && --updateCount == 0)
+            {
+                // A data source set during the update is loaded now.
+                if (reloadPending) { reloadPending = false; LoadFromDataSource(); }
+                RefreshAll();
+            }
         }
 
         public void LockReloadNodes() { updateCount++; }

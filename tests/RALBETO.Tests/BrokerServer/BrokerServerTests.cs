@@ -14,7 +14,9 @@ using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Faults;
+using RALBETO.Broker.ServiceContracts.Common;
 using RALBETO.Broker.ServiceContracts.Directories;
+using RALBETO.Broker.ServiceContracts.Master;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Broker.Services;
 using Xunit;
@@ -110,6 +112,8 @@ namespace RALBETO.Tests.BrokerServer
         }
     }
 
+    // ClientContext is one for the process: the classes that point it at a stand-in run one after the other.
+    [Collection("BrokerServer")]
     public class BrokerServerTests : IClassFixture<BrokerServerFixture>
     {
         readonly BrokerServerFixture server;
@@ -220,6 +224,35 @@ namespace RALBETO.Tests.BrokerServer
             Assert.Equal(EntityStatusValue.Posted, manager.Get(voucher.Id, null).LastStatuses.Status(EntityStatusType.Post).Value);
             manager.UnPost(voucher.Id);
             Assert.Equal(EntityStatusValue.UnPost, manager.Get(voucher.Id, null).LastStatuses.Status(EntityStatusType.Post).Value);
+        }
+
+        // Entity forms' event chat and payment demands: an event added through the entity's link is among its events.
+        [Fact]
+        public void AddEvent_ComesBackInTheEntitysEvents()
+        {
+            ClientContext.InitializeContext(server.Uri, "admin@demo", "admin");
+            var level = ClientContext.ServicesFactory.GetManager<IPriceLevelManager>().Save(new PriceLevel { Code = "EV1", Name = "Events" });
+
+            ClientContext.ServicesFactory.GetManager<IEntityEventManager>().AddEvent(level.Link, EntityEventType.Info, "Payment demands", "Total: 5", null);
+
+            var added = ClientContext.ServicesFactory.GetManager<IPriceLevelManager>().GetEvents(level.Id, true).Last();
+            Assert.Equal("Payment demands", added.Message);
+            Assert.Equal("Total: 5", added.Text);
+            Assert.Equal("admin", added.User.Code);
+        }
+
+        // MainForm "System config": GetCurrent gives the stored configuration once it is saved.
+        [Fact]
+        public void SystemConfig_CurrentIsTheSavedOne()
+        {
+            ClientContext.InitializeContext(server.Uri, "admin@demo", "admin");
+            var manager = ClientContext.ServicesFactory.GetManager<IRalbetoSystemConfigManager>();
+            var config = manager.GetCurrent();
+            config.EmailProgrammers = "dev@example.com";
+            manager.Save(config);
+
+            Assert.Equal("dev@example.com", manager.GetCurrent().EmailProgrammers);
+            Assert.Empty(ClientContext.ServicesFactory.RalbetoServiceManager.LongTermOperationsGet());
         }
     }
 }

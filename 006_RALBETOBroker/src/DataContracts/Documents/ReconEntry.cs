@@ -154,6 +154,12 @@ namespace RALBETO.Broker.DataContracts.Documents
         [DataMember(EmitDefaultValue = false), Column(TypeName = "date")]
         public DateTime? PreliminaryStatementPrintDate { get; set; }
 
+        /// <summary>
+        /// The liquidation date the edit screen shows and edits.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false), Column(TypeName = "date")]
+        public DateTime? LiquidationDate { get; set; }
+
         [DataMember(EmitDefaultValue = false), InverseProperty("ReconEntry")]
         public virtual List<ReconEntryPayableRevenue> PayableRevenues { get; set; }
 

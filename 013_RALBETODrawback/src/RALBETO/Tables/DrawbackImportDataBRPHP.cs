@@ -1,5 +1,3 @@
-using RALBETO.Helper;
-using RALBETO.I18N;
 using RALBETO.Resources;
 
 namespace RALBETO.Tables

@@ -142,6 +142,23 @@ namespace RALBETO.Windows.Forms
             base.OnFormClosing(e);
         }
 
+        public bool Save(bool close)
+        {
+            var saved = manager.Save(this.Current);
+            Common.SystemEvents.OnEntityChanged(this, saved, null);
+            this.HasChanges = false;
+            if (close)
+                this.Close();
+            else
+                GetEntity(saved.Id, null, true);
+            return true;
+        }
+
+        public void SetErrorsToControls(Broker.Faults.EntryValidationFault errors, Broker.Faults.EntryValidationErrorDetail focused)
+        {
+            Common.FormHelper.SetEntityErrorsToControls(errors, this.errorProvider, null, this.bsEntityLastStatus, focused, true);
+        }
+
         private void nav_SaveAndCloselClick(object sender, EventArgs e)
         {
             this.Save(true);

@@ -225,7 +225,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ds != null)
             {
                 string member = GridControl == null ? "" : GridControl.DataMember ?? "";
-                list = ListBindingHelper.GetList(ds, member) as IList;
+                // Mono's ListBindingHelper throws for a member of a BindingSource that is bound to a type and holds no item yet;
+                // the grid then shows no rows until its data source is set again.
+                try { list = ListBindingHelper.GetList(ds, member) as IList; }
+                catch (ArgumentException) { list = null; }
                 if (list == null && ds is IEnumerable en) list = en.Cast<object>().ToList();
                 if (list != null) properties = ListBindingHelper.GetListItemProperties(list);
             }
@@ -248,7 +251,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Makes one visible column for each field of the data source.</summary>
         public void PopulateColumns()
         {
-            if (properties == null) return;
+            // A source whose rows show no browsable property gives no column, and EndUpdate would populate again.
+            if (properties == null || populating) return;
+            populating = true;
             BeginUpdate();
             try
             {
@@ -259,8 +264,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName == p.Name ? "" : p.DisplayName, Visible = true });
                 }
             }
-            finally { EndUpdate(); }
+            finally { EndUpdate(); populating = false; }
         }
+        bool populating;
 
         public void PopulateColumns(object dataSource) { PopulateColumns(); }
 

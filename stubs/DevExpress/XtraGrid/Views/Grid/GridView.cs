@@ -274,6 +274,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override object CalcCustomSummary(GridSummaryItem item, IEnumerable<int> handles)
         {
+            // Summaries are calculated over bound data: with no data source the handlers are not asked.
+            if (DataSource == null) return null;
             if (CustomSummaryExists != null)
             {
                 var exists = new CustomSummaryExistEventArgs(0, 0, item);

@@ -1,0 +1,16 @@
+using RALBETO.Broker.DataContracts.Directories;
+using RALBETO.Broker.ServiceContracts.Directories;
+
+namespace RALBETO.FileMaintenace
+{
+    /// <summary>
+    /// The UN/ECE location codes (registry list of UNECELoCode, MainForm's Locations).
+    /// </summary>
+    public class UNECELoCodeList : EntityListForm<UNECELoCode, IUNECELoCodeManager>
+    {
+        public UNECELoCodeList()
+            : base("", "Code", "Name", "Country", "Uncode")
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using RALBETO.Tests.BrokerServer;
+using RALBETO.Tests.Shipments;
+using RALBETO.Tests.WindowsForms;
+using Xunit;
+
+namespace RALBETO.Tests.CustomsEntries
+{
+    [Collection("BrokerServer")]
+    public class CustomsEntryTests : IClassFixture<BrokerServerFixture>
+    {
+        public CustomsEntryTests(BrokerServerFixture server)
+        {
+            Screens.LogIn(server);
+        }
+
+        // Applications > Customs entries: New in CustomsEntryList opens CustomsEntryEdit, Save stores the entry and the list shows it.
+        [Fact]
+        public void NewEntry_SavedInEditor_AppearsInList()
+        {
+            var list = Screens.Show("RALBETO.CustomsEntry.CustomsEntryList, RALBETO.CustomsEntry");
+            int before = Screens.Rows(list);
+
+            Screens.New(list);
+            var edit = Screens.Opened("RALBETO.CustomsEntry.CustomsEntryEdit");
+            Assert.NotNull(edit);
+            ((RALBETO.Broker.DataContracts.Documents.CustomsEntry)Ui.Get(edit, "EditValue")).EntryType = "01";
+            Assert.True((bool)Ui.Call(edit, "Save", true));
+
+            Assert.Equal(before + 1, Screens.Rows(list));
+        }
+
+    }
+}
