@@ -10,6 +10,8 @@ export MONO_IOMAP=all
 export MONO_THREADS_PER_CPU=50
 DATA="${DATA:-.data}"
 mkdir -p "$DATA"
+# An absolute folder: the stand-in hands it on as the place of its certificate, which a relative path does not reach.
+DATA="$(cd "$DATA" && pwd)"
 
 if [ -z "$DISPLAY" ]; then
     Xvfb :97 -screen 0 1600x1000x24 >/dev/null 2>&1 &
