@@ -8,6 +8,8 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 # The broker stand-in answers many calls at once; Mono grows its thread pool slowly without this.
 export MONO_THREADS_PER_CPU=50
+# The program is written for a US broker: amounts and dates in the US culture (Mono takes it from LANG).
+export LANG=en_US.UTF-8
 DATA="${DATA:-.data}"
 mkdir -p "$DATA"
 # An absolute folder: the stand-in hands it on as the place of its certificate, which a relative path does not reach.

@@ -20,21 +20,10 @@ namespace RALBETO.AccountPayable
 	/// offers to close, edit or post it; from VoucherEdit (CurrentVoucher given) it replaces the voucher's items and the edit
 	/// form keeps the changed voucher.
 	/// </summary>
-	public class VoucherWizard : DevExpress.XtraEditors.XtraForm
+	public class VoucherWizard : DocumentWizardForm<Voucher, IVoucherManager>
 	{
-		/// <summary>Next action for the document</summary>
-		public enum NextActions
-		{
-			None = 0,
-			Edit,
-			Post
-		}
-
-		/// <summary>What the caller does next, read after OK</summary>
-		public NextActions NextAction { get; set; }
-
 		/// <summary>The voucher the wizard works on; after OK from the list, the saved one</summary>
-		public Voucher CurrentVoucher;
+		public Voucher CurrentVoucher { get { return Document; } set { Document = value; } }
 
 		/// <summary>A charge of the job and the amount the voucher takes for it</summary>
 		public class ChargeLine
@@ -47,64 +36,26 @@ namespace RALBETO.AccountPayable
 			public decimal Amount { get; set; }
 		}
 
-		private bool fromList;
 		private RalbetoEntityLookupEdit bVendor = new RalbetoEntityLookupEdit() { Width = 220 };
 		private RalbetoEntityLookupEdit bSource = new RalbetoEntityLookupEdit() { Width = 220 };
-		private DateTimePicker bDate = new DateTimePicker() { Format = DateTimePickerFormat.Short };
-		private DataGridView gridCharges = new DataGridView() { Dock = DockStyle.Fill, AutoGenerateColumns = true, AllowUserToAddRows = false };
 		private BindingList<ChargeLine> charges = new BindingList<ChargeLine>();
-		private ComboBox bLastDo = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
 
 		public VoucherWizard()
+			: base("Voucher wizard", 1)
 		{
-			Text = "Voucher wizard";
-			ClientSize = new System.Drawing.Size(720, 480);
-			StartPosition = FormStartPosition.CenterParent;
+			AddField("Vendor", bVendor);
+			AddField("Date", bDate);
+			AddField("Job", bSource);
+			AddLoadButton("Charges of the job", LoadCharges);
 
-			var header = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 64 };
-			header.Controls.Add(new Label() { Text = "Vendor", AutoSize = true }); header.Controls.Add(bVendor);
-			header.Controls.Add(new Label() { Text = "Date", AutoSize = true }); header.Controls.Add(bDate);
-			header.Controls.Add(new Label() { Text = "Job", AutoSize = true }); header.Controls.Add(bSource);
-			var btnLoad = new Button() { Text = "Charges of the job", AutoSize = true };
-			btnLoad.Click += delegate { LoadCharges(); };
-			header.Controls.Add(btnLoad);
-
-			var footer = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
-			var btnCancel = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			var btnFinish = new Button() { Text = "Finish" };
-			btnFinish.Click += btnFinish_Click;
-			footer.Controls.Add(btnCancel); footer.Controls.Add(btnFinish); footer.Controls.Add(bLastDo);
-			footer.Controls.Add(new Label() { Text = "Then", AutoSize = true });
-			CancelButton = btnCancel;
-
-			Controls.Add(gridCharges);
-			Controls.Add(header);
-			Controls.Add(footer);
-			gridCharges.DataSource = charges;
+			grid.DataSource = charges;
 			bVendor.Properties.Configure(typeof(Contact), null, true);
 			bSource.Properties.Configure(new Type[] { typeof(CustomsEntry), typeof(BreakBulk), typeof(Shipment), typeof(DeliveryOrder), typeof(ReconEntry), typeof(ImporterSecurityFiling) });
 		}
 
-		protected override void OnLoad(EventArgs e)
+		protected override void ShowDocument()
 		{
-			base.OnLoad(e);
-			fromList = CurrentVoucher == null;
-			if (fromList)
-			{
-				CurrentVoucher = ClientContext.ServicesFactory.GetManager<IVoucherManager>().New();
-				CurrentVoucher.CreateCollections();
-				CurrentVoucher.Date = DateTime.Today;
-				bLastDo.Items.AddRange(new object[] { "Close", "Continue edit", "Post" });
-				bLastDo.SelectedIndex = 1;
-			}
-			else
-			{
-				// From the edit form only the detail part changes; the form keeps editing it.
-				bLastDo.Items.Add("Continue edit");
-				bLastDo.SelectedIndex = 0;
-			}
 			bVendor.EditValue = CurrentVoucher.Vendor;
-			bDate.Value = CurrentVoucher.Date == DateTime.MinValue ? DateTime.Today : CurrentVoucher.Date;
 		}
 
 		/// <summary>
@@ -119,12 +70,9 @@ namespace RALBETO.AccountPayable
 				charges.Add(new ChargeLine() { ChargeEntity = group.First().Charge, Amount = group.Sum(x => x.Amount) });
 		}
 
-		private void btnFinish_Click(object sender, EventArgs e)
+		protected override void FillDocument(Voucher voucher)
 		{
-			gridCharges.EndEdit();
-			var voucher = CurrentVoucher;
 			voucher.SetReference(x => x.Vendor, bVendor.EditValue);
-			voucher.Date = bDate.Value.Date;
 			voucher.Items.Clear();
 			foreach (var line in charges.Where(x => x.Include))
 			{
@@ -134,21 +82,6 @@ namespace RALBETO.AccountPayable
 				item.SetNextLine(voucher.Items);
 				voucher.Items.Add(item);
 			}
-			if (fromList)
-			{
-				try
-				{
-					CurrentVoucher = ClientContext.ServicesFactory.GetManager<IVoucherManager>().Save(voucher);
-				}
-				catch (Exception ex)
-				{
-					MessageBoxes.ShowError(ex);
-					return;
-				}
-				NextAction = bLastDo.SelectedIndex == 2 ? NextActions.Post : bLastDo.SelectedIndex == 1 ? NextActions.Edit : NextActions.None;
-			}
-			else NextAction = NextActions.Edit;
-			DialogResult = DialogResult.OK;
 		}
 	}
 }

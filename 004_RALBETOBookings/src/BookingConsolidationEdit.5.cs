@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Deployment.Application;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -11,29 +10,13 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.Standard;
-using RALBETO.CommonTypes.Enumerations;
-using RALBETO.Parties;
-using RALBETO.Reference;
 using RALBETO.Resources;
 using RALBETO.Shipments;
-using RALBETO.Userspace;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
-using RALBETO.Operations;
-using RALBETO.Operations.Imports;
-using RALBETO.Operations.Exports;
-using RALBETO.Operations.Exports.Seafreights;
-using RALBETO.Operations.Imports.Seafreights;
-using RALBETO.Operations.Chartering;
-using RALBETO.Forwarding;
-using RALBETO.Assets;
-using RALBETO.Bookings.Terminals;
-using RALBETO.Bookings.Containers;
 using RALBETO.Reporting;
 
-using RALBETO.Accounting;
-using RALBETO.Classification;
 
 namespace RALBETO.Bookings
 {

@@ -2,11 +2,9 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using RALBETO.Bookings.Wizards;
+using RALBETO.Broker;
 using RALBETO.Broker.Common;
-using RALBETO.Business.Bookings_Common;
-using RALBETO.Business.Bookings_Common.Helpers;
-using RALBETO.Business.Common;
+using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Resources;
 using RALBETO.Windows.Forms;
 using RALBETO.Windows.Forms.Common;
@@ -406,7 +404,7 @@ namespace RALBETO.Bookings
             : this(null)
         {
         }
-        public BookingConsolidationEdit(IComplexRalbetoEntity entity)
+        public BookingConsolidationEdit(RALBETO.Broker.DataContracts.EntityBase entity)
         {
             InitializeComponent();
             ((BindingSource)this.bsBookingConsolidationInfo).DataSource = entity;
@@ -435,14 +433,15 @@ namespace RALBETO.Bookings
         
         #region IEntityEditForm Members
 
-        public IEntityServicesHelper ServiceHelper
+        public IShipmentManager ServiceHelper
         {
             get
             {
-                return AppApplication.Instance.GetServicesHelper<BookingConsolidation>();
+                return ClientContext.ServicesFactory.GetManager<IShipmentManager>();
             }            
         }
 
+#if BOOKING_CONSOLIDATION_LIVE_ENTITY // written for another framework (EntityState, EntityIntegrityException): not built
         private IComplexRalbetoEntity liveEntity = null;
         public IComplexRalbetoEntity LiveEntity
         {
@@ -478,6 +477,7 @@ namespace RALBETO.Bookings
             }
         }
 
+#endif
         public DialogResult ShowEditForm()
         {
             return this.ShowDialog();

@@ -22,21 +22,10 @@ namespace RALBETO.CashReceipt
     /// to close, edit or post it; from CashReceiptEdit (CurrentCashReceipt given) it replaces the receipt's invoice
     /// lines and the edit form keeps the changed receipt.
     /// </summary>
-    public class CashReceiptWizard : DevExpress.XtraEditors.XtraForm
+    public class CashReceiptWizard : DocumentWizardForm<Broker.DataContracts.Documents.CashReceipt, ICashReceiptManager>
     {
-        /// <summary>Next action for the document</summary>
-        public enum NextActions
-        {
-            None = 0,
-            Edit,
-            Post
-        }
-
-        /// <summary>What the caller does next, read after OK</summary>
-        public NextActions NextAction { get; set; }
-
         /// <summary>The receipt the wizard works on; after OK from the list, the saved one</summary>
-        public Broker.DataContracts.Documents.CashReceipt CurrentCashReceipt;
+        public Broker.DataContracts.Documents.CashReceipt CurrentCashReceipt { get { return Document; } set { Document = value; } }
 
         /// <summary>An open invoice of the payer and the amount applied to it</summary>
         public class InvoiceDebt
@@ -49,65 +38,28 @@ namespace RALBETO.CashReceipt
             public decimal AllocatedAmount { get; set; }
         }
 
-        private bool fromList;
         private RalbetoEntityLookupEdit bPayer = new RalbetoEntityLookupEdit() { Width = 250 };
-        private DateTimePicker bDate = new DateTimePicker() { Format = DateTimePickerFormat.Short };
         private TextBox bCheckNumber = new TextBox();
         private NumericUpDown bCheckAmount = new NumericUpDown() { DecimalPlaces = 2, Maximum = 1000000000, Width = 120 };
-        private DataGridView gridDebts = new DataGridView() { Dock = DockStyle.Fill, AutoGenerateColumns = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
         private BindingList<InvoiceDebt> debts = new BindingList<InvoiceDebt>();
-        private ComboBox bLastDo = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
 
         public CashReceiptWizard()
+            : base("Cash receipt wizard", 2)
         {
-            Text = "Cash receipt wizard";
-            ClientSize = new System.Drawing.Size(720, 480);
-            StartPosition = FormStartPosition.CenterParent;
+            AddField("Payer", bPayer);
+            AddField("Date", bDate);
+            AddField("Check #", bCheckNumber);
+            AddField("Check amount", bCheckAmount);
+            AddLoadButton("Open invoices", LoadDebts);
 
-            var header = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 64 };
-            header.Controls.Add(new Label() { Text = "Payer", AutoSize = true }); header.Controls.Add(bPayer);
-            header.Controls.Add(new Label() { Text = "Date", AutoSize = true }); header.Controls.Add(bDate);
-            header.Controls.Add(new Label() { Text = "Check #", AutoSize = true }); header.Controls.Add(bCheckNumber);
-            header.Controls.Add(new Label() { Text = "Check amount", AutoSize = true }); header.Controls.Add(bCheckAmount);
-            var btnLoad = new Button() { Text = "Open invoices", AutoSize = true };
-            btnLoad.Click += delegate { LoadDebts(); };
-            header.Controls.Add(btnLoad);
-
-            var footer = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
-            var btnCancel = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel };
-            var btnFinish = new Button() { Text = "Finish" };
-            btnFinish.Click += btnFinish_Click;
-            footer.Controls.Add(btnCancel); footer.Controls.Add(btnFinish); footer.Controls.Add(bLastDo);
-            footer.Controls.Add(new Label() { Text = "Then", AutoSize = true });
-            CancelButton = btnCancel;
-
-            Controls.Add(gridDebts);
-            Controls.Add(header);
-            Controls.Add(footer);
-            gridDebts.DataSource = debts;
+            grid.AllowUserToDeleteRows = false;
+            grid.DataSource = debts;
             bPayer.Properties.Configure(typeof(Contact), null, true);
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override void ShowDocument()
         {
-            base.OnLoad(e);
-            fromList = CurrentCashReceipt == null;
-            if (fromList)
-            {
-                CurrentCashReceipt = ClientContext.ServicesFactory.GetManager<ICashReceiptManager>().New();
-                CurrentCashReceipt.CreateCollections();
-                CurrentCashReceipt.Date = DateTime.Today;
-                bLastDo.Items.AddRange(new object[] { "Close", "Continue edit", "Post" });
-                bLastDo.SelectedIndex = 2;
-            }
-            else
-            {
-                // From the edit form only the detail part changes; the form keeps editing it.
-                bLastDo.Items.Add("Continue edit");
-                bLastDo.SelectedIndex = 0;
-            }
             bPayer.EditValue = CurrentCashReceipt.Payer;
-            bDate.Value = CurrentCashReceipt.Date == DateTime.MinValue ? DateTime.Today : CurrentCashReceipt.Date;
             bCheckNumber.Text = CurrentCashReceipt.CheckNumber;
             bCheckAmount.Value = CurrentCashReceipt.CheckAmount;
             if (bPayer.EditValue != null) LoadDebts();
@@ -133,12 +85,9 @@ namespace RALBETO.CashReceipt
             }
         }
 
-        private void btnFinish_Click(object sender, EventArgs e)
+        protected override void FillDocument(Broker.DataContracts.Documents.CashReceipt receipt)
         {
-            gridDebts.EndEdit();
-            var receipt = CurrentCashReceipt;
             receipt.SetReference(x => x.Payer, bPayer.EditValue);
-            receipt.Date = bDate.Value.Date;
             receipt.CheckNumber = bCheckNumber.Text;
             receipt.CheckAmount = bCheckAmount.Value;
             receipt.Invoices.Clear();
@@ -149,21 +98,6 @@ namespace RALBETO.CashReceipt
                 line.SetNextLine(receipt.Invoices);
                 receipt.Invoices.Add(line);
             }
-            if (fromList)
-            {
-                try
-                {
-                    CurrentCashReceipt = ClientContext.ServicesFactory.GetManager<ICashReceiptManager>().Save(receipt);
-                }
-                catch (Exception ex)
-                {
-                    MessageBoxes.ShowError(ex);
-                    return;
-                }
-                NextAction = bLastDo.SelectedIndex == 2 ? NextActions.Post : bLastDo.SelectedIndex == 1 ? NextActions.Edit : NextActions.None;
-            }
-            else NextAction = NextActions.Edit;
-            DialogResult = DialogResult.OK;
         }
     }
 }

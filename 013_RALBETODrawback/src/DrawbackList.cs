@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using RALBETO.Broker;
-using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.Drawback
 {
@@ -15,28 +11,23 @@ namespace RALBETO.Drawback
     /// The list of drawback claims that MainForm and the registry open, in the style of the sibling
     /// lists: a paged server source, a navigator, and DrawbackEdit for new and open.
     /// </summary>
-    public partial class DrawbackList : XtraForm, IEntityListForm, IParametrize
+    public class DrawbackList : EntityListForm<Broker.DataContracts.Documents.Drawback, IDrawbackManager>
     {
-        EntityListServerSource<Broker.DataContracts.Documents.Drawback, IDrawbackManager> serversource;
-
         public DrawbackList()
+            : base(Broker.DataContracts.Documents.Drawback.IncludeAll, "forlist", new string[0])
         {
-            InitializeComponent();
-
-            // The default layout is built first so a saved layout, when present, overrides it.
-            list.LayoutStorageName = GetType().Name + "list1";
-            listSetDefaultLayout();
-            list.LayoutRestore();
-
-            serversource = new EntityListServerSource<Broker.DataContracts.Documents.Drawback, IDrawbackManager>(ClientContext.ServicesFactory, nav, Broker.DataContracts.Documents.Drawback.IncludeAll, "forlist");
-            list.Navigator = nav;
+            Text = "Drawback";
+            ClientSize = new System.Drawing.Size(967, 556);
+            nav.ButtonSaveVisible = nav.ButtonSaveAndCloseVisible = nav.ButtonCancelVisible = false;
+            nav.ButtonEventsVisible = nav.ButtonABIMessagesVisible = nav.ButtonPrintVisible = true;
             nav.ButtonQUEVisible = ClientContext.User.Access(typeof(Broker.DataContracts.Documents.Drawback).Name, "ABIQUE");
+            nav.ButtonQUEClick += nav_ButtonQUEClick;
+            nav.ButtonABIMessagesClick += nav_ButtonABIMessagesClick;
+            nav.ButtonPrintClick += nav_ButtonPrintClick;
         }
 
-        private void listSetDefaultLayout()
+        protected override void AddColumns()
         {
-            list.View.Columns.Clear();
-
             list.AddColumn("Number", "Number");
             list.AddColumn("Date", "Date");
             list.AddColumn("ClientRef", "Client ref");
@@ -45,52 +36,11 @@ namespace RALBETO.Drawback
             list.AddColumn("DrawbackProvision", "Provision");
             list.AddColumn("Claimant", "Claimant");
             list.AddColumn("DrawbackStatus", "Status");
-
-            var c = list.AddColumn("Id");
-            // The Id column is shown only to users with the Show_Id right.
-            if (!ClientContext.User.Access("System_Option", "Show_Id"))
-                c.Visible = false;
         }
 
-        protected override void OnShown(EventArgs e)
+        protected override IEntityEditForm CreateEditForm()
         {
-            list.DataSource = serversource;
-            list.AdjustNavigatorByClaims();
-
-            SystemEvents.EntityChanged += SystemEvents_EntityChanged;
-
-            base.OnShown(e);
-        }
-
-        protected override void OnClosed(EventArgs e)
-        {
-            SystemEvents.EntityChanged -= SystemEvents_EntityChanged;
-
-            base.OnClosed(e);
-        }
-
-        void SystemEvents_EntityChanged(object sender, SystemEvents.UniEventArgs e)
-        {
-            // Only saved claims refresh this list.
-            if (e.Entity is Broker.DataContracts.Documents.Drawback)
-                FormHelper.AutoRefreshGrid(list, 0);
-        }
-
-        Broker.DataContracts.Documents.Drawback Current
-        {
-            get { return (Broker.DataContracts.Documents.Drawback)list.FocusedEntity; }
-        }
-
-        private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
-        {
-            var edit = new DrawbackEdit();
-            edit.GetEntity(e.Id, e.SourceId, true);
-            edit.Show(FindForm(), FormHelper.FormShowMode.Default);
-        }
-
-        private void list_DefaultLayout(object sender, EventArgs e)
-        {
-            listSetDefaultLayout();
+            return new DrawbackEdit();
         }
 
         private void nav_ButtonQUEClick(object sender, EventArgs e)
@@ -118,39 +68,8 @@ namespace RALBETO.Drawback
             Helper.PrintCBP7551(this, Current);
         }
 
-        #region IEntityListForm, IParametrize
-
-        public EntityBase FocusedObject
-        {
-            get { return Current; }
-        }
-
-        public void Show(Form owner, FormHelper.FormShowMode mode, long? Id = null)
-        {
-            if (Id != null)
-                list.View.ActiveFilterString = "[Id] = " + Id.ToString() + "L";
-            FormHelper.ShowInMdi(this, owner, mode);
-        }
-
-        DialogResult IEntityListForm.ShowDialog()
-        {
-            return ShowDialog();
-        }
-
-        public List<Parameter> GetParameters()
-        {
-            return new List<Parameter>();
-        }
-
-        public List<Parameter> GetParametersSet()
-        {
-            return new List<Parameter>();
-        }
-
-        public void SetParameters(List<Parameter> parameters)
+        public override void SetParameters(List<Parameter> parameters)
         {
         }
-
-        #endregion
     }
 }

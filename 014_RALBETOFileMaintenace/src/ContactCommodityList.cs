@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Directories;
+using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.FileMaintenace
 {

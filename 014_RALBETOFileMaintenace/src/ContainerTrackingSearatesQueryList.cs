@@ -1,5 +1,6 @@
 using RALBETO.Broker.DataContracts.Documents;
 using RALBETO.Broker.ServiceContracts.Documents;
+using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.FileMaintenace
 {

@@ -12,7 +12,7 @@ namespace RALBETO.FileMaintenace {
     /// <summary>
     /// Currency rate browser, bound to the currency rate manager through a server-side list source.
     /// </summary>
-    public class CurrencyRateList : DevExpress.XtraEditors.XtraForm {
+    public class CurrencyRateList : DevExpress.XtraEditors.XtraForm, IEntityListForm, RALBETO.Broker.Common.IParametrize {
         private RALBETO.Windows.Forms.Common.EntityListServerSource<RALBETO.Broker.DataContracts.Directories.CurrencyRate, RALBETO.Broker.ServiceContracts.Directories.ICurrencyRateManager> serverSource;
 
         public CurrencyRateList()
@@ -100,6 +100,20 @@ namespace RALBETO.FileMaintenace {
         {
             listSetDefaultLayout();
         }
+
+        public RALBETO.Broker.DataContracts.EntityBase FocusedObject { get { return list.FocusedEntity; } }
+
+        public void Show(Form owner, FormHelper.FormShowMode mode, long? Id = null)
+        {
+            if (Id != null) list.View.ActiveFilterString = "[Id] = " + Id + "L";
+            FormHelper.ShowInMdi(this, owner, mode);
+        }
+
+        public void SetParameters(System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> parameters) { }
+
+        public System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> GetParameters() { return new System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter>(); }
+
+        public System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> GetParametersSet() { return new System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter>(); }
 
 
         /// <summary>

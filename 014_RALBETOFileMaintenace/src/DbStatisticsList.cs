@@ -1,5 +1,6 @@
 using RALBETO.Broker.DataContracts.Common;
 using RALBETO.Broker.ServiceContracts.Common;
+using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.FileMaintenace
 {

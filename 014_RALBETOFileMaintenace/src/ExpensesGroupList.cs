@@ -10,7 +10,7 @@ using RALBETO.Broker.ServiceContracts.Directories;
 
 namespace RALBETO.FileMaintenace
 {
-	public partial class ExpensesGroupList : DevExpress.XtraEditors.XtraForm
+	public partial class ExpensesGroupList : DevExpress.XtraEditors.XtraForm, IEntityListForm, RALBETO.Broker.Common.IParametrize
 	{
 
 		public ExpensesGroupList()
@@ -87,5 +87,19 @@ namespace RALBETO.FileMaintenace
 		}
 
 		#endregion
+
+		public RALBETO.Broker.DataContracts.EntityBase FocusedObject { get { return this.list.FocusedEntity; } }
+
+		public void Show(Form owner, FormHelper.FormShowMode mode, long? Id = null)
+		{
+			if (Id != null) this.list.View.ActiveFilterString = "[Id] = " + Id + "L";
+			FormHelper.ShowInMdi(this, owner, mode);
+		}
+
+		public void SetParameters(System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> parameters) { }
+
+		public System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> GetParameters() { return new System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter>(); }
+
+		public System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter> GetParametersSet() { return new System.Collections.Generic.List<RALBETO.Broker.DataContracts.Parameter>(); }
 	}
 }

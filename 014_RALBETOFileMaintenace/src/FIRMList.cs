@@ -1,5 +1,6 @@
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.ServiceContracts.Directories;
+using RALBETO.Windows.Forms.Common;
 
 namespace RALBETO.FileMaintenace
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using RALBETO.Broker;
-using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.ServiceContracts.Documents;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.FTZe214
 {
@@ -15,27 +10,22 @@ namespace RALBETO.FTZe214
     /// The list of FTZ admissions (e214) that MainForm and the registry open, in the style of the
     /// sibling lists: a paged server source, a navigator, and FTZe214Edit for new and open.
     /// </summary>
-    public partial class FTZe214List : XtraForm, IEntityListForm, IParametrize
+    public class FTZe214List : EntityListForm<Broker.DataContracts.Documents.FTZe214, IFTZe214Manager>
     {
-        EntityListServerSource<Broker.DataContracts.Documents.FTZe214, IFTZe214Manager> serversource;
-
         public FTZe214List()
+            : base("", "forlist", new string[0])
         {
-            InitializeComponent();
-
-            // The default layout is built first so a saved layout, when present, overrides it.
-            list.LayoutStorageName = GetType().Name + "list1";
-            listSetDefaultLayout();
-            list.LayoutRestore();
-
-            serversource = new EntityListServerSource<Broker.DataContracts.Documents.FTZe214, IFTZe214Manager>(ClientContext.ServicesFactory, nav, "", "forlist");
-            list.Navigator = nav;
+            Text = "FTZ admissions (e214)";
+            ClientSize = new System.Drawing.Size(967, 556);
+            nav.ButtonSaveVisible = nav.ButtonSaveAndCloseVisible = nav.ButtonCancelVisible = false;
+            nav.ButtonEventsVisible = nav.ButtonABIMessagesVisible = nav.ButtonPrintVisible = nav.ButtonQUEVisible = true;
+            nav.ButtonQUEClick += nav_ButtonQUEClick;
+            nav.ButtonABIMessagesClick += nav_ButtonABIMessagesClick;
+            nav.ButtonPrintClick += nav_ButtonPrintClick;
         }
 
-        private void listSetDefaultLayout()
+        protected override void AddColumns()
         {
-            list.View.Columns.Clear();
-
             list.AddColumn("Number", "Number");
             list.AddColumn("Date", "Date");
             list.AddColumn("ClientRef", "Client ref");
@@ -44,52 +34,11 @@ namespace RALBETO.FTZe214
             list.AddColumn("ABIFilerCode", "Filer code");
             list.AddColumn("ActionStatus", "Action status");
             list.AddColumn("ReceivedQuantity", "Received quantity");
-
-            var c = list.AddColumn("Id");
-            // The Id column is shown only to users with the Show_Id right.
-            if (!ClientContext.User.Access("System_Option", "Show_Id"))
-                c.Visible = false;
         }
 
-        protected override void OnShown(EventArgs e)
+        protected override IEntityEditForm CreateEditForm()
         {
-            list.DataSource = serversource;
-            list.AdjustNavigatorByClaims();
-
-            SystemEvents.EntityChanged += SystemEvents_EntityChanged;
-
-            base.OnShown(e);
-        }
-
-        protected override void OnClosed(EventArgs e)
-        {
-            SystemEvents.EntityChanged -= SystemEvents_EntityChanged;
-
-            base.OnClosed(e);
-        }
-
-        void SystemEvents_EntityChanged(object sender, SystemEvents.UniEventArgs e)
-        {
-            // Only saved admissions refresh this list.
-            if (e.Entity is Broker.DataContracts.Documents.FTZe214)
-                FormHelper.AutoRefreshGrid(list, 0);
-        }
-
-        Broker.DataContracts.Documents.FTZe214 Current
-        {
-            get { return (Broker.DataContracts.Documents.FTZe214)list.FocusedEntity; }
-        }
-
-        private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
-        {
-            var edit = new FTZe214Edit();
-            edit.GetEntity(e.Id, e.SourceId, true);
-            edit.Show(FindForm(), FormHelper.FormShowMode.Default);
-        }
-
-        private void list_DefaultLayout(object sender, EventArgs e)
-        {
-            listSetDefaultLayout();
+            return new FTZe214Edit();
         }
 
         private void nav_ButtonQUEClick(object sender, EventArgs e)
@@ -117,39 +66,8 @@ namespace RALBETO.FTZe214
             Helper.PrintCBP214(this, Current);
         }
 
-        #region IEntityListForm, IParametrize
-
-        public EntityBase FocusedObject
-        {
-            get { return Current; }
-        }
-
-        public void Show(Form owner, FormHelper.FormShowMode mode, long? Id = null)
-        {
-            if (Id != null)
-                list.View.ActiveFilterString = "[Id] = " + Id.ToString() + "L";
-            FormHelper.ShowInMdi(this, owner, mode);
-        }
-
-        DialogResult IEntityListForm.ShowDialog()
-        {
-            return ShowDialog();
-        }
-
-        public List<Parameter> GetParameters()
-        {
-            return new List<Parameter>();
-        }
-
-        public List<Parameter> GetParametersSet()
-        {
-            return new List<Parameter>();
-        }
-
-        public void SetParameters(List<Parameter> parameters)
+        public override void SetParameters(List<Parameter> parameters)
         {
         }
-
-        #endregion
     }
 }

@@ -1,63 +1,34 @@
-using System;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using RALBETO.Broker;
 using RALBETO.Broker.DataContracts.Master;
 using RALBETO.Broker.ServiceContracts.Master;
 using RALBETO.Windows.Forms.Common;
-using RALBETO.Windows.Forms.Controls;
 
 namespace RALBETO.Management.Master
 {
     /// <summary>
     /// The broker's servers (master database); rows open RalbetoServerEdit.
     /// </summary>
-    public class RalbetoServerList : XtraForm
+    public class RalbetoServerList : EntityListForm<RalbetoServer, IRalbetoServerManager>
     {
-        private readonly EntityList list = new EntityList();
-        private readonly Navigator nav = new Navigator();
-
         public RalbetoServerList()
+            : base(null, "Code", "Name", "MainInCluster", "ChangesetNumber", "ChangesetTime")
         {
             Text = "Servers";
             ClientSize = new System.Drawing.Size(800, 465);
-            list.Dock = DockStyle.Fill;
-            nav.Dock = DockStyle.Top;
-            Controls.Add(list);
-            Controls.Add(nav);
-            foreach (var c in new[] { "Code", "Name", "MainInCluster", "ChangesetNumber", "ChangesetTime" })
-                list.AddColumn(c);
-            var id = list.AddColumn("Id");
-            if (!ClientContext.User.Access("System_Option", "Show_Id"))
-                id.Visible = false;
-            list.Navigator = nav;
-            list.CustomEntityEdit += list_CustomEntityEdit;
-            list.DataSource = new EntityListServerSource<RalbetoServer, IRalbetoServerManager>(ClientContext.ServicesFactory, nav);
-            list.AdjustNavigatorByClaims();
         }
 
-        protected override void OnShown(EventArgs e)
+        protected override string ListLayoutStorageName
         {
-            SystemEvents.EntityChanged += SystemEvents_EntityChanged;
-            base.OnShown(e);
+            get { return null; }
         }
 
-        protected override void OnClosed(EventArgs e)
+        protected override FormHelper.FormShowMode EditShowMode
         {
-            SystemEvents.EntityChanged -= SystemEvents_EntityChanged;
-            base.OnClosed(e);
+            get { return FormHelper.FormShowMode.AutoMdi; }
         }
 
-        private void SystemEvents_EntityChanged(object sender, SystemEvents.UniEventArgs e)
+        protected override IEntityEditForm CreateEditForm()
         {
-            if (e.Entity is RalbetoServer) FormHelper.AutoRefreshGrid(list, 0);
-        }
-
-        private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
-        {
-            var form = new RalbetoServerEdit();
-            form.GetEntity(e.Id, e.SourceId, true);
-            form.Show(FindForm(), FormHelper.FormShowMode.AutoMdi);
+            return new RalbetoServerEdit();
         }
     }
 }

@@ -73,11 +73,16 @@ namespace RALBETO.Reporting
             }
         }
 
-        /// <summary>The values a source carries: a data contract's data members, else its properties.</summary>
+        /// <summary>
+        /// The values a source carries: a data contract's data members (also those kept in a private field "_Name" behind
+        /// the property Name), else its properties.
+        /// </summary>
         private static IEnumerable<PropertyInfo> Values(Type type)
         {
             bool contract = type.IsDefined(typeof(DataContractAttribute), false);
-            return type.GetProperties().Where(x => x.GetIndexParameters().Length == 0 && (!contract || x.IsDefined(typeof(DataMemberAttribute), true)));
+            var fields = type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.IsDefined(typeof(DataMemberAttribute), true)).Select(x => x.Name.TrimStart('_')).ToList();
+            return type.GetProperties().Where(x => x.GetIndexParameters().Length == 0
+                && (!contract || x.IsDefined(typeof(DataMemberAttribute), true) || fields.Contains(x.Name, StringComparer.OrdinalIgnoreCase)));
         }
 
         private static Type ItemType(Type type)

@@ -254,7 +254,7 @@ namespace RALBETO.Shell.Forms
         {
             List<Parameter> parameters = new List<Parameter>();
             parameters.Add("AgingDate", DateTime.Today);
-            parameters.Add("VendorCode", null);
+            parameters.Add("Vendor_Id", null);
             parameters.Add("Layout", "V");
 
             RALBETO.Reporting.Forms.Report.Open(this, new RALBETO.Reporting.AccountPayable.ReportOpenAgingPayables(), parameters);

@@ -43,7 +43,7 @@ namespace RALBETO.Windows.Forms
 
         void LoadMessages()
         {
-            var query = new EntityPageQuery() { RequestFullList = true, Criteria = "[SourceLink] = '" + SourceLink + "' And [Type] = 'User'" };
+            var query = new EntityPageQuery() { RequestFullList = true, Include = "User", Criteria = "[SourceLink] = '" + SourceLink + "' And [Type] = 'User'" };
             var page = Manager.GetPage(query);
             tbMessages.Text = string.Join(Environment.NewLine + Environment.NewLine,
                 (page.Entities ?? new System.Collections.Generic.List<EntityEvent>()).OrderBy(x => x.Time)

@@ -50,8 +50,8 @@ namespace RALBETO.Windows.Forms
         public event ReportSentEventHandler ReportSent;
 
         /// <summary>
-        /// openEditor shows the parameters editor first (its OK prepares the report); otherwise the
-        /// already prepared report is shown.
+        /// openEditor shows the parameters editor first (its OK prepares the report), or prepares the
+        /// report at once when it has no editor; otherwise the already prepared report is shown.
         /// </summary>
         public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default, bool openEditor = false)
         {
@@ -60,14 +60,14 @@ namespace RALBETO.Windows.Forms
             {
                 if (!OpenEditor()) { Dispose(); return; }
             }
-            else ShowDocument();
+            else if (openEditor) RefreshReport(); else ShowDocument();
             FormHelper.ShowInMdi(this, owner, mode);
         }
 
         bool OpenEditor()
         {
             if (ParametersEditor == null || Report == null) return false;
-            ParametersEditor.SetParameters(Report.GetParametersSet());
+            ParametersEditor.SetParameters(Report.GetParameters());
             if (ParametersEditor.ShowDialogNearCursor() != DialogResult.OK) return false;
             Report.SetParameters(ParametersEditor.GetParameters());
             RefreshReport();
@@ -78,6 +78,7 @@ namespace RALBETO.Windows.Forms
         {
             if (Report == null) return;
             if (BeforeRefreshReport != null) BeforeRefreshReport(Report.GetParameters());
+            if (Report.Report != null) Report.Report.Pages.Clear();
             Report.Prepare();
             ShowDocument();
         }
@@ -85,7 +86,8 @@ namespace RALBETO.Windows.Forms
         void ShowDocument()
         {
             if (Report == null || Report.Report == null) return;
-            Report.Report.CreateDocument();
+            // A report whose Prepare built its pages (sub-reports, added pages) keeps them.
+            if (Report.Report.Pages.Count == 0) Report.Report.CreateDocument();
             tbDocument.Text = string.Join(Environment.NewLine + new string('-', 80) + Environment.NewLine, Report.Report.Pages.Select(x => x.Text));
         }
 

@@ -124,7 +124,53 @@ namespace RALBETO.BrokerServer
         {
             EntityBase e;
             lock (Lock)
-                return Table(type).TryGetValue(id, out e) ? Clone(e) : null;
+                return Table(type).TryGetValue(id, out e) ? Clone(e) : Children(type).FirstOrDefault(x => x.Id == id);
+        }
+
+        /// <summary>
+        /// The copies of the stored children of a type kept inside their owners (a shipment's loads), found through the
+        /// entities they are kept in; none for a type that is not a child.
+        /// </summary>
+        List<EntityBase> Children(Type type)
+        {
+            var found = new List<EntityBase>();
+            if (!typeof(EntityChild).IsAssignableFrom(type)) return found;
+            List<Type> roots;
+            lock (owners)
+                if (!owners.TryGetValue(type, out roots))
+                    owners[type] = roots = Entities.AllKnownTypes().Where(x => typeof(EntityBase).IsAssignableFrom(x) && !x.IsAbstract && !typeof(EntityChild).IsAssignableFrom(x) && Holds(x, type, 3)).ToList();
+            lock (Lock)
+                foreach (var root in roots)
+                    foreach (var e in Table(root).Values) Collect(e, type, found);
+            return found.Select(Clone).ToList();
+        }
+
+        static readonly Dictionary<Type, List<Type>> owners = new Dictionary<Type, List<Type>>();
+
+        static bool Holds(Type owner, Type child, int depth)
+        {
+            foreach (var p in owner.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!IsEntityList(p.PropertyType) || p.GetCustomAttribute<DataMemberAttribute>() == null) continue;
+                var item = p.PropertyType.GetGenericArguments()[0];
+                if (item == child || (depth > 0 && typeof(EntityChild).IsAssignableFrom(item) && Holds(item, child, depth - 1))) return true;
+            }
+            return false;
+        }
+
+        static void Collect(object owner, Type child, List<EntityBase> found)
+        {
+            foreach (var p in owner.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!IsEntityList(p.PropertyType) || p.GetCustomAttribute<DataMemberAttribute>() == null) continue;
+                var list = (IList)p.GetValue(owner);
+                if (list == null) continue;
+                foreach (EntityBase item in list)
+                {
+                    if (item.GetType() == child) found.Add(item);
+                    else if (item is EntityChild) Collect(item, child, found);
+                }
+            }
         }
 
         public int Count(Type type)
@@ -133,21 +179,45 @@ namespace RALBETO.BrokerServer
                 return Table(type).Count;
         }
 
+        /// <summary>
+        /// Copies of the stored entities of the type (for a child type without a table of its own, those kept inside
+        /// their owners).
+        /// </summary>
         public List<EntityBase> All(Type type)
         {
             lock (Lock)
-                return Table(type).Values.Select(Clone).ToList();
+                return Table(type).Count > 0 ? Table(type).Values.Select(Clone).ToList() : Children(type);
         }
 
+        /// <summary>
+        /// The counter's next value (not below the minimum set for it).
+        /// </summary>
         public long Next(string counter)
         {
             lock (Lock)
             {
-                long value;
+                long value, minimum;
                 counters.TryGetValue(counter, out value);
+                if (counters.TryGetValue(counter + ".Minimum", out minimum) && value < minimum - 1) value = minimum - 1;
                 counters[counter] = ++value;
                 Write("counters", counters);
                 return value;
+            }
+        }
+
+        public long Counter(string counter)
+        {
+            long value;
+            lock (Lock)
+                return counters.TryGetValue(counter, out value) ? value : 0;
+        }
+
+        public void SetCounter(string counter, long value)
+        {
+            lock (Lock)
+            {
+                counters[counter] = value;
+                Write("counters", counters);
             }
         }
 
@@ -172,12 +242,15 @@ namespace RALBETO.BrokerServer
                     if (stored.Id == 0) stored.Id = Next(type.Name);
                 }
                 CheckUniqueIndexes(table, stored);
-                Detach(stored);
+                var related = new List<Action<EntityBase, User>>();
+                Detach(stored, related, new Stack<EntityBase>());
                 stored.RowVersion = BitConverter.GetBytes(Next("RowVersion"));
                 table[stored.Id] = stored;
                 WriteTable(type);
                 AddEvent(type, stored.Id, user, isNew ? EntityEventType.Added : EntityEventType.Modifed, isNew ? "Added" : "Modified", Changes(old, stored));
-                return Clone(stored);
+                var copy = Clone(stored);
+                foreach (var save in related) save(copy, user);
+                return copy;
             }
         }
 
@@ -230,11 +303,16 @@ namespace RALBETO.BrokerServer
         }
 
         /// <summary>
-        /// Navigation properties with a foreign key keep only the key (taken from the referenced entity when unset);
-        /// owned children (lists and one-to-one parts) stay inside, with new ids and the owner's key.
+        /// Navigation properties with a foreign key keep only the key (taken from the referenced entity when unset), those
+        /// without one back to an entity the detached one is part of (a part's owner) are dropped;
+        /// owned children (lists and one-to-one parts) stay inside, with new ids and the owner's key. A list of entities
+        /// stored on their own (documents) that point back at the owner by key (a customs entry's shipments) is left
+        /// out: its entities are saved on their own with that key, after the owner, by the actions added to related,
+        /// which put them back into the owner's list of the copy given.
         /// </summary>
-        void Detach(EntityBase entity)
+        void Detach(EntityBase entity, List<Action<EntityBase, User>> related, Stack<EntityBase> path)
         {
+            path.Push(entity);
             foreach (var p in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (!p.CanRead || !p.CanWrite || p.GetIndexParameters().Length > 0 || p.GetCustomAttribute<DataMemberAttribute>() == null) continue;
@@ -247,20 +325,53 @@ namespace RALBETO.BrokerServer
                         if (value != null && value.Id != 0 && IsEmptyKey(fk.GetValue(entity))) fk.SetValue(entity, value.Id);
                         p.SetValue(entity, null);
                     }
+                    else if (value != null && path.Any(x => ReferenceEquals(x, value)))
+                        p.SetValue(entity, null);
                     else if (value != null)
-                        AttachChild(entity, value, null);
+                        AttachChild(entity, value, null, related, path);
                 }
                 else if (IsEntityList(p.PropertyType))
                 {
                     var list = (IList)p.GetValue(entity);
                     if (list == null) continue;
                     var inverse = p.GetCustomAttribute<InversePropertyAttribute>();
-                    foreach (EntityBase child in list) AttachChild(entity, child, inverse == null ? null : inverse.Property);
+                    var back = BackKey(p);
+                    if (back != null)
+                    {
+                        p.SetValue(entity, null);
+                        long ownerId = entity.Id;
+                        related.Add((copy, user) =>
+                        {
+                            var saved = (IList)Activator.CreateInstance(p.PropertyType);
+                            foreach (EntityBase item in list)
+                            {
+                                back.SetValue(item, Convert.ChangeType(ownerId, Nullable.GetUnderlyingType(back.PropertyType) ?? back.PropertyType));
+                                saved.Add(Save(item, user));
+                            }
+                            if (copy.GetType() == entity.GetType() && copy.Id == ownerId) p.SetValue(copy, saved);
+                        });
+                        continue;
+                    }
+                    foreach (EntityBase child in list) AttachChild(entity, child, inverse == null ? null : inverse.Property, related, path);
                 }
             }
+            path.Pop();
         }
 
-        void AttachChild(EntityBase owner, EntityBase child, string backReference)
+        /// <summary>
+        /// The key by which the documents of a list point back at their owner (documents are stored on their own); else
+        /// null.
+        /// </summary>
+        public static PropertyInfo BackKey(PropertyInfo list)
+        {
+            var inverse = list.GetCustomAttribute<InversePropertyAttribute>();
+            var item = list.PropertyType.GetGenericArguments()[0];
+            if (inverse == null || !typeof(EntityDocument).IsAssignableFrom(item) || item.IsAbstract) return null;
+            var nav = item.GetProperty(inverse.Property);
+            return nav == null || !nav.PropertyType.IsAssignableFrom(list.DeclaringType) ? null : ForeignKey(nav);
+        }
+
+        void AttachChild(EntityBase owner, EntityBase child, string backReference, List<Action<EntityBase, User>> related, Stack<EntityBase> path)
         {
             var idProperty = child.GetType().GetProperty("Id", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             if (idProperty != null && idProperty.GetCustomAttribute<ForeignKeyAttribute>() != null) child.Id = owner.Id;
@@ -271,7 +382,7 @@ namespace RALBETO.BrokerServer
                 var fk = nav == null ? null : ForeignKey(nav);
                 if (fk != null) fk.SetValue(child, Convert.ChangeType(owner.Id, Nullable.GetUnderlyingType(fk.PropertyType) ?? fk.PropertyType));
             }
-            Detach(child);
+            Detach(child, related, path);
         }
 
         public static PropertyInfo ForeignKey(PropertyInfo navigation)
@@ -314,10 +425,40 @@ namespace RALBETO.BrokerServer
                 List<EntityEvent> list;
                 string key = typeName + ":" + id;
                 if (!events.TryGetValue(key, out list)) events[key] = list = new List<EntityEvent>();
+                if (e.SourceLink == null) e.SourceLink = new EntityLink(typeName, id).Link;
                 e.Id = Next(typeof(EntityEvent).Name);
                 e.Time = DateTime.UtcNow;
                 list.Add(e);
                 Write("events", events);
+            }
+        }
+
+        /// <summary>
+        /// Every recorded event, each with the link of its entity.
+        /// </summary>
+        public List<EntityEvent> AllEvents()
+        {
+            lock (Lock)
+                return events.SelectMany(x => x.Value.Select(e =>
+                {
+                    var copy = (EntityEvent)Clone(e);
+                    if (copy.SourceLink == null) copy.SourceLink = new EntityLink(x.Key.Split(':')[0], long.Parse(x.Key.Split(':')[1])).Link;
+                    return copy;
+                })).ToList();
+        }
+
+        /// <summary>
+        /// Changes the recorded event of that id; false when there is none.
+        /// </summary>
+        public bool UpdateEvent(long id, Action<EntityEvent> change)
+        {
+            lock (Lock)
+            {
+                var e = events.Values.SelectMany(x => x).FirstOrDefault(x => x.Id == id);
+                if (e == null) return false;
+                change(e);
+                Write("events", events);
+                return true;
             }
         }
 
@@ -342,6 +483,31 @@ namespace RALBETO.BrokerServer
         #endregion
 
         #region Files
+        /// <summary>
+        /// The bytes kept for a stored file entity (EntityFile), under files/ beside the tables; null when there are none.
+        /// </summary>
+        public byte[] ReadFile(long id)
+        {
+            string path = Path.Combine(folder, "files", id.ToString());
+            lock (Lock)
+                return File.Exists(path) ? File.ReadAllBytes(path) : null;
+        }
+
+        public void WriteFile(long id, byte[] bytes)
+        {
+            lock (Lock)
+            {
+                Directory.CreateDirectory(Path.Combine(folder, "files"));
+                File.WriteAllBytes(Path.Combine(folder, "files", id.ToString()), bytes);
+            }
+        }
+
+        public void DeleteFile(long id)
+        {
+            lock (Lock)
+                File.Delete(Path.Combine(folder, "files", id.ToString()));
+        }
+
         static readonly Dictionary<Type, DataContractSerializer> serializers = new Dictionary<Type, DataContractSerializer>();
 
         static DataContractSerializer Serializer(Type type)

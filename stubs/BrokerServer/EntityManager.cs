@@ -26,15 +26,22 @@ namespace RALBETO.BrokerServer
             return Database.Count(typeof(T));
         }
 
-        public T Get(long Id, string include, string option)
+        /// <summary>
+        /// The stored entity with the navigations named; the edit forms' option "foredit" without names loads those the
+        /// entity's IncludeAll names.
+        /// </summary>
+        public virtual T Get(long Id, string include, string option)
         {
+            var all = typeof(T).GetField("IncludeAll", BindingFlags.Public | BindingFlags.Static);
+            if (option == "foredit" && string.IsNullOrEmpty(include) && all != null && all.FieldType == typeof(string)) include = (string)all.GetValue(null);
             var e = (T)Database.Find(typeof(T), Id);
             if (e != null) Include(e, include);
             return e;
         }
 
         /// <summary>
-        /// A fresh entity, or a copy of the stored one (without its id, code or number) when sourceId is given.
+        /// A fresh entity, or a copy of the stored one (without its id, code or number) when sourceId is given; a directory
+        /// entry's code and name are empty, not missing, as the columns they are stored in.
         /// </summary>
         public T New(long? sourceId)
         {
@@ -42,12 +49,18 @@ namespace RALBETO.BrokerServer
             {
                 var e = Activator.CreateInstance<T>();
                 e.CreateCollections();
+                var entry = e as EntityDirectory;
+                if (entry != null)
+                {
+                    entry.Code = entry.Code ?? "";
+                    entry.Name = entry.Name ?? "";
+                }
                 return e;
             }
             var copy = Found(sourceId.Value);
             ResetIds(copy);
             var directory = copy as EntityDirectory;
-            if (directory != null) directory.Code = null;
+            if (directory != null) directory.Code = "";
             var document = copy as EntityDocument;
             if (document != null)
             {
@@ -57,14 +70,14 @@ namespace RALBETO.BrokerServer
             return copy;
         }
 
-        public T Save(T entity)
+        public virtual T Save(T entity)
         {
             Database.Number(entity);
             EntryValidationFault.Throw(Validate(entity));
             return (T)Database.Save(entity, Session.User);
         }
 
-        public void Delete(T entity)
+        public virtual void Delete(T entity)
         {
             if (!Database.Delete(typeof(T), entity.Id, Session.User))
                 throw Hosting.ActionFault(typeof(T).Name, typeof(T).Name + " Id " + entity.Id + " not found.");
@@ -72,9 +85,17 @@ namespace RALBETO.BrokerServer
 
         public EntityPage<T> GetPage(EntityPageQuery pageQuery)
         {
-            var page = Paging.GetPage(Database, Database.All(typeof(T)).Cast<T>(), pageQuery);
+            var page = Paging.GetPage(Database, Rows(pageQuery), pageQuery);
             foreach (var e in page.Entities) Include(e, pageQuery.Include);
             return page;
+        }
+
+        /// <summary>
+        /// The entities a page is taken from: the stored ones of the type.
+        /// </summary>
+        internal virtual IEnumerable<T> Rows(EntityPageQuery pageQuery)
+        {
+            return Database.All(typeof(T)).Cast<T>();
         }
 
         public List<EntityEvent> GetEvents(long id, bool includeText)
@@ -116,7 +137,8 @@ namespace RALBETO.BrokerServer
         }
 
         /// <summary>
-        /// Loads the named navigation properties ("A,B.C") from the stored entities their keys point at.
+        /// Loads the named navigation properties ("A,B.C") from the stored entities their keys point at, and the lists of
+        /// entities that point back by key.
         /// </summary>
         internal void Include(EntityBase entity, string include)
         {
@@ -136,6 +158,19 @@ namespace RALBETO.BrokerServer
             var p = target.GetType().GetProperty(path[index]);
             if (p == null || !p.CanRead) return;
             var value = p.GetValue(target);
+            var back = value == null && p.CanWrite && Database.IsEntityList(p.PropertyType) ? Database.BackKey(p) : null;
+            if (back != null)
+            {
+                // The entities stored on their own that point back at the target by key (see Database.Detach).
+                var list = (IList)Activator.CreateInstance(p.PropertyType);
+                long id = ((EntityBase)target).Id;
+                foreach (var e in Database.All(p.PropertyType.GetGenericArguments()[0]))
+                {
+                    var key = back.GetValue(e);
+                    if (key != null && Convert.ToInt64(key) == id) list.Add(e);
+                }
+                p.SetValue(target, value = list);
+            }
             if (value == null && p.CanWrite && typeof(EntityBase).IsAssignableFrom(p.PropertyType))
             {
                 var fk = Database.ForeignKey(p);
@@ -164,7 +199,7 @@ namespace RALBETO.BrokerServer
         /// <summary>
         /// The data-annotation errors of the entity and of its children (references to other entities are checked by key).
         /// </summary>
-        static List<EntryValidationError> Validate(EntityBase entity)
+        internal static List<EntryValidationError> Validate(EntityBase entity)
         {
             var errors = new List<EntryValidationError>();
             Validate(entity, errors);

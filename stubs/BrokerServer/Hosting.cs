@@ -13,6 +13,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Xml;
+using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.Faults;
 using RALBETO.Broker.ServiceContracts;
@@ -318,7 +319,8 @@ namespace RALBETO.BrokerServer
 
     /// <summary>
     /// Sends each operation of the contract to the public method of the service class with the same name and parameter
-    /// types; one that the class lacks answers with an ActionFault.
+    /// types, a page of entities that has none to the class's generic method Page, one of a family ("FillReferences_X(X)")
+    /// to the class's generic method of the family's name; one that the class lacks answers with an ActionFault.
     /// </summary>
     class DispatchByName : IContractBehavior
     {
@@ -344,6 +346,13 @@ namespace RALBETO.BrokerServer
                 var types = method.GetParameters().Select(p => p.ParameterType).ToArray();
                 var target = serviceClass.GetMethods(BindingFlags.Public | BindingFlags.Instance)
                     .FirstOrDefault(m => m.Name == method.Name && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(types));
+                var page = serviceClass.GetMethod("Page");
+                if (target == null && page != null && page.IsGenericMethodDefinition && method.ReturnType.IsGenericType
+                    && method.ReturnType.GetGenericTypeDefinition() == typeof(EntityPage<>) && types.SequenceEqual(new[] { typeof(EntityPageQuery) }))
+                    target = page.MakeGenericMethod(method.ReturnType.GetGenericArguments());
+                var family = method.Name.IndexOf('_') > 0 ? serviceClass.GetMethod(method.Name.Substring(0, method.Name.IndexOf('_'))) : null;
+                if (target == null && family != null && family.IsGenericMethodDefinition && types.Length == 1 && types[0] == method.ReturnType)
+                    target = family.MakeGenericMethod(method.ReturnType);
                 dispatch.Invoker = new Invoker(method, serviceClass, target);
             }
         }

@@ -52,8 +52,9 @@ namespace RALBETO.BrokerServer
         }
 
         /// <summary>
-        /// A parameter names a property (equal to its value, or to the id of the entity given), or a property with
-        /// "From"/"To" after its name (a range); a null value or a name the entity lacks filters nothing.
+        /// A parameter names a property (equal to its value, or to the id of the entity given), a reference by its key
+        /// ("Vendor_Id" for Vendor), a property with "From"/"To" after its name (a range), or the document's state (Actual:
+        /// not voided, Posted, RemarkType); a null value or a name the entity lacks filters nothing.
         /// </summary>
         static bool Fits(Database database, EntityBase entity, Parameter parameter)
         {
@@ -65,6 +66,17 @@ namespace RALBETO.BrokerServer
                 if (entity.GetType().GetProperty(name + "_Id") != null) name += "_Id";
                 expected = ((EntityBase)expected).Id;
             }
+            if (name.EndsWith("_Id") && entity.GetType().GetProperty(name) == null && entity.GetType().GetProperty(name.Substring(0, name.Length - 3)) != null)
+            {
+                var reference = Value(database, entity, name.Substring(0, name.Length - 3)) as EntityBase;
+                return reference != null && ValueComparer.Instance.Compare(reference.Id, expected) == 0;
+            }
+            if (name == "Actual" && entity.GetType().GetProperty(name) == null && entity is EntityDocument)
+                return ((EntityDocument)entity).IsNotActual != Convert.ToBoolean(expected);
+            if (name == "Posted" && entity.GetType().GetProperty(name) == null && entity.GetType().GetProperty("LastStatuses") != null && entity is EntityDocument)
+                return Registers.Posted((EntityDocument)entity, (List<RALBETO.Broker.DataContracts.Common.EntityLastStatus>)Value(database, entity, "LastStatuses")) == Convert.ToBoolean(expected);
+            if (name == "RemarkType" && entity.GetType().GetProperty(name) == null)
+                name = "UserRemarkType";
             if (entity.GetType().GetProperty(name) != null)
             {
                 var actual = Value(database, entity, name);

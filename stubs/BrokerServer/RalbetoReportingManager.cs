@@ -31,7 +31,7 @@ using ARStatementSource = RALBETO.Broker.DataContracts.Reports.AccountsReceivabl
 
 namespace RALBETO.BrokerServer
 {
-    public class RalbetoReportingManager
+    public partial class RalbetoReportingManager
     {
         /// <summary>
         /// How many references deep a report's entities are loaded.
@@ -284,7 +284,7 @@ namespace RALBETO.BrokerServer
                     .Where(i => i.BreakBulk_Id == id || (i.BreakBulk_Id == null && x.BreakBulk_Id == id)).Select(i => { i.CustomerInvoice = Head(x); return i; })).ToList(),
                 ArrivalNoticePrintNote = configuration == null ? null : configuration.ArrivalNoticePrintNote,
             };
-            source.PrepareReport();
+            NextOnboard(source);
             return new List<BreakBulkArrivalNoticeSource> { source };
         }
         #endregion
@@ -311,7 +311,7 @@ namespace RALBETO.BrokerServer
                     CustomerInvoice = line.CustomerInvoice,
                     Invoiced = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.TotalAmount,
                     InvoiceApplied = line.AllocatedAmount,
-                    InvoiceUnpaid = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.BalanceAmount,
+                    InvoiceUnpaid = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.TotalAmount - line.CustomerInvoice.DeductionAmount - Received(null)(line.CustomerInvoice.Id),
                     Days = line.CustomerInvoice == null ? 0 : (int)(receipt.Date - line.CustomerInvoice.Date).TotalDays,
                     Database = Database.Name,
                 }).ToList();
@@ -325,7 +325,7 @@ namespace RALBETO.BrokerServer
         /// </summary>
         public List<ARStatementSource> GetConsolReportOpenAgingReceivablesSource(DateTime? agingDate, bool includeCredits)
         {
-            var details = All<CustomerInvoice>().Where(x => !x.IsNotActual && InPeriod(x.Date, null, agingDate)).Select(Resolve)
+            var details = Registers.CustomerInvoices(Database).Where(x => !x.IsNotActual && InPeriod(x.Date, null, agingDate)).Select(Resolve)
                 .Where(x => x.BalanceAmount > 0 || (includeCredits && x.BalanceAmount < 0))
                 .Select(x => new ARStatementSource.Detail
                 {
@@ -353,7 +353,7 @@ namespace RALBETO.BrokerServer
         public List<ReportOpenAgingPayablesSource> GetReportOpenAgingPayablesSources(DateTime agingDate, long? vendorId, bool includePreliminaryCustomsEntryDuty)
         {
             var items = new List<ReportOpenAgingPayablesSource.OpenVouchersItem>();
-            foreach (var voucher in All<Voucher>().Where(x => !x.IsNotActual && x.Date <= agingDate && (vendorId == null || x.Vendor_Id == vendorId)).Select(Resolve))
+            foreach (var voucher in Registers.Vouchers(Database).Where(x => !x.IsNotActual && x.Date <= agingDate && (vendorId == null || x.Vendor_Id == vendorId)).Select(Resolve))
             {
                 decimal balance = voucher.BalanceAmount;
                 if (balance == 0) continue;

@@ -1,10 +1,13 @@
 // Stand-in for the broker server, written for this project (the server is not in the repository and can't be had).
-// IRalbetoServiceManager: the server's name and version, the caller's user and the server's long-term operations (the
-// stand-in starts none); its other operations are not served.
+// IRalbetoServiceManager: the server's name and version, the caller's user, the server's long-term operations (the
+// stand-in starts none), the number sequences of the caller's database (the counters its documents are numbered by) and
+// the update of common directories (there is no common source here); its other operations are not served.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using RALBETO.Broker;
+using RALBETO.Broker.Common;
+using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Directories;
 using RALBETO.Broker.DataContracts.Info;
 using RALBETO.Broker.DataContracts.Master;
@@ -67,6 +70,69 @@ namespace RALBETO.BrokerServer
             var operation = LongTermOperationsGet().FirstOrDefault(x => x.Guid == guid);
             if (operation == null) throw Hosting.ActionFault("Long term operation", "Long term operation not found! " + guid);
             operation.CancelationRequest = true;
+        }
+
+        /// <summary>
+        /// The known sequences with their last number and range.
+        /// </summary>
+        public List<Sequence> SequenceGetList()
+        {
+            var database = Session.Current.Database;
+            return typeof(KnownSequences).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                .Select(f => (string)f.GetValue(null)).Select(name => new Sequence
+                {
+                    Code = name,
+                    Name = name,
+                    Current = database.Counter(name + ".Number"),
+                    Minimum = database.Counter(name + ".Number.Minimum"),
+                    Maximum = database.Counter(name + ".Number.Maximum"),
+                }).ToList();
+        }
+
+        public long SequenceGetNextNumber(string name)
+        {
+            Known(name);
+            long next = Session.Current.Database.Next(name + ".Number"), maximum = Session.Current.Database.Counter(name + ".Number.Maximum");
+            if (maximum > 0 && next > maximum) throw Hosting.ActionFault("Sequence", "Sequence " + name + " is over its maximum " + maximum + ".");
+            return next;
+        }
+
+        public void SequenceResetNumber(string name)
+        {
+            Known(name);
+            Session.Current.Database.SetCounter(name + ".Number", 0);
+        }
+
+        public void SequenceResetAllNumbers()
+        {
+            foreach (var s in SequenceGetList()) SequenceResetNumber(s.Code);
+        }
+
+        public void SequenceSetNumber(string name, long number)
+        {
+            Known(name);
+            Session.Current.Database.SetCounter(name + ".Number", number);
+        }
+
+        public void SequenceSetRange(string name, long minimum, long maximum)
+        {
+            Known(name);
+            if (maximum != 0 && maximum < minimum) throw Hosting.ActionFault("Sequence", "The maximum is below the minimum.");
+            Session.Current.Database.SetCounter(name + ".Number.Minimum", minimum);
+            Session.Current.Database.SetCounter(name + ".Number.Maximum", maximum);
+        }
+
+        static void Known(string name)
+        {
+            if (!KnownSequences.IsKnown(name)) throw Hosting.ActionFault("Sequence", "Sequence " + name + " is not known.");
+        }
+
+        /// <summary>
+        /// Whether this server can update the common directories from their common source: the stand-in has none.
+        /// </summary>
+        public bool CanUpdateCommonDirectories(string reciever)
+        {
+            return false;
         }
     }
 }

@@ -42,6 +42,15 @@ namespace RALBETO.BrokerServer
         }
 
         /// <summary>
+        /// Whether the database of that name is loaded (in use since the start).
+        /// </summary>
+        public bool IsLoaded(string name)
+        {
+            lock (databases)
+                return databases.ContainsKey(name ?? "");
+        }
+
+        /// <summary>
         /// Checks "user@database" and the password; a wrong one gives the AccessDeniedException fault.
         /// </summary>
         public Session LogIn(string userName, string password)

@@ -13,6 +13,8 @@ namespace RALBETO.Broker.DataContracts
     [Serializable]
     [DataContract]
     [KnownType(typeof(long[]))]
+    [KnownType(typeof(string[]))]
+    [KnownType(typeof(int[]))]
     [KnownType(typeof(DateTimeOffset))]
     public class Parameter
     {

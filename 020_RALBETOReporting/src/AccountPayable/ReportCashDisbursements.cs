@@ -14,12 +14,11 @@ namespace RALBETO.Reporting.AccountPayable
     /// The "Cash disbursements" report, printed from its ReportCashDisbursementsSource (IRalbetoReportingManager.GetReportCashDisbursementsSource, called with the
     /// report's parameters). Its designed layout is not in the program: it prints its source plainly (PlainLayout).
     /// </summary>
-    public class ReportCashDisbursements : XtraReport, IReport, IParametrize
+    public class ReportCashDisbursements : AccountPayableReport, IReport, IParametrize
     {
         private ServicesFactory _ServicesFactory;
-        private List<Parameter> parameters = new List<Parameter>();
 
-        public ReportCashDisbursements()
+        public ReportCashDisbursements() : base("BankAccountCode")
         {
             PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.AccountPayable.ReportCashDisbursementsSource));
         }
@@ -45,26 +44,6 @@ namespace RALBETO.Reporting.AccountPayable
                 parameters.GetParameterValue<DateTime?>("DateTo", default(DateTime?)),
                 parameters.GetParameterValue<string>("BankAccountCode", default(string)));
             CreateDocument();
-        }
-
-        public void SetParameters(List<Parameter> parameters)
-        {
-            this.parameters = parameters ?? new List<Parameter>();
-        }
-
-        public List<Parameter> GetParameters()
-        {
-            return new List<Parameter>(parameters);
-        }
-
-        public List<Parameter> GetParametersSet()
-        {
-            return new List<Parameter>()
-            {
-                new Parameter() { Name = "DateFrom", Description = "DateFrom" },
-                new Parameter() { Name = "DateTo", Description = "DateTo" },
-                new Parameter() { Name = "BankAccountCode", Description = "BankAccountCode" },
-            };
         }
     }
 }

@@ -14,12 +14,11 @@ namespace RALBETO.Reporting.AccountPayable
     /// The "Expenses by vendors" report, printed from its ReportExpensesByVendorSource (IRalbetoReportingManager.GetReportExpensesByVendorSource, called with the
     /// report's parameters). Its designed layout is not in the program: it prints its source plainly (PlainLayout).
     /// </summary>
-    public class ReportExpensesByVendors : XtraReport, IReport, IParametrize
+    public class ReportExpensesByVendors : AccountPayableReport, IReport, IParametrize
     {
         private ServicesFactory _ServicesFactory;
-        private List<Parameter> parameters = new List<Parameter>();
 
-        public ReportExpensesByVendors()
+        public ReportExpensesByVendors() : base("VendorId")
         {
             PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.AccountPayable.ReportExpensesByVendorSource));
         }
@@ -45,26 +44,6 @@ namespace RALBETO.Reporting.AccountPayable
                 parameters.GetParameterValue<DateTime?>("DateTo", default(DateTime?)),
                 parameters.GetParameterValue<long?>("VendorId", default(long?)));
             CreateDocument();
-        }
-
-        public void SetParameters(List<Parameter> parameters)
-        {
-            this.parameters = parameters ?? new List<Parameter>();
-        }
-
-        public List<Parameter> GetParameters()
-        {
-            return new List<Parameter>(parameters);
-        }
-
-        public List<Parameter> GetParametersSet()
-        {
-            return new List<Parameter>()
-            {
-                new Parameter() { Name = "DateFrom", Description = "DateFrom" },
-                new Parameter() { Name = "DateTo", Description = "DateTo" },
-                new Parameter() { Name = "VendorId", Description = "VendorId" },
-            };
         }
     }
 }

@@ -14,12 +14,11 @@ namespace RALBETO.Reporting.AccountPayable
     /// The "Vendor debts" report, printed from its ReportVendorDebtsSource (IRalbetoReportingManager.GetReportVendorDebtsSource, called with the
     /// report's parameters). Its designed layout is not in the program: it prints its source plainly (PlainLayout).
     /// </summary>
-    public class ReportVendorDebts : XtraReport, IReport, IParametrize
+    public class ReportVendorDebts : AccountPayableReport, IReport, IParametrize
     {
         private ServicesFactory _ServicesFactory;
-        private List<Parameter> parameters = new List<Parameter>();
 
-        public ReportVendorDebts()
+        public ReportVendorDebts() : base("VendorCode")
         {
             PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.VendorDebt.ReportVendorDebtsSource));
         }
@@ -45,26 +44,6 @@ namespace RALBETO.Reporting.AccountPayable
                 parameters.GetParameterValue<DateTime>("DateTo", default(DateTime)),
                 parameters.GetParameterValue<string>("VendorCode", default(string)));
             CreateDocument();
-        }
-
-        public void SetParameters(List<Parameter> parameters)
-        {
-            this.parameters = parameters ?? new List<Parameter>();
-        }
-
-        public List<Parameter> GetParameters()
-        {
-            return new List<Parameter>(parameters);
-        }
-
-        public List<Parameter> GetParametersSet()
-        {
-            return new List<Parameter>()
-            {
-                new Parameter() { Name = "DateFrom", Description = "DateFrom" },
-                new Parameter() { Name = "DateTo", Description = "DateTo" },
-                new Parameter() { Name = "VendorCode", Description = "VendorCode" },
-            };
         }
     }
 }

@@ -11,7 +11,7 @@ namespace RALBETO.Reporting.CustomsEntry
     /// <summary>
     /// Defines the <see cref="ReportCBP3461" />.
     /// </summary>
-    public partial class ReportCBP3461 : DevExpress.XtraReports.UI.XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461 : ReportCBP3461Base, IReport, IParametrize
     {
         /// <summary>
         /// The InitializeComponentPart2.
@@ -58,7 +58,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel232.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel232.CanGrow = false;
             this.xrLabel232.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[BondTypeContinious]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[BondTypeContinious]\n")});
             this.xrLabel232.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel232.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel232.Name = "xrLabel232";
@@ -104,7 +104,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel233.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel233.CanGrow = false;
             this.xrLabel233.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ImporterNumberIRS]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[InporterNumberIRS]")});
             this.xrLabel233.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel233.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel233.Name = "xrLabel233";
@@ -142,7 +142,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel234.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel234.CanGrow = false;
             this.xrLabel234.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ImporterNumberSSN]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[InporterNumberSSN]")});
             this.xrLabel234.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel234.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel234.Name = "xrLabel234";
@@ -180,7 +180,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel235.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel235.CanGrow = false;
             this.xrLabel235.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ImporterNumberCBP]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[InporterNumberCBP]")});
             this.xrLabel235.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel235.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel235.Name = "xrLabel235";
@@ -245,7 +245,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel231.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel231.CanGrow = false;
             this.xrLabel231.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[BondTypeNoBond]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[BondTypeNoBond]")});
             this.xrLabel231.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel231.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel231.Name = "xrLabel231";
@@ -271,7 +271,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell42.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell42.CanGrow = false;
             this.xrTableCell42.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ImporterNumber]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[InporterNumber]")});
             this.xrTableCell42.Name = "xrTableCell42";
             this.xrTableCell42.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell42.StylePriority.UseBorders = false;
@@ -321,7 +321,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell15.Borders = DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell15.CanGrow = false;
             this.xrTableCell15.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ImporterName]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[InporterNameAdress]")});
             this.xrTableCell15.Name = "xrTableCell15";
             this.xrTableCell15.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell15.StylePriority.UseBorders = false;
@@ -492,7 +492,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell21.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell21.CanGrow = false;
             this.xrTableCell21.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[EntryNumber]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[EntryNumber]\n")});
             this.xrTableCell21.Name = "xrTableCell21";
             this.xrTableCell21.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell21.StylePriority.UseBorders = false;
@@ -505,7 +505,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell22.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell22.CanGrow = false;
             this.xrTableCell22.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[BondValue]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[BondValue]")});
             this.xrTableCell22.Name = "xrTableCell22";
             this.xrTableCell22.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell22.StylePriority.UseBorders = false;
@@ -519,7 +519,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell35.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell35.CanGrow = false;
             this.xrTableCell35.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[EntryValue]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[EntryValue]")});
             this.xrTableCell35.Name = "xrTableCell35";
             this.xrTableCell35.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell35.StylePriority.UseBorders = false;
@@ -533,7 +533,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell44.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell44.CanGrow = false;
             this.xrTableCell44.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CES]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[CES]")});
             this.xrTableCell44.Name = "xrTableCell44";
             this.xrTableCell44.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell44.StylePriority.UseBorders = false;
@@ -598,7 +598,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell45.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell45.CanGrow = false;
             this.xrTableCell45.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[EntryType]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[EntryType]")});
             this.xrTableCell45.Name = "xrTableCell45";
             this.xrTableCell45.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell45.StylePriority.UseBorders = false;
@@ -611,7 +611,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell46.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell46.CanGrow = false;
             this.xrTableCell46.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Originating]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[Originating]\n")});
             this.xrTableCell46.Name = "xrTableCell46";
             this.xrTableCell46.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell46.StylePriority.UseBorders = false;
@@ -624,7 +624,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell47.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell47.CanGrow = false;
             this.xrTableCell47.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[SuretyCode]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[SuretyCode]\n")});
             this.xrTableCell47.Name = "xrTableCell47";
             this.xrTableCell47.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell47.StylePriority.UseBorders = false;
@@ -703,7 +703,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell48.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell48.CanGrow = false;
             this.xrTableCell48.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PortOfUnlading]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[PortOfUnlading]\n")});
             this.xrTableCell48.Multiline = true;
             this.xrTableCell48.Name = "xrTableCell48";
             this.xrTableCell48.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
@@ -737,7 +737,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel308.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel308.CanGrow = false;
             this.xrLabel308.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTAir]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTAir]")});
             this.xrLabel308.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel308.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel308.Name = "xrLabel308";
@@ -771,7 +771,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel239.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel239.CanGrow = false;
             this.xrLabel239.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTOcean]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTOcean]")});
             this.xrLabel239.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel239.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel239.Name = "xrLabel239";
@@ -805,7 +805,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrLabel242.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel242.CanGrow = false;
             this.xrLabel242.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTOther]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTOther]")});
             this.xrLabel242.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel242.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel242.Name = "xrLabel242";
@@ -830,7 +830,7 @@ namespace RALBETO.Reporting.CustomsEntry
             this.xrTableCell59.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell59.CanGrow = false;
             this.xrTableCell59.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[LocationOfGoods]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[LocationOfGoods]\n")});
             this.xrTableCell59.Multiline = true;
             this.xrTableCell59.Name = "xrTableCell59";
             this.xrTableCell59.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);

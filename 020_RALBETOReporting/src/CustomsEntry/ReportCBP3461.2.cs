@@ -8,7 +8,7 @@ using System.Drawing;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-    public partial class ReportCBP3461 : DevExpress.XtraReports.UI.XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461 : ReportCBP3461Base, IReport, IParametrize
     {
 
         #region Designer generated code

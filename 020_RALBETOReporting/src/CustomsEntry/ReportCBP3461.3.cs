@@ -2,7 +2,7 @@ namespace RALBETO.Reporting.CustomsEntry {
     using RALBETO.Broker.Common;
     
     
-    public partial class ReportCBP3461 : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize {
+    public partial class ReportCBP3461 : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize {
         
         /// <summary>
         /// Certification paragraph text comes from the resource file, not this code.
@@ -315,7 +315,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell230.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell230.CanGrow = false;
             this.xrTableCell230.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[SignatureOfApplicant]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[SignatureOfApplicant]")});
             this.xrTableCell230.Multiline = true;
             this.xrTableCell230.Name = "xrTableCell230";
             this.xrTableCell230.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
@@ -421,7 +421,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell271.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell271.CanGrow = false;
             this.xrTableCell271.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PhoneNumber]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[PhoneNumber]\n")});
             this.xrTableCell271.Name = "xrTableCell271";
             this.xrTableCell271.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell271.StylePriority.UseBorders = false;
@@ -431,7 +431,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell274.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell274.CanGrow = false;
             this.xrTableCell274.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Date]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[Date]\n")});
             this.xrTableCell274.Name = "xrTableCell274";
             this.xrTableCell274.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell274.StylePriority.UseBorders = false;
@@ -486,7 +486,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableRow52.Weight = 0.6000000000000005D;
             this.xrTableCell141.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell141.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[BrockerOrOtherGovtAgencyUse]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[BrockerOrOtherGovtAgencyUse]")});
             this.xrTableCell141.Multiline = true;
             this.xrTableCell141.Name = "xrTableCell141";
             this.xrTableCell141.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
@@ -560,7 +560,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableRow75.Weight = 0.8000000000000009D;
             this.xrTableCell410.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTableCell410.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ReleaseInfo]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[ReleaseInfo]")});
             this.xrTableCell410.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.xrTableCell410.Multiline = true;
             this.xrTableCell410.Name = "xrTableCell410";
@@ -593,7 +593,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrPanel70.SizeF = new System.Drawing.SizeF(438.39F, 107F);
             this.xrLabel229.CanGrow = false;
             this.xrLabel229.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderCompany]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[Company]")});
             this.xrLabel229.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel229.LocationFloat = new DevExpress.Utils.PointFloat(5F, 54F);
             this.xrLabel229.Multiline = true;

@@ -5,7 +5,7 @@ namespace RALBETO.Reporting.CustomsEntry {
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
     
-    public partial class ReportCBP3461 : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize {
+    public partial class ReportCBP3461 : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize {
         private void InitializeComponentPart10() {
             this.xrTableCell595.StylePriority.UseBorders = false;
             this.xrTableCell595.StylePriority.UseFont = false;

@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-  public partial class ReportCBP3461 : XtraReport, IReport, IParametrize
+  public partial class ReportCBP3461 : ReportCBP3461Base, IReport, IParametrize
   {
         /// <summary>
         /// Sets up the party rows and a detail band printed once per Shipments.bols record.

@@ -1395,7 +1395,7 @@ namespace RALBETO.Reporting.CustomsEntry
             // 
             xrTableCell23.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             xrTableCell23.CanGrow = false;
-            xrTableCell23.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PortOfEntry]") });
+            xrTableCell23.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[PortOfEntry]") });
             xrTableCell23.Multiline = true;
             xrTableCell23.Name = "xrTableCell23";
             xrTableCell23.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
@@ -1427,7 +1427,7 @@ namespace RALBETO.Reporting.CustomsEntry
             // 
             xrLabel230.Borders = DevExpress.XtraPrinting.BorderSide.All;
             xrLabel230.CanGrow = false;
-            xrLabel230.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[BondTypeSingle]") });
+            xrLabel230.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[BondTypeSingle]") });
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();

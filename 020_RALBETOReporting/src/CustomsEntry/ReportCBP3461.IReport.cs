@@ -11,21 +11,17 @@ using RALBETO.Broker.Standard.DataContracts.Reports;
 namespace RALBETO.Reporting.CustomsEntry
 {
     /// <summary>
-    /// The report side of the CBP form 3461 layout: the customs entry "Id" (and the printing "UserId")
-    /// come in as parameters, Prepare loads the entry's ReportCBP3461Source and builds the document.
+    /// The report side of the CBP form 3461 layouts (ReportCBP3461 and the former ReportCBP3461Obsolete): the customs
+    /// entry "Id" (and the printing "UserId") come in as parameters, Prepare loads the entry's ReportCBP3461Source and
+    /// builds the document. Not an IReport itself (the known reports are the classes that are), its layouts are.
     /// </summary>
-    public partial class ReportCBP3461
+    public abstract class ReportCBP3461Base : XtraReport
     {
         private ServicesFactory _ServicesFactory;
         private long? Id;
         private long? UserId;
 
-        public ReportCBP3461()
-        {
-            InitializeComponent();
-        }
-
-        public string ReportName => "CBP form 3461";
+        public abstract string ReportName { get; }
         public string DocumentType => null;
         public DocumentTypeOptions DocumentTypeOptions => null;
         public long? ContactId => null;
@@ -41,7 +37,7 @@ namespace RALBETO.Reporting.CustomsEntry
 
         public void Prepare()
         {
-            DataSource = Reports.GetRalbetoReportingManager(this).GetReportCBP3461Source(Id ?? 0);
+            DataSource = Reports.GetRalbetoReportingManager((IReport)this).GetReportCBP3461Source(Id ?? 0);
             Parameters["Created"].Value = Reports.LocalTimeOfCreation();
             CreateDocument();
         }
@@ -69,10 +65,20 @@ namespace RALBETO.Reporting.CustomsEntry
             };
         }
 
-        private void SignImage_GetValue(object sender, GetValueEventArgs e)
+        protected void SignImage_GetValue(object sender, GetValueEventArgs e)
         {
             e.Value = Reports.GetImage((e.Row as ReportCBP3461Source)?.Sign);
         }
+    }
+
+    public partial class ReportCBP3461
+    {
+        public ReportCBP3461()
+        {
+            InitializeComponent();
+        }
+
+        public override string ReportName => "CBP form 3461";
 
         // The designer hooks these bands' BeforePrint; the bands print their rows as bound.
         private void DetailReport4_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) { }

@@ -7,7 +7,7 @@ namespace RALBETO.Reporting.CustomsEntry {
     /// <summary>
     /// Summary description for ReportCBP3461
     /// </summary>
-    public partial class ReportCBP3461 : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize {
+    public partial class ReportCBP3461 : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize {
         /// <summary>
         /// Each row's cell weights total 11, e.g. 4 + 7; rebalance any width change.
         /// </summary>
@@ -43,7 +43,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrLabel236.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel236.CanGrow = false;
             this.xrLabel236.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTPipeline]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTPipeline]")});
             this.xrLabel236.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel236.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel236.Name = "xrLabel236";
@@ -68,7 +68,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrLabel240.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel240.CanGrow = false;
             this.xrLabel240.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTRail]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTRail]")});
             this.xrLabel240.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel240.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 2F);
             this.xrLabel240.Name = "xrLabel240";
@@ -117,7 +117,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrLabel237.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel237.CanGrow = false;
             this.xrLabel237.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTHandCarry]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTHandCarry]\n")});
             this.xrLabel237.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel237.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 1F);
             this.xrLabel237.Name = "xrLabel237";
@@ -141,7 +141,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrLabel241.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrLabel241.CanGrow = false;
             this.xrLabel241.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MOTTruck]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[MOTTruck]")});
             this.xrLabel241.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel241.LocationFloat = new DevExpress.Utils.PointFloat(2.000004F, 1F);
             this.xrLabel241.Name = "xrLabel241";
@@ -190,7 +190,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell91.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell91.CanGrow = false;
             this.xrTableCell91.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[GONumber]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[GONumber]\n")});
             this.xrTableCell91.Name = "xrTableCell91";
             this.xrTableCell91.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell91.StylePriority.UseBorders = false;
@@ -200,7 +200,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell92.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell92.CanGrow = false;
             this.xrTableCell92.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ConveyanceName]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[ConveyanceName]\n")});
             this.xrTableCell92.Name = "xrTableCell92";
             this.xrTableCell92.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell92.StylePriority.UseBorders = false;
@@ -252,7 +252,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell94.Borders = DevExpress.XtraPrinting.BorderSide.Left;
             this.xrTableCell94.CanGrow = false;
             this.xrTableCell94.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ReferenceIDCode]\n")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[ReferenceIDCode]\n")});
             this.xrTableCell94.Name = "xrTableCell94";
             this.xrTableCell94.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell94.StylePriority.UseBorders = false;
@@ -262,7 +262,7 @@ namespace RALBETO.Reporting.CustomsEntry {
             this.xrTableCell98.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right;
             this.xrTableCell98.CanGrow = false;
             this.xrTableCell98.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ReferenceIDNumber]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[HeaderInfo].[ReferenceIDNumber]")});
             this.xrTableCell98.Name = "xrTableCell98";
             this.xrTableCell98.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 2, 0, 0, 100F);
             this.xrTableCell98.StylePriority.UseBorders = false;

@@ -2,7 +2,7 @@
 
 namespace RALBETO.Reporting.CustomsEntry {
 
-    public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize {
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize {
         /// <summary>
         /// Certification text loads from ReportCBP3461 resources; boxes draw left/top borders,
         /// rightmost boxes add right.

@@ -7,7 +7,7 @@ using System.Drawing;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-    public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, IParametrize
     {
         /// <summary>
         /// Child label locations are relative to their containing panel, not the band.

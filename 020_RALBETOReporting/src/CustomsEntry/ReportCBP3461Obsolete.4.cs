@@ -3,7 +3,7 @@ namespace RALBETO.Reporting.CustomsEntry
     /// <summary>
     /// CBP Form 3461 report - obsolete layout
     /// </summary>
-    public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize
     {
         /// <summary>
         /// Child label locations are offsets within their parent panel, not page coordinates.

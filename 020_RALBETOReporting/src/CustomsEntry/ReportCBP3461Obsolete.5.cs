@@ -5,7 +5,7 @@ using System.Drawing.Imaging;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-    public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, IParametrize
     {
         /// <summary>
         /// Lays out the header and per-line block; each shipment starts a new page.

@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-  public partial class ReportCBP3461Obsolete : XtraReport, IReport, IParametrize
+  public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, IParametrize
   {
     /// <summary>
     /// Required method for Designer support - do not modify

@@ -14,7 +14,7 @@ using System.Data.SqlClient;
 
 namespace RALBETO.Reporting.CustomsEntry
 {
-    public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, IParametrize
     {
         /// <summary>
         /// Calls EndInit on the data source and the report, so it must run after every other step

@@ -1,5 +1,5 @@
 namespace RALBETO.Reporting.CustomsEntry;
-public partial class ReportCBP3461Obsolete : DevExpress.XtraReports.UI.XtraReport, IReport, RALBETO.Broker.Common.IParametrize
+public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, RALBETO.Broker.Common.IParametrize
 {
     private System.ComponentModel.IContainer components = null;
     private DevExpress.XtraReports.UI.DetailBand Detail;

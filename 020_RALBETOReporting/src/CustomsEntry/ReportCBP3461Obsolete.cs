@@ -6,7 +6,7 @@ namespace RALBETO.Reporting.CustomsEntry
     using RALBETO.Broker.Common;
 
     #endregion
-    public partial class ReportCBP3461Obsolete : XtraReport, IReport, IParametrize
+    public partial class ReportCBP3461Obsolete : ReportCBP3461Base, IReport, IParametrize
     {
         /// <summary>
         /// Builds the form's bands and controls, then runs the numbered setup parts in order.

@@ -50,8 +50,8 @@ namespace RALBETO.Reporting.Salesman
             var manager = Reports.GetRalbetoReportingManager(this);
             var period1 = manager.GetReportSalesmanSources(salesmanId, customerId, parameters.GetParameterValue<DateTime?>("DateFrom1", default(DateTime?)), parameters.GetParameterValue<DateTime?>("DateTo1", default(DateTime?))) ?? new List<ReportSalesmanSource>();
             var period2 = manager.GetReportSalesmanSources(salesmanId, customerId, parameters.GetParameterValue<DateTime?>("DateFrom2", default(DateTime?)), parameters.GetParameterValue<DateTime?>("DateTo2", default(DateTime?))) ?? new List<ReportSalesmanSource>();
-            DataSource = period1.Select(x => new { x.Customer, Period = 1, GrossProfit = x.ListReportSalesmanDetails.Sum(d => d.GrossProfit), NetProfit = x.ListReportSalesmanDetails.Sum(d => d.NetProfit) })
-                .Concat(period2.Select(x => new { x.Customer, Period = 2, GrossProfit = x.ListReportSalesmanDetails.Sum(d => d.GrossProfit), NetProfit = x.ListReportSalesmanDetails.Sum(d => d.NetProfit) }))
+            DataSource = period1.SelectMany(x => x.ListReportSalesmanDetails).Select(d => new { Customer = d.Customer == null ? null : d.Customer.Name, Period = 1, d.GrossProfit, d.NetProfit })
+                .Concat(period2.SelectMany(x => x.ListReportSalesmanDetails).Select(d => new { Customer = d.Customer == null ? null : d.Customer.Name, Period = 2, d.GrossProfit, d.NetProfit }))
                 .GroupBy(x => x.Customer ?? "")
                 .Select(g => new ProfitComparisonLine
                 {

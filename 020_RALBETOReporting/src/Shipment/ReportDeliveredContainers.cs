@@ -5,6 +5,7 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.Lists;
+using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.Services;
 using RALBETO.Broker.Standard.DataContracts.Reports;
 
@@ -40,9 +41,12 @@ namespace RALBETO.Reporting.Shipment
 
         public void Prepare()
         {
-            DataSource = Reports.GetRalbetoReportingManager(this).GetReportDeliveredContainersSource(
-                parameters.GetParameterValue<string>("ImporterCode", default(string)),
-                parameters.GetParameterValue<string>("FinalportCode", default(string)),
+            var manager = Reports.GetRalbetoReportingManager(this);
+            long? importerId = parameters.GetParameterValue<long?>("ImporterId", default(long?));
+            long? finalPortId = parameters.GetParameterValue<long?>("FinalPortId", default(long?));
+            DataSource = manager.GetReportDeliveredContainersSource(
+                importerId == null ? null : ServicesFactory.GetManager<IContactManager>().Get(importerId.Value).Code,
+                finalPortId == null ? null : ServicesFactory.GetManager<ICustomsPortManager>().Get(finalPortId.Value).Code,
                 parameters.GetParameterValue<DateTime?>("DateFrom", default(DateTime?)),
                 parameters.GetParameterValue<DateTime?>("DateTo", default(DateTime?)),
                 parameters.GetParameterValue<string>("LoadType", default(string)));
@@ -63,8 +67,8 @@ namespace RALBETO.Reporting.Shipment
         {
             return new List<Parameter>()
             {
-                new Parameter() { Name = "ImporterCode", Description = "ImporterCode" },
-                new Parameter() { Name = "FinalportCode", Description = "FinalportCode" },
+                new Parameter() { Name = "ImporterId", Description = "ImporterId" },
+                new Parameter() { Name = "FinalPortId", Description = "FinalPortId" },
                 new Parameter() { Name = "DateFrom", Description = "DateFrom" },
                 new Parameter() { Name = "DateTo", Description = "DateTo" },
                 new Parameter() { Name = "LoadType", Description = "LoadType" },

@@ -5,6 +5,7 @@ using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.DataContracts.Reports;
 using RALBETO.Broker.Lists;
+using RALBETO.Broker.ServiceContracts.Directories;
 using RALBETO.Broker.Services;
 using RALBETO.Broker.Standard.DataContracts.Reports;
 
@@ -40,8 +41,10 @@ namespace RALBETO.Reporting.Shipment
 
         public void Prepare()
         {
-            DataSource = Reports.GetRalbetoReportingManager(this).GetInboundQuarterlyTransitTimesSource(
-                parameters.GetParameterValue<string>("CustomerCode", default(string)),
+            var manager = Reports.GetRalbetoReportingManager(this);
+            long? customerId = parameters.GetParameterValue<long?>("CustomerId", default(long?));
+            DataSource = manager.GetInboundQuarterlyTransitTimesSource(
+                customerId == null ? null : ServicesFactory.GetManager<IContactManager>().Get(customerId.Value).Code,
                 parameters.GetParameterValue<DateTime?>("DateFrom", default(DateTime?)),
                 parameters.GetParameterValue<DateTime?>("DateTo", default(DateTime?)),
                 parameters.GetParameterValue<string>("TransportationMode", default(string)));
@@ -62,7 +65,7 @@ namespace RALBETO.Reporting.Shipment
         {
             return new List<Parameter>()
             {
-                new Parameter() { Name = "CustomerCode", Description = "CustomerCode" },
+                new Parameter() { Name = "CustomerId", Description = "CustomerId" },
                 new Parameter() { Name = "DateFrom", Description = "DateFrom" },
                 new Parameter() { Name = "DateTo", Description = "DateTo" },
                 new Parameter() { Name = "TransportationMode", Description = "TransportationMode" },

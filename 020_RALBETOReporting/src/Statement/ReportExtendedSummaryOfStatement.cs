@@ -47,7 +47,9 @@ namespace RALBETO.Reporting.Statement
                 parameters.GetParameterValue<DateTime?>("DateTo", default(DateTime?)),
                 parameters.GetParameterValue<bool>("IncludePeriodic", default(bool)),
                 parameters.GetParameterValue<bool>("IncludeNonPeriodic", default(bool)),
-                parameters.GetParameterValue<long?>("ImporterId", default(long?)));
+                // The editor names the importer by its code.
+                parameters.GetParameterValue<string>("ImporterCode", default(string)) is string code && code.Length > 0
+                    ? ServicesFactory.GetManager<RALBETO.Broker.ServiceContracts.Directories.IContactManager>().GetByCode(code)?.Id : null);
             CreateDocument();
         }
 
@@ -71,7 +73,7 @@ namespace RALBETO.Reporting.Statement
                 new Parameter() { Name = "DateTo", Description = "DateTo" },
                 new Parameter() { Name = "IncludePeriodic", Description = "IncludePeriodic" },
                 new Parameter() { Name = "IncludeNonPeriodic", Description = "IncludeNonPeriodic" },
-                new Parameter() { Name = "ImporterId", Description = "ImporterId" },
+                new Parameter() { Name = "ImporterCode", Description = "ImporterCode" },
             };
         }
     }

@@ -89,7 +89,33 @@ namespace RALBETO.Reporting.Forms.Statement
             // An absent layout becomes an empty string, not null, before it reaches the lookup.
             var layout = parameters.GetParameterValue<string>("Layout", "");
             bLayout.EditValue = layout;
-            
+            rbEntry.Checked = entryDatePeriod;
+            rbRelease.Checked = releaseDatePeriod;
+            rbPrint.Checked = printDatePeriod;
+            cb2.Checked = ptype2;
+            cb3.Checked = ptype3;
+            cb6.Checked = ptype6;
+            cb7.Checked = ptype7;
+            bMonth.EditValue = selMonth;
+		}
+
+		public override List<Parameter> GetParameters()
+		{
+			List<Parameter> parameters = GetParametersSet();
+			parameters.Set("CustomerId", bCustomer.EditValue == null ? (long?)null : bCustomer.EditValue.Id);
+			parameters.Set("PortCode", bPort.EditValue == null ? null : (bPort.EditValue as EntityDirectory).Code);
+			parameters.Set("DateFrom", bPeriod.PeriodFrom);
+			parameters.Set("DateTo", bPeriod.PeriodTo);
+			parameters.Set("EntryDatePeriod", rbEntry.Checked);
+			parameters.Set("ReleaseDatePeriod", rbRelease.Checked);
+			parameters.Set("PrintDatePeriod", rbPrint.Checked);
+			parameters.Set("Ptype2", cb2.Checked);
+			parameters.Set("Ptype3", cb3.Checked);
+			parameters.Set("Ptype6", cb6.Checked);
+			parameters.Set("Ptype7", cb7.Checked);
+			parameters.Set("Month", bMonth.EditValue as string ?? "");
+			parameters.Set("Layout", bLayout.EditValue);
+			return parameters;
 		}
 
         #region Month

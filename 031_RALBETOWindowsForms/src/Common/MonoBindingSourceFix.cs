@@ -32,6 +32,8 @@ namespace RALBETO.Windows.Forms.Common
             harmony.Patch(getList, prefix: new HarmonyMethod(typeof(MonoBindingSourceFix), nameof(GetList)));
             harmony.Patch(typeof(BindingSource).GetProperty("Sort").GetSetMethod(), prefix: new HarmonyMethod(typeof(MonoBindingSourceFix), nameof(SetSort)));
             harmony.Patch(typeof(BindingSource).GetProperty("Current").GetGetMethod(), prefix: new HarmonyMethod(typeof(MonoBindingSourceFix), nameof(GetCurrent)));
+            harmony.Patch(AccessTools.Method(typeof(BindingSource), "ResetDataMemberIfInvalid"), prefix: new HarmonyMethod(typeof(MonoBindingSourceFix), nameof(CheckDataMember)));
+            harmony.Patch(AccessTools.Method(typeof(BindingSource), "ResetList"), postfix: new HarmonyMethod(typeof(MonoBindingSourceFix), nameof(ResetRelatedLists)));
         }
 
         static bool GetCurrent(BindingSource __instance, ref object __result)
@@ -42,6 +44,19 @@ namespace RALBETO.Windows.Forms.Common
 
             __result = null;
             return false;
+        }
+
+        // As .NET, a DataMember set before its parent source's DataSource (designer order) stays while either initializes.
+        static bool CheckDataMember(BindingSource __instance)
+        {
+            return ((ISupportInitializeNotification)__instance).IsInitialized && (__instance.DataSource as ISupportInitializeNotification)?.IsInitialized != false;
+        }
+
+        // As .NET, the sources of a binding's "member.field" path follow their parent's list (Mono keeps their first list).
+        static void ResetRelatedLists(Dictionary<string, CurrencyManager> ___related_currency_managers)
+        {
+            foreach (var manager in ___related_currency_managers.Values)
+                AccessTools.Method(typeof(BindingSource), "ResetList").Invoke(manager.List, null);
         }
 
         static bool SetSort(BindingSource __instance, string value, ref string ___sort)
@@ -62,7 +77,14 @@ namespace RALBETO.Windows.Forms.Common
                 return false;
             }
 
-            var property = ListBindingHelper.GetListItemProperties(dataSource).Find(dataMember, true);
+            // A designer's DataSource = typeof(T) (as .NET, the properties of T; Mono gives those of System.Type).
+            var property = (dataSource is Type type ? TypeDescriptor.GetProperties(type) : ListBindingHelper.GetListItemProperties(dataSource)).Find(dataMember, true);
+            if (property == null && dataSource is ISupportInitializeNotification source && !source.IsInitialized)
+            {
+                // A designer binding added while its source still initializes: .NET resolves it at EndInit.
+                __result = new BindingList<object>();
+                return false;
+            }
             if (property == null)
                 throw new ArgumentException("dataMember");
 
@@ -75,7 +97,7 @@ namespace RALBETO.Windows.Forms.Common
             else if (dataSource is IEnumerable items)
                 item = items.Cast<object>().FirstOrDefault();
             else
-                item = dataSource;
+                item = dataSource is Type ? null : dataSource;
 
             if (item != null)
             {

@@ -728,7 +728,7 @@ namespace RALBETO.Windows.Forms.Controls
             if (entity == null) return null;
             // Returns null for a null entity; otherwise the lookup field value is read by name and
             // turned into text.
-            return CommonHelper.Value(entity, LookupField).ToString();
+            return CommonHelper.Value(entity, LookupField)?.ToString();
 
         }
 

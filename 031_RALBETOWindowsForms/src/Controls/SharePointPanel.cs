@@ -71,11 +71,13 @@ namespace RALBETO.Windows.Forms.Controls
         EntityLink Link { get { return new EntityLink(entity.Link); } }
 
         /// <summary>
-        /// Throws when the user has no SharePoint access configured.
+        /// Throws an ErrorException (which FormFilesBySource shows and goes on) when the user has no
+        /// SharePoint access configured.
         /// </summary>
         public static void CheckIfUserAccessConfigured(RALBETO.SharePoint.Broker broker)
         {
-            broker.CheckIfUserAccessConfigured();
+            try { broker.CheckIfUserAccessConfigured(); }
+            catch (RALBETO.Broker.Faults.ActionFaultException e) { throw new ErrorException("SharePoint", e.Message); }
         }
 
         public void Initialize(EntityBase entity)
@@ -87,7 +89,9 @@ namespace RALBETO.Windows.Forms.Controls
         {
             gFiles.DataSource = null;
             if (entity == null) return;
-            var files = new RALBETO.SharePoint.Broker(true).GetFilesInfo(Link);
+            var broker = new RALBETO.SharePoint.Broker(true);
+            CheckIfUserAccessConfigured(broker);
+            var files = broker.GetFilesInfo(Link);
             gFiles.DataSource = files.Select(x => new SharePointFile()
             {
                 EntityLink = x.EntityLink,
@@ -115,9 +119,12 @@ namespace RALBETO.Windows.Forms.Controls
             using (var dlg = new OpenFileDialog() { Multiselect = true })
             {
                 if (dlg.ShowDialog(FindForm()) != DialogResult.OK) return;
+                // The library takes a file only with its document type.
+                var documentType = Input.LookUpListItem<RALBETO.Broker.Lists.DocumentType>("Document type");
+                if (documentType == null) return;
                 var broker = new RALBETO.SharePoint.Broker(true);
                 foreach (string fileName in dlg.FileNames)
-                    broker.UploadFile(Link, Path.GetFileName(fileName), File.ReadAllBytes(fileName), null, null, new List<SharePointListItemProperty>());
+                    broker.UploadFile(Link, Path.GetFileName(fileName), File.ReadAllBytes(fileName), documentType.Code, documentType.Name, new List<SharePointListItemProperty>());
             }
             RefreshFileList();
         }

@@ -11,7 +11,7 @@ using System.Text;
 namespace DevExpress.Data.Filtering
 {
     public enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual, Like }
-    public enum FunctionOperatorType { None, IsNull, IsNullOrEmpty, StartsWith, EndsWith, Contains, Upper, Lower }
+    public enum FunctionOperatorType { None, IsNull, IsNullOrEmpty, StartsWith, EndsWith, Contains, Upper, Lower, Iif }
     public enum GroupOperatorType { And, Or }
     public enum UnaryOperatorType { Not, IsNull, Minus, Plus }
 
@@ -155,6 +155,11 @@ namespace DevExpress.Data.Filtering
                 case FunctionOperatorType.Contains: return s0.IndexOf(s1, StringComparison.OrdinalIgnoreCase) >= 0;
                 case FunctionOperatorType.Upper: return s0.ToUpperInvariant();
                 case FunctionOperatorType.Lower: return s0.ToLowerInvariant();
+                case FunctionOperatorType.Iif:
+                    // Iif(condition1, value1, condition2, value2, ..., otherwise)
+                    for (int i = 0; i + 1 < v.Length; i += 2)
+                        if (v[i] is bool b && b) return v[i + 1];
+                    return v.Length % 2 == 1 ? v[v.Length - 1] : null;
                 default: return null;
             }
         }
@@ -298,6 +303,7 @@ namespace DevExpress.Data.Filtering
                 int start = pos++;
                 while (pos < text.Length && (char.IsDigit(text[pos]) || text[pos] == '.')) pos++;
                 string num = text.Substring(start, pos - start);
+                if (pos < text.Length && (text[pos] == 'L' || text[pos] == 'l')) { pos++; return new OperandValue(long.Parse(num, CultureInfo.InvariantCulture)); }
                 if (num.Contains(".")) return new OperandValue(decimal.Parse(num, CultureInfo.InvariantCulture));
                 long l = long.Parse(num, CultureInfo.InvariantCulture);
                 return new OperandValue(l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l);

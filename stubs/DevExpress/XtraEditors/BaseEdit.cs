@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors
 
     public class BaseControl : Control
     {
-        static readonly ToolTip sharedToolTip = new ToolTip();
+        static readonly ToolTip sharedToolTip = new ToolTip { ShowAlways = true };
         string toolTip;
         ToolTipController toolTipController;
 
@@ -71,7 +71,8 @@ namespace DevExpress.XtraEditors
     [DefaultBindingProperty("EditValue")]
     public class BaseEdit : BaseControl
     {
-        static ErrorProvider errorProvider;
+        static Image errorImage;
+        PictureBox errorMark;
         RepositoryItem properties;
         object editValue;
         string errorText = "";
@@ -242,8 +243,35 @@ namespace DevExpress.XtraEditors
             set
             {
                 errorText = value ?? "";
-                if (errorProvider == null) errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-                errorProvider.SetError(this, errorText);
+                // An error icon inside the editor, left of its buttons (beside it, the layout item would hide it), the text as its tooltip.
+                if (errorMark == null && errorText.Length > 0)
+                {
+                    errorMark = new PictureBox { Dock = DockStyle.Right, Width = 18, SizeMode = PictureBoxSizeMode.CenterImage, Image = ErrorImage };
+                    Control fill = Controls.Cast<Control>().FirstOrDefault(c => c.Dock == DockStyle.Fill);
+                    Controls.Add(errorMark);
+                    if (fill != null) Controls.SetChildIndex(errorMark, Controls.GetChildIndex(fill) + 1);
+                }
+                if (errorMark == null) return;
+                errorMark.Visible = errorText.Length > 0;
+                SetToolTipOn(errorMark, errorText);
+            }
+        }
+
+        /// <summary>A red disc with a white "!".</summary>
+        static Image ErrorImage
+        {
+            get
+            {
+                if (errorImage != null) return errorImage;
+                var b = new Bitmap(14, 14);
+                using (Graphics g = Graphics.FromImage(b))
+                using (var font = new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Bold))
+                {
+                    g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+                    g.FillEllipse(Brushes.Red, 0, 0, 13, 13);
+                    g.DrawString("!", font, Brushes.White, new RectangleF(0, 0, 14, 14), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+                }
+                return errorImage = b;
             }
         }
 
@@ -329,6 +357,9 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
 
+        /// <summary>Shows the appearance the settings got when they were made (a designer need not init them).</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
@@ -398,7 +429,6 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing) { foreach (Action a in unwatch) a(); unwatch.Clear(); }
-            if (disposing && errorProvider != null && errorText.Length > 0) errorProvider.SetError(this, "");
             base.Dispose(disposing);
         }
     }

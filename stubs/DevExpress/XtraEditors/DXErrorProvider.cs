@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
+    public enum DefaultValidationMode { Default, OnDemand, IgnoreValidation }
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
 
     public class ErrorInfo
@@ -33,6 +34,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         CurrencyManager currencyManager;
 
         public DXErrorProvider() { }
+        public static DefaultValidationMode DefaultValidationMode { get; set; }
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
         public DXErrorProvider(ContainerControl parentControl) : this() { ContainerControl = parentControl; }
 

@@ -88,20 +88,37 @@ namespace DevExpress.XtraEditors
             dropDown.Items.Add(host);
             dropDown.Closed += DropDown_Closed;
             dropDown.Show(this, new Point(0, Height));
+            // A dialog the popup opens (its New or Open) takes the keyboard; the popup stays open under it.
+            popupOwner = TopLevelControl as Form;
+            if (popupOwner != null) popupOwner.Deactivate += PopupOwner_Deactivate;
             Properties.RaisePopup(EventArgs.Empty);
         }
+
+        Form popupOwner;
+
+        void PopupOwner_Deactivate(object sender, EventArgs e) { if (dropDown != null) ReleaseKeyboard(dropDown); }
 
         void DropDown_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             var d = dropDown;
             dropDown = null;
+            if (popupOwner != null) popupOwner.Deactivate -= PopupOwner_Deactivate;
+            popupOwner = null;
             if (d != null)
             {
                 d.Closed -= DropDown_Closed;
                 if (d.Items.Count > 0 && d.Items[0] is ToolStripControlHost h) { h.Control.Parent = null; }
+                ReleaseKeyboard(d);
                 d.Dispose();
             }
             OnPopupClosed(closeMode);
+        }
+
+        /// <summary>Mono's message loop keeps sending keys to the last drop-down that took the keyboard, even closed and disposed.</summary>
+        static void ReleaseKeyboard(ToolStripDropDown d)
+        {
+            var capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            if (capture != null && capture.GetValue(null) == d) capture.SetValue(null, null);
         }
 
         /// <summary>The control shown in the drop-down; null for no drop-down.</summary>
@@ -141,7 +158,8 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && dropDown != null) { dropDown.Closed -= DropDown_Closed; dropDown.Dispose(); dropDown = null; }
+            if (disposing && popupOwner != null) { popupOwner.Deactivate -= PopupOwner_Deactivate; popupOwner = null; }
+            if (disposing && dropDown != null) { dropDown.Closed -= DropDown_Closed; ReleaseKeyboard(dropDown); dropDown.Dispose(); dropDown = null; }
             base.Dispose(disposing);
         }
 

@@ -27,6 +27,14 @@ namespace DevExpress.XtraEditors
             if ((keyData & Keys.KeyCode) == Keys.Enter && OwnerEdit != null && OwnerEdit.EnterMoveNextControl) return true;
             return base.IsInputKey(keyData);
         }
+
+        /// <summary>The box's own context menu gives way to the editor's (an empty menu strip per editor would be a window each).</summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_CONTEXTMENU = 0x007B;
+            if (m.Msg == WM_CONTEXTMENU) return;
+            base.WndProc(ref m);
+        }
     }
 
     /// <summary>Shows EditValue as text (the display format when not focused) and takes typed text back as the value.</summary>
@@ -47,7 +55,6 @@ namespace DevExpress.XtraEditors
             textBox.GotFocus += (s, e) => UpdateDisplay();
             textBox.LostFocus += (s, e) => { if (!ContainsFocus) UpdateDisplay(); };
             textBox.MouseUp += TextBox_MouseUp;
-            textBox.ContextMenuStrip = new ContextMenuStrip();
         }
 
         public override string EditorTypeName { get { return "TextEdit"; } }

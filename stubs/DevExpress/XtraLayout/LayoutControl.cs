@@ -232,8 +232,9 @@ namespace DevExpress.XtraLayout
             {
                 int hor = group.Width - cw, ver = group.Height - ch;
                 left = hor / 2; right = hor - left;
-                bottom = caption ? Math.Min(left, ver) : ver / 2;
-                top = ver - bottom;
+                // Without a caption the padding is as wide at the top and bottom as at the sides; more room is the items'.
+                bottom = caption ? Math.Min(left, ver) : Math.Min(left, ver / 2);
+                top = caption ? ver - bottom : bottom;
             }
 
             if (shown && bordered)
@@ -272,9 +273,13 @@ namespace DevExpress.XtraLayout
 
             bool childrenShown = shown && (group.Expanded || !caption);
             Rectangle content = Deflate(bounds, left, top, right, bottom);
+            // A collapsed group as wide as its parent keeps only its caption, and the items under it move up.
+            const int collapsedHeight = 23;
+            var collapsed = children.OfType<LayoutGroup>().Where(c => !c.Expanded && c.GroupBordersVisible && c.TextVisible
+                && c.Height > collapsedHeight && c.Location.X <= 0 && c.Location.X + c.Width >= cw - 1).ToList();
             // Room below the design goes to the items on the bottom edge that can grow; when none can, the tallest
             // item that can grow takes it and the items under it move down.
-            int extraHeight = content.Height - ch;
+            int extraHeight = content.Height - ch + collapsed.Sum(c => c.Height - collapsedHeight);
             var growing = children.Where(CanGrowVertically).ToList();
             BaseLayoutItem grower = extraHeight > 0 && !growing.Any(i => i.Location.Y + i.Height >= ch - 1)
                 ? growing.OrderByDescending(i => i.Height).FirstOrDefault() : null;
@@ -286,6 +291,13 @@ namespace DevExpress.XtraLayout
                     if (item == grower) r.Height += extraHeight;
                     else if (item.Location.Y >= grower.Location.Y + grower.Height) r.Y += extraHeight;
                 }
+                int up = collapsed.Where(c => item.Location.Y >= c.Location.Y + c.Height).Sum(c => c.Height - collapsedHeight);
+                if (up > 0)
+                {
+                    if (r.Bottom >= content.Bottom && CanGrowVertically(item)) r.Height += up;
+                    r.Y -= up;
+                }
+                if (collapsed.Contains(item)) r.Height = collapsedHeight;
                 bool visible = childrenShown && item.Visible;
                 if (item is LayoutGroup g) ArrangeGroup(g, r, visible, false, enabled);
                 else if (item is TabbedGroup t) ArrangeTabbed(t, r, visible, enabled);
@@ -325,6 +337,8 @@ namespace DevExpress.XtraLayout
                 left = hor / 2; right = hor - left; bottom = Math.Min(left, ver); top = ver - bottom;
             }
             bool header = tabbed.ShowTabHeader != DefaultBoolean.False;
+            // The tab headers always have their row above the pages.
+            if (header && top < 24) top = 24;
             if (shown)
             {
                 int headerHeight = Math.Min(22, Math.Max(0, top - 2));
@@ -369,7 +383,9 @@ namespace DevExpress.XtraLayout
             bool showText = item.TextVisible && !(item is EmptySpaceItem) && (text.Length > 0 || item.TextSize.Width > 0);
             if (showText)
             {
-                Size textSize = item.TextSize.Width > 0 ? item.TextSize : TextRenderer.MeasureText(text, Font);
+                bool autoSize = item.TextAlignMode == TextAlignModeItem.AutoSize
+                    || (item.TextAlignMode == TextAlignModeItem.UseParentOptions && group.OptionsItemText.TextAlignMode == TextAlignModeGroup.AutoSize);
+                Size textSize = item.TextSize.Width > 0 && !autoSize ? item.TextSize : TextRenderer.MeasureText(text, Font);
                 int distance = item.TextToControlDistance >= 0 ? item.TextToControlDistance : group.OptionsItemText.TextToControlDistance >= 0 ? group.OptionsItemText.TextToControlDistance : 12;
                 Rectangle label;
                 TextFormatFlags flags = TextFormatFlags.EndEllipsis | TextFormatFlags.Left;
@@ -406,6 +422,8 @@ namespace DevExpress.XtraLayout
             }
             Control control = item.Control;
             if (control == null) return;
+            // The layout control hosts the control of each of its items.
+            if (control.Parent != this) Controls.Add(control);
             // single-line editors keep their height at the top of a taller item
             if (HasFixedHeight(control) && control.Height > 0 && control.Height < controlRect.Height) controlRect.Height = control.Height;
             if (visible) control.Bounds = controlRect;

@@ -185,7 +185,8 @@ namespace DevExpress.XtraReports.UI
         {
             value = null;
             if (row == null || row is DBNull) return false;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(name, true);
+            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(row);
+            PropertyDescriptor property = properties.Find(name, false) ?? properties.Find(name, true);
             if (property != null)
             {
                 value = property.GetValue(row);

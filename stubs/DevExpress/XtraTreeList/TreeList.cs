@@ -337,6 +337,8 @@ namespace DevExpress.XtraTreeList
             view.BeginUpdate();
             try
             {
+                // The focus leaves the old nodes quietly; once the new ones stand, the node of the same key, else the first, gets it.
+                focusedNode = null;
                 Nodes.Clear();
                 var byKey = new Dictionary<object, TreeListNode>();
                 var pending = new List<KeyValuePair<TreeListNode, object>>();
@@ -355,7 +357,8 @@ namespace DevExpress.XtraTreeList
                 }
             }
             finally { view.EndUpdate(); }
-            if (focusedKey != null) SetFocusedNode(FindNodeByKeyID(focusedKey));
+            TreeListNode focus = (focusedKey != null ? FindNodeByKeyID(focusedKey) : null) ?? (Nodes.Count > 0 ? Nodes[0] : null);
+            if (focus != null) SetFocusedNode(focus);
         }
 
         internal object GetRecordValue(object record, string fieldName)

@@ -148,6 +148,21 @@ namespace RALBETO.Tests.WindowsForms
         }
     }
 
+    public class LookupTests
+    {
+        // An entity lookup editor, on leaving it, adds the chosen entity's lookup field to the auto-complete list:
+        // an entity whose lookup field is empty gives no text (it threw) and the field's value as text otherwise.
+        [Fact]
+        public void LookUpFieldValue_OfAnEmptyField_IsNull()
+        {
+            var popup = Ui.New("RALBETO.Windows.Forms.Controls.EntityLookUpPopupContainerControl");
+            Ui.Set(popup, "LookupField", "Name");
+
+            Assert.Null(Ui.Call(popup, "GetLookUpFieldValue", new PriceLevel { Code = "A" }));
+            Assert.Equal("Level A", Ui.Call(popup, "GetLookUpFieldValue", new PriceLevel { Code = "A", Name = "Level A" }));
+        }
+    }
+
     public class DocumentMapTests
     {
         static object Item(int id, int parentId, string text, IList dataSource = null)

@@ -30,7 +30,7 @@ namespace RALBETO.Templates
             this.bsShipments = new System.Windows.Forms.BindingSource();
             this.ralbetoTextEdit2 = new RALBETO.Windows.Forms.Controls.RalbetoTextEdit();
             this.navShipments = new RALBETO.Windows.Forms.Controls.Navigator();
-            this.bCommoditiesCountryOfOrigin = new RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit();
+            this.bCommoditiesCountryOfOrigin = new RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
             this.bsCommodities = new System.Windows.Forms.BindingSource();
             this.bCommoditiesManufacturer = new RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit();
             this.navISFCommodities = new RALBETO.Windows.Forms.Controls.Navigator();
@@ -40,7 +40,7 @@ namespace RALBETO.Templates
             this.ralbetoTextEdit1 = new RALBETO.Windows.Forms.Controls.RalbetoTextEdit();
             this.ralbetoDateEdit1 = new RALBETO.Windows.Forms.Controls.RalbetoDateEdit();
             this.bImporter = new RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit();
-            this.bTransportationMode = new RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit();
+            this.bTransportationMode = new RALBETO.Windows.Forms.Controls.RalbetoLookUpEdit();
             this.bCarrier = new RALBETO.Windows.Forms.Controls.RalbetoEntityLookupEdit();
             this.bISFCommoditiesHarmonizedTariffNumber = new RALBETO.Windows.Forms.Controls.RalbetoButtonEdit();
             this.ralbetoEntityLookupEdit5 = new RALBETO.Windows.Forms.Controls.RalbetoTextEdit();

@@ -55,7 +55,7 @@ namespace RALBETO.Templates
         private LayoutControlItem layoutControlItem5;
         private LayoutControlItem ItemForTransactionNumber;
         private LayoutControlItem ItemForImporter;
-        private RalbetoEntityLookupEdit bTransportationMode;
+        private RalbetoLookUpEdit bTransportationMode;
         private RalbetoEntityLookupEdit bCarrier;
         private LayoutControlGroup layoutControlGroup8;
         private LayoutControlItem ItemForTransportationMode;
@@ -66,7 +66,7 @@ namespace RALBETO.Templates
         private LayoutControlGroup gCommodities;
         private Navigator navISFCommodities;
         private LayoutControlItem layoutControlItem7;
-        private RalbetoEntityLookupEdit bCommoditiesCountryOfOrigin;
+        private RalbetoLookUpEdit bCommoditiesCountryOfOrigin;
         private RalbetoEntityLookupEdit bCommoditiesManufacturer;
         private LayoutControlItem layoutControlItem9;
         private LayoutControlItem layoutControlItem10;

@@ -237,6 +237,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 PopulateColumns();
             serverDirty = list is IListServer;
             rowsDirty = true;
+            layoutDirty = true; // the columns take the field types of the new rows
             RaiseDataSourceChanged();
             Sync();
         }
@@ -334,7 +335,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowsDirty && !IsUpdateLocked) BuildRows();
         }
 
-        /// <summary>Hands the filter and sort to a server-mode source, which then loads its rows.</summary>
+        /// <summary>
+        /// Hands the filter and sort to a server-mode source, which then loads its rows (a source that tells of its load
+        /// reads the new rows). When the caller's code has run, a view left without a focused row focuses the first.
+        /// </summary>
         void ApplyServer()
         {
             serverDirty = false;
@@ -343,8 +347,11 @@ namespace DevExpress.XtraGrid.Views.Base
             var sort = new List<ServerModeOrderDescriptor[]>();
             foreach (GridColumn c in SortInfo.Columns)
                 sort.Add(new[] { new ServerModeOrderDescriptor(new OperandProperty(c.FieldName), c.SortOrder == ColumnSortOrder.Descending) });
+            rowsDirty = true;
             server.Apply(ActiveFilterCriteria, sort.Count == 0 ? null : sort, 0, null, null);
             rowsDirty = true;
+            if (table != null && table.IsHandleCreated)
+                table.BeginInvoke((MethodInvoker)delegate { if (table != null && list == server && focusedRowHandle == GridControl.InvalidRowHandle && RowCount > 0) FocusedRowHandle = 0; });
         }
 
         void BuildRows()
@@ -503,11 +510,20 @@ namespace DevExpress.XtraGrid.Views.Base
             return list == null || listSourceRowIndex < 0 || listSourceRowIndex >= list.Count ? null : GetFieldValue(list[listSourceRowIndex], fieldName);
         }
 
-        /// <summary>A bound column reads its field; an unbound one asks CustomUnboundColumnData.</summary>
+        readonly Dictionary<string, CriteriaOperator> unboundExpressions = new Dictionary<string, CriteriaOperator>();
+
+        /// <summary>A bound column reads its field; an unbound one evaluates its UnboundExpression or asks CustomUnboundColumnData.</summary>
         public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column)
         {
             if (list == null || listSourceRowIndex < 0 || listSourceRowIndex >= list.Count) return null;
             object row = list[listSourceRowIndex];
+            if (column.IsUnbound && !string.IsNullOrEmpty(column.UnboundExpression))
+            {
+                CriteriaOperator expression;
+                if (!unboundExpressions.TryGetValue(column.UnboundExpression, out expression))
+                    unboundExpressions[column.UnboundExpression] = expression = CriteriaOperator.Parse(column.UnboundExpression);
+                return expression.Evaluate(field => field == column.FieldName ? null : GetListSourceRowCellValue(listSourceRowIndex, field));
+            }
             if (column.IsUnbound)
             {
                 var e = new CustomColumnDataEventArgs(column, listSourceRowIndex, null, true, row);

@@ -298,7 +298,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- edit form ----------------------------------------------------------------------------------------------
 
-        /// <summary>Edits the focused row in a dialog with one editor for each visible, editable column.</summary>
+        /// <summary>Edits the focused row in a modal dialog with one editor for each visible, editable column.</summary>
         public void ShowEditForm()
         {
             if (FocusedRowHandle < 0 || IsEditFormVisible) return;
@@ -306,8 +306,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var e = new ShowingPopupEditFormEventArgs(editForm, editForm.Editors.Cast<Control>().ToList());
             ShowingPopupEditForm?.Invoke(this, e);
             if (!e.Allow) { editForm.Dispose(); editForm = null; return; }
-            editForm.FormClosed += (s, a) => editForm = null;
-            editForm.Show(GridControl?.FindForm());
+            try { editForm.ShowDialog(GridControl?.FindForm()); }
+            finally { editForm.Dispose(); editForm = null; }
         }
 
         sealed class EditFormHost : EditFormPopup
@@ -315,6 +315,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             readonly GridView view;
             readonly int rowHandle;
             readonly List<KeyValuePair<GridColumn, Control>> fields = new List<KeyValuePair<GridColumn, Control>>();
+
+            /// <summary>The Update button; callers find it by this type name.</summary>
+            sealed class EditFormUpdateButton : Button { }
 
             public EditFormHost(GridView view, int rowHandle)
             {
@@ -335,7 +338,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
                 var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-                var update = new Button { Text = "Update" };
+                var update = new EditFormUpdateButton { Text = "Update" };
                 update.Click += (s, e) => { Save(); Close(); };
                 cancel.Click += (s, e) => Close();
                 buttons.Controls.Add(cancel);

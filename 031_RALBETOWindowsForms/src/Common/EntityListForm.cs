@@ -5,15 +5,16 @@ using RALBETO.Broker;
 using RALBETO.Broker.Common;
 using RALBETO.Broker.DataContracts;
 using RALBETO.Broker.ServiceContracts;
-using RALBETO.Windows.Forms.Common;
 using RALBETO.Windows.Forms.Controls;
 
-namespace RALBETO.FileMaintenace
+namespace RALBETO.Windows.Forms.Common
 {
     /// <summary>
-    /// List screen for the entities whose list the other screens open but this part had none of (ReportQueueItemList,
-    /// ContactCommodityList): a navigator over a server-paged list of the given columns, a "Filter" parameter as the
-    /// grid filter, and New/Open through the registry's edit form of the entity (see ExpensesGroupList).
+    /// List screen of an entity (014's file lists, 013's DrawbackList, 015's FTZe214List ...): a navigator over a
+    /// server-paged list of the given columns, a "Filter" parameter as the grid filter, and New/Open through the
+    /// registry's edit form of the entity (see ExpensesGroupList). A list with its own captions, edit form, layout
+    /// storage or buttons overrides AddColumns, CreateEditForm, EditShowMode, ListLayoutStorageName and SetParameters
+    /// and sets its navigator in its constructor.
     /// </summary>
     public class EntityListForm<T, TManager> : DevExpress.XtraEditors.XtraForm, IEntityListForm, IParametrize
         where T : EntityBase where TManager : class, IEntityManager<T>
@@ -24,6 +25,11 @@ namespace RALBETO.FileMaintenace
         private readonly string[] columns;
 
         public EntityListForm(string include, params string[] columns)
+            : this(include, "", columns)
+        {
+        }
+
+        protected EntityListForm(string include, string queryOption, string[] columns)
         {
             this.columns = columns;
             Text = typeof(T).Name;
@@ -32,21 +38,47 @@ namespace RALBETO.FileMaintenace
             list.Dock = DockStyle.Fill;
             Controls.Add(list);
             Controls.Add(nav);
-            list.LayoutStorageName = GetType().Name + "list1";
+            list.LayoutStorageName = ListLayoutStorageName;
             listSetDefaultLayout();
-            list.LayoutRestore();
+            if (list.LayoutStorageName != null) list.LayoutRestore();
             list.Navigator = nav;
             list.CustomEntityEdit += list_CustomEntityEdit;
             list.DefaultLayout += (s, e) => listSetDefaultLayout();
-            serverSource = new EntityListServerSource<T, TManager>(ClientContext.ServicesFactory, nav, include ?? "", "");
+            serverSource = new EntityListServerSource<T, TManager>(ClientContext.ServicesFactory, nav, include, queryOption);
         }
 
         private void listSetDefaultLayout()
         {
             list.View.Columns.Clear();
-            foreach (var c in columns) list.AddColumn(c);
+            AddColumns();
             var col = list.AddColumn("Id");
             if (!ClientContext.User.Access("System_Option", "Show_Id")) col.Visible = false;
+        }
+
+        protected virtual void AddColumns()
+        {
+            foreach (var c in columns) list.AddColumn(c);
+        }
+
+        /// <summary>Where the user's column layout is kept; null keeps none.</summary>
+        protected virtual string ListLayoutStorageName
+        {
+            get { return GetType().Name + "list1"; }
+        }
+
+        protected virtual FormHelper.FormShowMode EditShowMode
+        {
+            get { return FormHelper.FormShowMode.Default; }
+        }
+
+        protected T Current
+        {
+            get { return (T)list.FocusedEntity; }
+        }
+
+        protected virtual IEntityEditForm CreateEditForm()
+        {
+            return EntityEdit.GetEntityEditForm(typeof(T).Name);
         }
 
         protected override void OnShown(EventArgs e)
@@ -70,9 +102,9 @@ namespace RALBETO.FileMaintenace
 
         private void list_CustomEntityEdit(object sender, ShowEditFormEventArgs e)
         {
-            var form = EntityEdit.GetEntityEditForm(typeof(T).Name);
+            var form = CreateEditForm();
             form.GetEntity(e.Id, e.SourceId, true);
-            form.Show(FindForm(), FormHelper.FormShowMode.Default);
+            form.Show(FindForm(), EditShowMode);
         }
 
         public EntityBase FocusedObject
