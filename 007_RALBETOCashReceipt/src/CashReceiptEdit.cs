@@ -230,7 +230,7 @@ namespace RALBETO.CashReceipt
             FormHelper.SetText(this, Current);
         }
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // Read-only is fixed when the form is shown: the user lacks Edit access on cash
             // receipts or the receipt is voided.

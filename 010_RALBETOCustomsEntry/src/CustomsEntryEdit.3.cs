@@ -320,7 +320,7 @@ namespace RALBETO.CustomsEntry
             return entity;
         }
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // Edit rights are read before ApplyView, which branches on isReadOnly.
             isReadOnly = !ClientContext.User.Access("CustomsEntry", "Edit");

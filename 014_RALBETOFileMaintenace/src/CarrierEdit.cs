@@ -142,7 +142,7 @@ namespace RALBETO.FileMaintenace
     /// <summary>Show</summary>
     /// <param name="owner">Owner form</param>
     /// <param name="mode">Mode</param>
-    public void Show(Form owner, FormHelper.FormShowMode mode)
+    public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
     {
       // Edit rights are read each time the form is shown, and must be set before ApplyView uses
       // them.

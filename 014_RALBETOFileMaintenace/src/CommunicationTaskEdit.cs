@@ -101,7 +101,7 @@ namespace RALBETO.FileMaintenace
 
 		}
 
-		public void Show(Form owner, FormHelper.FormShowMode mode)
+		public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
 		{
 			isReadOnly = !ClientContext.User.Access("CommunicationTask", "Edit");
 			isReadOnly = true; //We can only view communication tasks but not modify them.

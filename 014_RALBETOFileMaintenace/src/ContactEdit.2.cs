@@ -353,7 +353,7 @@ namespace RALBETO.FileMaintenace
         {
             FormHelper.SetText(this, Current);
         }
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // Read-only is decided by the Edit right on Contact each time the form is shown,
             // before ApplyView runs.

@@ -83,7 +83,7 @@ namespace RALBETO.FileMaintenace
         {
             FormHelper.SetText(this, Current);
         }
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // Edit rights are checked again on every Show.
             isReadOnly = !ClientContext.User.Access("CurrencyRate", "Edit");

@@ -81,7 +81,7 @@ namespace RALBETO.FileMaintenace
             return result;
         }
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             isReadOnly = !ClientContext.User.Access(typeof(EBondQuery).Name, "Edit");
             ApplyView();

@@ -87,7 +87,7 @@ namespace RALBETO.FileMaintenace
 
         void SetText() => FormHelper.SetText(this, Current);
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // Edit rights are read again on every Show.
             isReadOnly = !ClientContext.User.Access(typeof(ForeignTradeZone).Name, "Edit");

@@ -200,7 +200,7 @@ namespace RALBETO.FileMaintenace
 
         #region Show
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // isReadOnly must be set before ApplyView reads it.
             isReadOnly = !RALBETO.Broker.ClientContext.User.Access(typeof(PriceLevel).Name, "Edit");

@@ -191,7 +191,7 @@ namespace RALBETO.InBond
             bInBondActionStatus.ReadOnly = bBillActionStatus.ReadOnly = bContainerActionStatus.ReadOnly = true;
         }
 
-        public void Show(Form owner, FormHelper.FormShowMode mode)
+        public void Show(Form owner, FormHelper.FormShowMode mode = FormHelper.FormShowMode.Default)
         {
             // ApplyView reads isReadOnly, so the access check runs first.
             isReadOnly = !ClientContext.User.Access(typeof(Broker.DataContracts.Documents.InBond).Name, "Edit");

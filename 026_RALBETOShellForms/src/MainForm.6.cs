@@ -157,10 +157,10 @@ namespace RALBETO.Shell.Forms
         private void miReportsSalesActivity_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var parameters = new List<Parameter>();
-            parameters.Add("DateFrom", null);
-            parameters.Add("DateTo", null);
-            parameters.Add("ChargeId", null);
-            parameters.Add("CustomerId", null);
+            parameters.Add("dateFrom", null);
+            parameters.Add("dateTo", null);
+            parameters.Add("chargeId", null);
+            parameters.Add("customerId", null);
             // The payroll and compensation figures start at decimal zero, and reconciliation
             // starts on. This handler and the consolidated sales activity handler use the same
             // three defaults.

@@ -122,6 +122,21 @@ namespace RALBETO.BrokerServer
     public class VoucherManager : EntityManagerDocument<Voucher>
     {
         /// <summary>
+        /// The stored voucher with its debt turns (the applications of the posted payments), which its paid amount is summed from.
+        /// </summary>
+        public override Voucher Get(long Id, string include, string option)
+        {
+            var voucher = base.Get(Id, include, option);
+            if (voucher != null) voucher.DebtTurns = Registers.VoucherDebtTurns(Database).Where(x => x.Voucher_Id == voucher.Id).ToList();
+            return voucher;
+        }
+
+        internal override IEnumerable<Voucher> Rows(EntityPageQuery pageQuery)
+        {
+            return Registers.Vouchers(Database);
+        }
+
+        /// <summary>
         /// The payments (not voided) with a line for the voucher.
         /// </summary>
         public List<Payment> GetPaymentsThoseIncludeVoucher(long voucher_Id)

@@ -36,6 +36,7 @@ namespace RALBETO.BrokerServer
             if (option == "foredit" && string.IsNullOrEmpty(include) && all != null && all.FieldType == typeof(string)) include = (string)all.GetValue(null);
             var e = (T)Database.Find(typeof(T), Id);
             if (e != null) Include(e, include);
+            Collections(e);
             return e;
         }
 
@@ -67,14 +68,14 @@ namespace RALBETO.BrokerServer
                 document.Number = 0;
                 document.Date = DateTime.Today;
             }
-            return copy;
+            return (T)Collections(copy);
         }
 
         public virtual T Save(T entity)
         {
             Database.Number(entity);
             EntryValidationFault.Throw(Validate(entity));
-            return (T)Database.Save(entity, Session.User);
+            return (T)Collections(Database.Save(entity, Session.User));
         }
 
         public virtual void Delete(T entity)
@@ -86,7 +87,7 @@ namespace RALBETO.BrokerServer
         public EntityPage<T> GetPage(EntityPageQuery pageQuery)
         {
             var page = Paging.GetPage(Database, Rows(pageQuery), pageQuery);
-            foreach (var e in page.Entities) Include(e, pageQuery.Include);
+            foreach (var e in page.Entities) Collections(Include(e, pageQuery.Include));
             return page;
         }
 
@@ -138,13 +139,30 @@ namespace RALBETO.BrokerServer
 
         /// <summary>
         /// Loads the named navigation properties ("A,B.C") from the stored entities their keys point at, and the lists of
-        /// entities that point back by key.
+        /// entities that point back by key (an empty list when none does).
         /// </summary>
-        internal void Include(EntityBase entity, string include)
+        internal EntityBase Include(EntityBase entity, string include)
         {
-            if (string.IsNullOrWhiteSpace(include)) return;
+            if (string.IsNullOrWhiteSpace(include)) return entity;
             foreach (var path in include.Split(','))
                 Include(entity, path.Trim().Split('.'), 0);
+            return entity;
+        }
+
+        /// <summary>
+        /// Gives the lists that the entity's CreateCollections builds and that nothing filled an empty list, as the server
+        /// sends them.
+        /// </summary>
+        internal static EntityBase Collections(EntityBase entity)
+        {
+            if (entity == null) return null;
+            var fresh = (EntityBase)Activator.CreateInstance(entity.GetType());
+            fresh.CreateCollections();
+            foreach (var p in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && typeof(IList).IsAssignableFrom(p.PropertyType)
+                    && p.GetValue(entity) == null && p.GetValue(fresh) != null)
+                    p.SetValue(entity, p.GetValue(fresh));
+            return entity;
         }
 
         void Include(object target, string[] path, int index)
@@ -171,6 +189,8 @@ namespace RALBETO.BrokerServer
                 }
                 p.SetValue(target, value = list);
             }
+            if (value == null && p.CanWrite && Database.IsEntityList(p.PropertyType))
+                p.SetValue(target, value = Activator.CreateInstance(p.PropertyType));
             if (value == null && p.CanWrite && typeof(EntityBase).IsAssignableFrom(p.PropertyType))
             {
                 var fk = Database.ForeignKey(p);

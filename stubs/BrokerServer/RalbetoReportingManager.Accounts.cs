@@ -52,8 +52,10 @@ namespace RALBETO.BrokerServer
         /// </summary>
         public List<ReportCustomerDebtsSource> GetReportCustomerDebtsSource(DateTime dateFrom, DateTime dateTo, string customerCode)
         {
-            Func<long, decimal> opening = Received(dateFrom.Date.AddDays(-1)), closing = Received(dateTo);
-            var details = Registers.CustomerInvoiceDebts(Database).Where(x => InPeriod(x.CustomerInvoice.Date, null, dateTo)).Select(x =>
+            // Opened with no parameters (Reports page), the dates are default(DateTime): the period is open at that end.
+            DateTime? until = dateTo == default(DateTime) ? (DateTime?)null : dateTo;
+            Func<long, decimal> opening = Received(dateFrom == default(DateTime) ? dateFrom : dateFrom.Date.AddDays(-1)), closing = Received(until);
+            var details = Registers.CustomerInvoiceDebts(Database).Where(x => InPeriod(x.CustomerInvoice.Date, null, until)).Select(x =>
             {
                 var invoice = Resolve(x.CustomerInvoice);
                 decimal owed = invoice.TotalAmount - invoice.DeductionAmount;
@@ -70,8 +72,9 @@ namespace RALBETO.BrokerServer
         /// </summary>
         public List<ReportVendorDebtsSource> GetReportVendorDebtsSource(DateTime dateFrom, DateTime dateTo, string vendorCode)
         {
-            Func<long, decimal> opening = PaidOut(dateFrom.Date.AddDays(-1)), closing = PaidOut(dateTo);
-            var details = Registers.VoucherDebts(Database).Where(x => InPeriod(x.Voucher.Date, null, dateTo)).Select(x =>
+            DateTime? until = dateTo == default(DateTime) ? (DateTime?)null : dateTo;
+            Func<long, decimal> opening = PaidOut(dateFrom == default(DateTime) ? dateFrom : dateFrom.Date.AddDays(-1)), closing = PaidOut(until);
+            var details = Registers.VoucherDebts(Database).Where(x => InPeriod(x.Voucher.Date, null, until)).Select(x =>
             {
                 var voucher = Resolve(x.Voucher);
                 x.Amount = voucher.AmountToPay - closing(voucher.Id);

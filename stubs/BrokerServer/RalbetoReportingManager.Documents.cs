@@ -438,7 +438,9 @@ namespace RALBETO.BrokerServer
                 Customer = customer == null ? null : Resolve(customer),
                 CustomCharges = custom.Select(x => { var c = (Charge)Database.Find(typeof(Charge), x); return c == null ? x.ToString() : c.Code; }).ToList(),
             };
-            foreach (var invoice in All<RALBETO.Broker.DataContracts.Documents.CustomerInvoice>().Where(x => !x.IsNotActual && InPeriod(x.Date, dateFrom, dateTo)
+            // Opened with no parameters (Reports page), the dates are default(DateTime): the period is open at that end.
+            foreach (var invoice in All<RALBETO.Broker.DataContracts.Documents.CustomerInvoice>().Where(x => !x.IsNotActual
+                && InPeriod(x.Date, dateFrom == default(DateTime) ? (DateTime?)null : dateFrom, dateTo == default(DateTime) ? (DateTime?)null : dateTo)
                 && (customer == null || x.Customer_Id == customer.Id)).OrderBy(x => x.Number).Select(Resolve))
             {
                 var posted = invoice.LastStatuses.Status(EntityStatusType.Post);

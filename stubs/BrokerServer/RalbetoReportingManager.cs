@@ -963,6 +963,12 @@ namespace RALBETO.BrokerServer
         /// </summary>
         List<ReportShipmentsListSource> ShipmentsList(string documentType, string customerCode, DateTime? arrivalDateFrom, DateTime? arrivalDateTo, string commodityCode)
         {
+            // No customer (the Reports page opens the lists so): the list of each importer with shipments arriving in the period.
+            if (string.IsNullOrWhiteSpace(customerCode))
+            {
+                var importers = new HashSet<long?>(All<Shipment>().Where(x => !x.IsNotActual && x.DateOfArrival != null && InPeriod(x.DateOfArrival.Value, arrivalDateFrom, arrivalDateTo)).Select(x => (long?)x.Importer_Id));
+                return All<Contact>().Where(x => importers.Contains(x.Id) && !string.IsNullOrWhiteSpace(x.Code)).SelectMany(x => ShipmentsList(documentType, x.Code, arrivalDateFrom, arrivalDateTo, commodityCode)).ToList();
+            }
             var importer = All<Contact>().FirstOrDefault(x => Database.SameCode(x.Code, customerCode));
             if (importer == null) throw Hosting.ActionFault("Contact", "Contact " + customerCode + " not found.");
             var shipments = All<Shipment>().Where(x => !x.IsNotActual && x.Importer_Id == importer.Id

@@ -1,7 +1,8 @@
 // Stand-in for the broker server, written for this project (the server is not in the repository and can't be had).
 // IRalbetoServiceManager: the server's name and version, the caller's user, the server's long-term operations (the
 // stand-in starts none), the number sequences of the caller's database (the counters its documents are numbered by) and
-// the update of common directories (there is no common source here); its other operations are not served.
+// the update of common directories (there is no common source here) and the server's maintenance flag; its other operations
+// are not served.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -133,6 +134,18 @@ namespace RALBETO.BrokerServer
         public bool CanUpdateCommonDirectories(string reciever)
         {
             return false;
+        }
+
+        static bool onMaintenance;
+
+        /// <summary>
+        /// Puts the server on maintenance or takes it off (flag given) and tells whether it is on it; without a flag it
+        /// only tells (the shell's "Server maintenance" toggle asks first).
+        /// </summary>
+        public bool SetServerOnMaintenance(bool? flag)
+        {
+            if (flag != null) onMaintenance = flag.Value;
+            return onMaintenance;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace RALBETO.Reporting.AccountsReceivable
 
         public ReportAccountReceivableStatementWithDutyDueDate()
         {
-            PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.CustomerInvoice.ReportAccountReceivableStatementSource));
+            PlainLayout.Add(this, typeof(RALBETO.Broker.DataContracts.Reports.AccountsReceivable.ReportAccountReceivableStatementSource));
         }
 
         public string ReportName => "Account receivable statement with duty due date";

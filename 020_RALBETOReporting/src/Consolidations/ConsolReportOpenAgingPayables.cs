@@ -41,7 +41,7 @@ namespace RALBETO.Reporting.Consolidations
         public void Prepare()
         {
             DataSource = Reports.GetRalbetoReportingManager(this).GetConsolReportOpenAgingPayablesSource(
-                parameters.GetParameterValue<DateTime>("AgingDate", default(DateTime)),
+                parameters.GetParameterValue<DateTime>("AgingDate", DateTime.Today),
                 parameters.GetParameterValue<bool>("IncludePreliminaryCustomsEntryDuty", default(bool)));
             CreateDocument();
         }

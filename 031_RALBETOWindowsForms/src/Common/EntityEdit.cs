@@ -120,6 +120,7 @@ namespace RALBETO.Windows.Forms.Common
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBTTB001).Name, new FormDescriptor("RALBETO.PGA", "RALBETO.PGA.TTBTTB001Edit"));
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Documents.PGA.Templates.TTBXXX001).Name, new FormDescriptor("RALBETO.PGA", "RALBETO.PGA.TTBXXX001Edit"));
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Common.SystemAlert).Name, new FormDescriptor("RALBETO.FileMaintenace", "RALBETO.FileMaintenace.SystemAlertsEdit"));
+            formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Common.SystemEvent).Name, new FormDescriptor("RALBETO.FileMaintenace", "RALBETO.FileMaintenace.SystemEventEdit"));
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Directories.EntityFile).Name, new FormDescriptor("RALBETO.FileMaintenace", "RALBETO.FileMaintenace.EntityFileEdit"));
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Documents.ABIQuery).Name, new FormDescriptor("RALBETO.FileMaintenace", "RALBETO.FileMaintenace.ABIQueryEdit"));
             formsEdit.Add(typeof(RALBETO.Broker.DataContracts.Directories.Contact).Name, new FormDescriptor("RALBETO.FileMaintenace", "RALBETO.FileMaintenace.ContactEdit"));

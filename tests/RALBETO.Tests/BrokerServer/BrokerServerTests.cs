@@ -181,6 +181,23 @@ namespace RALBETO.Tests.BrokerServer
             RefusedLogIn("clerk@demo", "clerk");
         }
 
+        // MainForm "User settings": the properties the editor saves come back to it and in the next log-in.
+        [Fact]
+        public void UserProperties_SavedComeBack()
+        {
+            ClientContext.InitializeContext(server.Uri, "admin@demo", "admin");
+            var manager = ClientContext.ServicesFactory.GetManager<IUserManager>();
+            var properties = manager.GetUserProperties(ClientContext.User.Id, UserProperties.IncludeAll);
+            Assert.Equal("admin", properties.User.Code);
+            properties.AskBeforeCloseProgram = true;
+
+            Assert.True(manager.SetUserProperties(properties).AskBeforeCloseProgram);
+            ClientContext.InitializeContext(server.Uri, "admin@demo", "admin");
+            Assert.True(ClientContext.User.Properties.AskBeforeCloseProgram);
+            properties.AskBeforeCloseProgram = false;
+            manager.SetUserProperties(properties);
+        }
+
         // Entity lists and edits: what Save stores comes back through Get and GetPage (filter, order, paging) after a restart.
         [Fact]
         public void SavedEntity_ComesBackAfterRestart()

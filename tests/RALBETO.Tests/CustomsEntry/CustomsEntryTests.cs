@@ -13,7 +13,7 @@ namespace RALBETO.Tests.CustomsEntries
             Screens.LogIn(server);
         }
 
-        // Applications > Customs entries: New in CustomsEntryList opens CustomsEntryEdit, Save stores the entry and the list shows it.
+        // Applications > Customs entries: New in CustomsEntryList opens CustomsEntryEdit as a tab of the MDI form, Save stores the entry and the list shows it.
         [Fact]
         public void NewEntry_SavedInEditor_AppearsInList()
         {
@@ -23,6 +23,7 @@ namespace RALBETO.Tests.CustomsEntries
             Screens.New(list);
             var edit = Screens.Opened("RALBETO.CustomsEntry.CustomsEntryEdit");
             Assert.NotNull(edit);
+            Assert.NotNull(Ui.Get(edit, "MdiParent"));
             ((RALBETO.Broker.DataContracts.Documents.CustomsEntry)Ui.Get(edit, "EditValue")).EntryType = "01";
             Assert.True((bool)Ui.Call(edit, "Save", true));
 

@@ -84,12 +84,31 @@ namespace RALBETO.Tests.FileMaintenance
             Assert.Equal("5201", ((CustomsPort)result.Item2).Code);
         }
 
+        // File maintenance, System events and Vessels: New in the list opens the edit the registry names for the entity;
+        // saved, the entry is a row of the list.
+        [Fact]
+        public void SystemEventAndVesselLists_NewSaved_IsARowOfTheList()
+        {
+            var events = NewInList("SystemEventList", "SystemEventEdit", e => ((RALBETO.Broker.DataContracts.Common.SystemEvent)e).Message = "Backup done");
+            var vessels = NewInList("VesselList", "VesselEdit", e => ((Vessel)e).Name = "MAERSK ALABAMA");
+
+            Assert.True(events.Item1);
+            Assert.Equal("Backup done", ((RALBETO.Broker.DataContracts.Common.SystemEvent)events.Item2).Message);
+            Assert.True(vessels.Item1);
+            Assert.Equal("MAERSK ALABAMA", ((Vessel)vessels.Item2).Name);
+        }
+
         // Files, Contacts: New in the list opens the contact's edit with a new contact; its grids list the contact's
         // own collections (a communication profile added is the profiles grid's row).
         [Fact]
         public void ContactList_New_OpensTheContactWithItsProfiles()
         {
             var list = New("ContactList");
+            // a tab of the MDI main form, as MainForm opens it (the contact's edit then opens beside it, not modal)
+            var main = Activator.CreateInstance(Application.Assembly.GetType("System.Windows.Forms.Form"));
+            Ui.Set(main, "IsMdiContainer", true);
+            Ui.Call(main, "Show");
+            Ui.Set(list, "MdiParent", main);
             try
             {
                 Ui.Call(list, "Show");
@@ -107,7 +126,7 @@ namespace RALBETO.Tests.FileMaintenance
                 Ui.Set(edit, "HasChanges", false);
                 Ui.Call(edit, "Close");
             }
-            finally { Ui.Call(list, "Close"); }
+            finally { Ui.Call(list, "Close"); Ui.Call(main, "Close"); }
         }
 
         // File maintenance, Configuration: the active configuration opens through the registry; an edit saved is
