@@ -56,5 +56,39 @@ namespace RALBETO.BrokerServer
             }
             return result;
         }
+
+        /// <summary>
+        /// The latest invoice of the same customer and source (shipment, break bulk, entry, delivery order, ISF or
+        /// reconciliation entry) that is still open: not posted and not voided; null when there is none.
+        /// </summary>
+        public CustomerInvoice GetLastOpen(CustomerInvoice entity)
+        {
+            // The caller's invoice may name its customer and source by the entities rather than their keys.
+            long customer = entity.Customer_Id != 0 || entity.Customer == null ? entity.Customer_Id : entity.Customer.Id;
+            var source = Sources(entity);
+            return Database.All(typeof(CustomerInvoice)).Cast<CustomerInvoice>()
+                .Where(x => x.Customer_Id == customer && x.VoidDate == null && !Registers.Posted(x, x.LastStatuses)
+                    && Sources(x).SequenceEqual(source))
+                .OrderByDescending(x => x.Id).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The new invoice given, with the documents its source keys name loaded (the edit form's map is built from them).
+        /// </summary>
+        public CustomerInvoice GetBySourceRef(CustomerInvoice invoice)
+        {
+            Include(invoice, "Customer,Shipment,BreakBulk,CustomsEntry,DeliveryOrder,ImporterSecurityFiling,ReconEntry");
+            return invoice;
+        }
+
+        static long?[] Sources(CustomerInvoice x)
+        {
+            return new[]
+            {
+                x.Shipment_Id ?? (x.Shipment == null ? null : (long?)x.Shipment.Id), x.BreakBulk_Id ?? (x.BreakBulk == null ? null : (long?)x.BreakBulk.Id),
+                x.CustomsEntry_Id ?? (x.CustomsEntry == null ? null : (long?)x.CustomsEntry.Id), x.DeliveryOrder_Id ?? (x.DeliveryOrder == null ? null : (long?)x.DeliveryOrder.Id),
+                x.ImporterSecurityFiling_Id ?? (x.ImporterSecurityFiling == null ? null : (long?)x.ImporterSecurityFiling.Id), x.ReconEntry_Id ?? (x.ReconEntry == null ? null : (long?)x.ReconEntry.Id),
+            };
+        }
     }
 }

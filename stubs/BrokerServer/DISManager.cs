@@ -6,7 +6,7 @@ using RALBETO.Broker.DataContracts.DIS._001;
 
 namespace RALBETO.BrokerServer
 {
-    public class DISManager : EntityManager<DIS>
+    public class DISManager : EntityManagerDocument<DIS>
     {
         /// <summary>
         /// An envelope with the header of the DIS of that number and no body yet.

@@ -147,5 +147,19 @@ namespace RALBETO.BrokerServer
             if (flag != null) onMaintenance = flag.Value;
             return onMaintenance;
         }
+
+        /// <summary>
+        /// The day that many work days (Monday to Friday) after the start (before it, for a negative count).
+        /// </summary>
+        public DateTime GetNextWorkDay(DateTime startDate, int days)
+        {
+            var day = startDate;
+            for (int left = Math.Abs(days); left > 0; )
+            {
+                day = day.AddDays(Math.Sign(days));
+                if (day.DayOfWeek != DayOfWeek.Saturday && day.DayOfWeek != DayOfWeek.Sunday) left--;
+            }
+            return day;
+        }
     }
 }

@@ -35,5 +35,27 @@ namespace RALBETO.Tests.CustomerInvoices
             var stored = ClientContext.ServicesFactory.GetManager<ICustomerInvoiceManager>().GetPage(new EntityPageQuery() { PageSize = 1000 }).Entities;
             Assert.Contains(stored, x => x.Description == "INVOICE-TEST");
         }
+
+        // Customer invoice edit > New while the customer has an open invoice of the same source: answered No to "create
+        // another one?", the editor shows that open invoice.
+        [Fact]
+        public void New_WithAnOpenInvoiceOfTheSameSource_ShowsIt()
+        {
+            var customer = ClientContext.ServicesFactory.GetManager<IContactManager>().Save(new Contact() { Code = "C2", Name = "Customer 2" });
+            var edit = EntityEdit.GetEntityEditForm(typeof(RALBETO.Broker.DataContracts.Documents.CustomerInvoice).Name);
+            var open = (RALBETO.Broker.DataContracts.Documents.CustomerInvoice)edit.GetEntity(null);
+            open.SetReference(x => x.Customer, customer);
+            Assert.True(edit.Save(false));
+            long openId = edit.EditValue.Id;
+
+            var mdi = typeof(FormHelper).GetField("MdiContainer");
+            var container = mdi.GetValue(null);
+            mdi.SetValue(null, null);
+            RALBETO.Tests.WindowsForms.Dialogs.Answer(form => RALBETO.Tests.WindowsForms.Dialogs.Press(form, "No", "&No"));
+            try { RALBETO.Tests.WindowsForms.Ui.Call(edit, "nav_ButtonNewClick", null, System.EventArgs.Empty); }
+            finally { mdi.SetValue(null, container); }
+
+            Assert.Equal(openId, edit.EditValue.Id);
+        }
     }
 }

@@ -38,5 +38,21 @@ namespace RALBETO.Tests.DeliveryOrders
             Assert.Single(stored.Cargoes);
             Assert.Equal(shipment.Loads[0].Id, stored.Cargoes[0].Load_Id);
         }
+
+        // Delivery > cargo list preset "not picked up, import up to 2 days": the import period ends two work days from today.
+        [Fact]
+        public void PresetImportUpTo2Days_EndsTwoWorkDaysAhead()
+        {
+            var list = Screens.Show("RALBETO.DeliveryOrder.DeliveryCargoList, RALBETO.DeliveryOrder");
+            RALBETO.Tests.WindowsForms.Ui.Call(list, "btFilterPresetNotPickedUpImportUpTo2days_ItemClick", null, null);
+
+            var to = (System.DateTime)RALBETO.Tests.WindowsForms.Ui.Get(RALBETO.Tests.WindowsForms.Ui.Get(list, "bpDateOfImport"), "PeriodTo");
+            int workDays = 0;
+            for (var day = System.DateTime.Today.AddDays(1); day <= to.Date; day = day.AddDays(1))
+                if (day.DayOfWeek != System.DayOfWeek.Saturday && day.DayOfWeek != System.DayOfWeek.Sunday) workDays++;
+            Assert.Equal(2, workDays);
+            Assert.NotEqual(System.DayOfWeek.Saturday, to.DayOfWeek);
+            Assert.NotEqual(System.DayOfWeek.Sunday, to.DayOfWeek);
+        }
     }
 }

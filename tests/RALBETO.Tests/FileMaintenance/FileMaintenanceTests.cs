@@ -147,5 +147,21 @@ namespace RALBETO.Tests.FileMaintenance
             }
             finally { edit.Dispose(); }
         }
+
+        // Customer tariffs: the tariff number typed in the editor fills the customs description of the tariff in effect today.
+        [Fact]
+        public void CustomerTariffCode_FillsTheDescriptionOfTheTariffInEffect()
+        {
+            var tariffs = ClientContext.ServicesFactory.GetManager<IHarmonizedTariffManager>();
+            tariffs.Save(new HarmonizedTariff { Code = "8471300100", Name = "Old computers", BeginEffectiveDate = DateTime.Today.AddYears(-3), EndEffectiveDate = DateTime.Today.AddYears(-1) });
+            tariffs.Save(new HarmonizedTariff { Code = "8471300100", Name = "Portable computers", BeginEffectiveDate = DateTime.Today.AddYears(-1).AddDays(1), EndEffectiveDate = DateTime.Today.AddYears(1) });
+
+            var edit = RALBETO.Windows.Forms.Common.EntityEdit.GetEntityEditForm(typeof(CustomerTariff).Name);
+            var tariff = (CustomerTariff)edit.GetEntity(null);
+            tariff.Code = "8471300100";
+            Ui.Call(edit, "bCode_FillRefData", null, EventArgs.Empty);
+
+            Assert.Equal("Portable computers", Ui.Get(Ui.Get(edit, "bTariffDescription"), "EditValue"));
+        }
     }
 }
