@@ -11,7 +11,6 @@ namespace RALBETO.BrokerServer
         /// </summary>
         public CustomsEntry MakeCopy(long Id)
         {
-            Found(Id);
             return Save(New(Id));
         }
     }

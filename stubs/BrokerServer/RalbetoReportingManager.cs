@@ -296,6 +296,7 @@ namespace RALBETO.BrokerServer
         public List<ReportCashReceiptsSource> GetConsolReportCashReceiptsSource(DateTime? dateFrom, DateTime? dateTo)
         {
             var result = new List<ReportCashReceiptsSource>();
+            Func<long, decimal> received = Received(null);
             foreach (var receipt in All<CashReceipt>().Where(x => !x.IsNotActual && InPeriod(x.Date, dateFrom, dateTo)).Select(Resolve))
             {
                 var details = receipt.Invoices.Select(line => new ReportCashReceiptsSource.ReportCashReceiptsSourceDetail
@@ -311,7 +312,7 @@ namespace RALBETO.BrokerServer
                     CustomerInvoice = line.CustomerInvoice,
                     Invoiced = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.TotalAmount,
                     InvoiceApplied = line.AllocatedAmount,
-                    InvoiceUnpaid = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.TotalAmount - line.CustomerInvoice.DeductionAmount - Received(null)(line.CustomerInvoice.Id),
+                    InvoiceUnpaid = line.CustomerInvoice == null ? 0 : line.CustomerInvoice.TotalAmount - line.CustomerInvoice.DeductionAmount - received(line.CustomerInvoice.Id),
                     Days = line.CustomerInvoice == null ? 0 : (int)(receipt.Date - line.CustomerInvoice.Date).TotalDays,
                     Database = Database.Name,
                 }).ToList();
